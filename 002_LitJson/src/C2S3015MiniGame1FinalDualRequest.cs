@@ -1,0 +1,27 @@
+using UnityNetwork;
+
+/// <summary>
+/// Body is a single int from values[0]; it must be a boxed int.
+/// </summary>
+public class C2S3015MiniGame1FinalDualRequest : ISendPacket
+{
+	private short mHeader = -1;
+	private ByteArray mBody = new ByteArray();
+	
+	public C2S3015MiniGame1FinalDualRequest () : base()
+	{
+	}
+	public void BuildPacket (short header, params object[] values)
+	{
+		mHeader = header;
+		mBody.WriteInt((int)values[0]);
+	}
+	public UnityNetwork.ByteArray GetBody()
+	{
+		return mBody;
+	}
+	public short GetHead ()
+	{
+		return mHeader;
+	}
+}
