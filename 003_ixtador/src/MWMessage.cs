@@ -451,6 +451,7 @@ namespace ixtador
 		{ return null; }
 	}
 
+#if false // this copy stands in 005_ixtador/src/ixtador/MW.cs, which is built
 	//////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for LevelUp
@@ -571,6 +572,7 @@ namespace ixtador
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return null; }
 	}
+#endif
 	//////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for SkillPlateData
@@ -602,6 +604,7 @@ namespace ixtador
 		{ return null; }
 	}
 
+#if false // this copy stands in 005_ixtador/src/ixtador/MW.cs, which is built
 	////////////////////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for CharInfo
@@ -771,6 +774,7 @@ namespace ixtador
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return null; }
 	}
+#endif
 
 	//////////////////////////////////////////////////////////////////////////////
 	/// <summary>
@@ -870,6 +874,7 @@ namespace ixtador
 		{ return null; }
 	}
 
+#if false // this copy stands in 005_ixtador/src/ixtador/MW.cs, which is built
 	//////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for NPCInfo
@@ -919,4 +924,5 @@ namespace ixtador
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return null; }
 	}
+#endif
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ixtador;
-using Enums;
+using static ixtador.Enums;
 
 
 namespace ixtador

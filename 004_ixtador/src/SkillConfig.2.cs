@@ -48,6 +48,7 @@ namespace ixtador
 	}
 }
 
+#if false // older 22-field schema of SkillConfig; SkillConfig.cs is the one mw_serializer0 matches
 namespace ixtador
 {
 	using ProtoBuf;
@@ -308,3 +309,4 @@ namespace ixtador
     }
 
 }
+#endif

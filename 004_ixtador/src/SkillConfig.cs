@@ -5,7 +5,7 @@
 using System;
 using System.ComponentModel;
 using ProtoBuf;
-using Enums = MHGameEnums;
+using Enums = ixtador.Enums;
 namespace ixtador
 {
     /// <summary>

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
-using Enums = MHGameEnums;
+using Enums = ixtador.Enums;
 namespace ixtador
 {
     /// <summary>

@@ -17,14 +17,14 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         num = obj.skillID;
         // skillID is always emitted, even when zero, so a reader can tell the record was present.
         // Example: skillID 0 costs two bytes, a one-byte header and a one-byte varint.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.skillLevel;
         // A zero skillLevel is left off the wire, and the reader then keeps whatever the target
         // already held. A fresh object gets 0, so a round trip still works. Example: level 300
         // becomes header 0x10 plus the two varint bytes 0xAC 0x02.
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Unknown fields kept from an earlier read go out after the known ones, so fields added by
@@ -75,20 +75,20 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(ixtador.Pet)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.Pet), obj.GetType());
         int num;
         num = obj.petID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.lv;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.exp;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // PetState goes on the wire as explicit numbers 0 to 3, not through the enum's underlying
         // value. Renumbering the enum members does not change the wire format, but editing these
         // constants does. The reader's mapping must change with them.
         Pet.PetState writeEnum;
         writeEnum = obj.state;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         switch (writeEnum)
         {
             case Pet.PetState.Idle:
@@ -109,42 +109,42 @@ public sealed partial class mw_proto_serializer0 : TypeModel
                 break;
         }
         num = obj.norSkillLv;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.backSkillLv;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Attributes 7 to 12 are optional on the wire and skipped when zero. Fields 1 to 6 are
         // always written. Together with merge reads, this means a zero attribute cannot overwrite
         // a non-zero value already on the target.
         num = obj.attrPATK;
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.attrMATK;
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.attrHIT;
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.attrCRI;
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.attrPEN;
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.attrSpeed;
         if (num != default(int)) {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -259,13 +259,13 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(ixtador.RankDteailInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RankDteailInfo), obj.GetType());
         int num;
         num = obj.uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.rank;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.challengeCnt;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // challengeCoolDown is a length-delimited sub-message. It is omitted when null, so the
         // reader keeps its existing value.
@@ -281,7 +281,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
             ProtoWriter.EndSubItem(token, dest);
         }
         num = obj.winCnt;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Each element becomes its own field 6 entry, unpacked. A null list and an empty list both
         // write nothing, so a reader cannot tell them apart.
@@ -379,10 +379,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(ixtador.RankSimpleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RankSimpleInfo), obj.GetType());
         int num;
         num = obj.uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.rank;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string str;
         str = obj.name;
@@ -396,10 +396,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         // level and jobID are always written, whatever their value, unlike the optional fields in
         // SkillPlateData and Pet.
         num = obj.level;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.jobID;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -457,7 +457,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(ixtador.RankFirstInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RankFirstInfo), obj.GetType());
         int num;
         num = obj.num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Same unpacked repeated layout as RankDteailInfo.battles, but under field 2.
         List<ixtador.RecentBattle> battles = obj.battles;
@@ -519,7 +519,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(ixtador.RankTopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RankTopInfo), obj.GetType());
         int num;
         num = obj.num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Top entries are written in list order, and the reader appends them in the order they
         // arrive, so ranking order is preserved by position.
@@ -579,7 +579,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
     // ENUM:RewardType
     private static void Write(ixtador.Reward.RewardType EnumNumber_, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Member names map to fixed wire numbers 0 to 7. This table and the one in Read must stay
         // identical, and existing numbers must never be reused.
         switch(EnumNumber_)
@@ -662,10 +662,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         // Both key and value are always written, so a zero value still travels and overwrites on
         // read.
         num = obj.key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = obj.value;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Unknown fields are appended last here too, keeping them for a round trip.
         ProtoWriter.AppendExtensionData(obj, dest);

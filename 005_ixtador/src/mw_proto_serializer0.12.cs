@@ -7,7 +7,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
     /// key that matches the runtime type of value. A mismatch throws InvalidCastException at the
     /// cast, before anything is written to dest.
     /// </summary>
-    protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         // Cases 0 to 86 follow knownTypes one for one and in the same order.
         switch(key)
@@ -114,7 +114,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
     /// that type, and it is handed to that type's Read. The caller should keep the returned object,
     /// because for enum keys it is always a new boxed value and never the one passed in.
     /// </summary>
-    protected internal object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         switch(key)
         {

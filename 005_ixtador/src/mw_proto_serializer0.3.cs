@@ -68,7 +68,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
             // varint has header byte 0x08 (1 << 3 | 0), so a zero costs two bytes, 08 00. Per the
             // protobuf varint rules, a negative value takes ten bytes.
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // Extension data captured by Read goes after the known fields. Readers accept fields in
@@ -104,7 +104,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -169,7 +169,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -226,7 +226,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -283,14 +283,14 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             // charInfoNum is sent as its own value and is not computed from playerInfos here. The
             // two agree only if whoever fills the message keeps them in step.
             var val = instance.charInfoNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -425,7 +425,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -496,7 +496,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -504,7 +504,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
             // message. For example, a code of 5 encodes as 10 05, header 0x10 (2 << 3 | 0) then
             // the varint.
             var val = instance.errorCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -542,14 +542,14 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             // uid goes out as a plain int32 varint under field 2, so a negative uid costs ten
             // bytes on the wire.
             var val = instance.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -587,7 +587,7 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -644,12 +644,12 @@ public sealed partial class mw_proto_serializer0 : global::ProtoBuf.Meta.TypeMod
         }
         {
             var val = instance.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = instance.result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         {

@@ -9,16 +9,16 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
         int num0 = obj.sessionID;
         // Scalar ints are always written, even when zero, so each field is present on every
         // message.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         int num1 = obj.result;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = obj.bagExtendNum;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = obj.storageExtendNum;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         // Unknown fields captured while reading are written back after the known ones. This lets a
         // message pass through without losing them.
@@ -27,10 +27,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_NPCInfo obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_NPCInfo))ThrowUnexpectedSubtype(typeof(ixtador.S2C_NPCInfo), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         int num1 = obj.npcCounts;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         global::System.Collections.Generic.List<ixtador.NPCInfo> list2 = obj.npcs;
         // A null list writes nothing. An empty list also writes nothing, so a reader cannot tell
@@ -53,7 +53,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_Walk obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_Walk))ThrowUnexpectedSubtype(typeof(ixtador.S2C_Walk), obj.GetType());
         int num0 = obj.uid;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         ixtador.Point point = obj.point;
         // A null point is left out entirely, and the reader then keeps its own value.
@@ -68,7 +68,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
         // field 3 keeps whatever value the new S2C_Walk object holds for type. Changing which
         // value is skipped changes what older readers decode.
         if(field2 != ixtador.S2C_Walk.WalkType.StartWalk) {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // The case for StartWalk cannot be reached behind the check above. It is kept so the
             // switch covers every named value. A value outside the enum throws.
             switch(field2) {
@@ -90,7 +90,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     /// unnamed values as the field inside S2C_Walk.
     /// </summary>
     private static void Write(ixtador.S2C_Walk.WalkType obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(obj) {
             case ixtador.S2C_Walk.WalkType.StartWalk:
                 ProtoWriter.WriteInt32((int)ixtador.S2C_Walk.WalkType.StartWalk, writer);
@@ -106,7 +106,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_SceneMonsterInfo obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_SceneMonsterInfo))ThrowUnexpectedSubtype(typeof(ixtador.S2C_SceneMonsterInfo), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         global::System.Collections.Generic.List<ixtador.Monster> list1 = obj.monsters;
         if(list1 != null) {
@@ -125,7 +125,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_BattleRecord obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_BattleRecord))ThrowUnexpectedSubtype(typeof(ixtador.S2C_BattleRecord), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         ixtador.BattleRecord record = obj.record;
         // A null record is omitted.
@@ -140,7 +140,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_MoreCharInfo obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_MoreCharInfo))ThrowUnexpectedSubtype(typeof(ixtador.S2C_MoreCharInfo), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         ixtador.CharInfo charInfo = obj.charInfo;
         // Each nested part is written only when present. A message can carry charInfo,
@@ -163,10 +163,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_QuestList obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_QuestList))ThrowUnexpectedSubtype(typeof(ixtador.S2C_QuestList), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         int num1 = obj.questNum;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         global::System.Collections.Generic.List<ixtador.Quest> list2 = obj.quests;
         if(list2 != null) {
@@ -187,7 +187,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
                     int item = en.Current;
                     // Each done-quest id gets its own header, so the list goes out unpacked. The
                     // reader accepts this form as well as the packed one.
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -197,20 +197,20 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
     private static void Write(ixtador.S2C_QuestReturn obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_QuestReturn))ThrowUnexpectedSubtype(typeof(ixtador.S2C_QuestReturn), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         int num1 = obj.questID;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = obj.result;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static void Write(ixtador.S2C_QuestReward obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ixtador.S2C_QuestReward))ThrowUnexpectedSubtype(typeof(ixtador.S2C_QuestReward), obj.GetType());
         int num0 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(num0, writer);
         ixtador.QuestReward reward = obj.reward;
         // A null reward is omitted, and the message then carries only the session id.
@@ -519,7 +519,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel {
                         SubItemToken packedToken = ProtoReader.StartSubItem(reader);
                         // Values are read until the packed block's length runs out. An empty block
                         // adds nothing.
-                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+                        while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                             doneQuestList.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(packedToken, reader);

@@ -19,7 +19,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         // sessionID has no default check, so it is written even when zero. For example, field 1 as
         // a varint gives tag byte 0x08, and a value of 300 follows as the two bytes 0xAC 0x02.
         int tmp1 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp1, dest);
         var list = obj.pets;
         // A null list and an empty list both produce no bytes, so a reader cannot tell them apart.
@@ -94,12 +94,12 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(global::ixtador.S2C_PetErrReturn)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PetErrReturn), obj.GetType());
 
         int tmp1 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative value is sign-extended to 64 bits for the varint, so an errCode of -1 takes
         // ten bytes while a small positive code takes one.
         ProtoWriter.WriteInt32(tmp1, dest);
         int tmp2 = obj.errCode;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -134,7 +134,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(global::ixtador.S2C_PvpInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PvpInfo), obj.GetType());
 
         int tmp1 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp1, dest);
         global::ixtador.RankDteailInfo tmp2 = obj.selfInfo;
         if (tmp2 != null)
@@ -273,10 +273,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(global::ixtador.S2C_PvpBattleRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PvpBattleRecord), obj.GetType());
 
         int tmp1 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp1, dest);
         int tmp2 = obj.errCode;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp2, dest);
         // Here record is field 3, after sessionID and errCode. The same BattleRecord is field 2 in
         // S2C_DualBattleRecord and field 1 in S2C_GodBattleRecord, so the numbers belong to each
@@ -361,7 +361,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(global::ixtador.S2C_DualBattleRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_DualBattleRecord), obj.GetType());
 
         int tmp1 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp1, dest);
         global::ixtador.BattleRecord tmp2 = obj.record;
         if (tmp2 != null)
@@ -474,10 +474,10 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         if (obj.GetType() != typeof(global::ixtador.S2C_ClearPvpCoolDownReturn)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ClearPvpCoolDownReturn), obj.GetType());
 
         int tmp1 = obj.sessionID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp1, dest);
         int tmp2 = obj.errCode;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -514,7 +514,7 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         // The enum goes out as fixed wire numbers 0 through 7, chosen per member rather than taken
         // from the CLR value. Changing a mapping changes what already-encoded data means.
         var tmp1 = obj.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp1)
         {
             case global::ixtador.Reward.RewardType.item:
@@ -552,18 +552,18 @@ public sealed partial class mw_proto_serializer0 : TypeModel
         // default.
         if (tmp2 != default)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
         }
         int tmp3 = obj.count;
         // count has no default check, so a zero count is still written.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp3, dest);
         bool tmp4 = obj.bSucc;
         // bSucc is written only when true. False is left off the wire, the same way as a zero id.
         if (tmp4 != default)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp4, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -80,7 +80,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
         bool oval11 = instance.bInit;
         // bInit is always written, even when false. In contrast, S2C_GMResponse.isInit and
         // S2C_Get_Daily_Info.bStart are omitted when false.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(oval11, dest);
         global::System.Collections.Generic.List<global::ixtador.BroadCastMsg> list = instance.msgs;
         if(list != null)
@@ -142,7 +142,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
     {
         if (instance.GetType() != typeof(global::ixtador.S2C_GMResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GMResponse), instance.GetType());
         var oval11 = instance.sessionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Int32 values are written as plain varints, not zigzag. A value of 300 takes 2 bytes, but
         // any negative value takes 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(oval11, dest);
@@ -151,7 +151,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
         // already had.
         if(tmp11)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp11, dest);
         }
         global::System.Collections.Generic.List<bool> list13 = instance.fromGM;
@@ -163,7 +163,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
                 var tmp15 = en13.Current;
                 // The bools are written one per field, each with its own header byte (3 << 3) | 0
                 // = 24. So 4 flags take 8 bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp15, dest);
             }
         }
@@ -209,7 +209,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
                         var token20 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue stops at the end of the packed block. A zero-length block
                         // therefore adds no entries.
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             list19.Add(source.ReadBoolean());
                         }
@@ -249,10 +249,10 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
     {
         if (instance.GetType() != typeof(global::ixtador.S2C_GM_SetUids)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GM_SetUids), instance.GetType());
         var oval11 = instance.sessionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval11, dest);
         var oval13 = instance.errCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval13, dest);
         global::System.Collections.Generic.List<int> list15 = instance.uids;
         if(list15 != null)
@@ -261,7 +261,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
             while (en15.MoveNext())
             {
                 var tmp17 = en15.Current;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // Each uid is written unpacked. A negative uid costs 10 bytes plus the 1-byte
                 // header.
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest);
@@ -293,7 +293,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
                     if(source.WireType == global::ProtoBuf.WireType.String)
                     {
                         var token21 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             list20.Add(source.ReadInt32());
                         }
@@ -322,10 +322,10 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
     {
         if (instance.GetType() != typeof(global::ixtador.S2C_OpenDialog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_OpenDialog), instance.GetType());
         var oval11 = instance.sessionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval11, dest);
         var oval13 = instance.uid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval13, dest);
         global::System.Collections.Generic.List<global::ixtador.ChatMsg> list15 = instance.chatMsgs;
         if(list15 != null)
@@ -382,12 +382,12 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
     {
         if (instance.GetType() != typeof(global::ixtador.S2C_Get_Daily_Info)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_Get_Daily_Info), instance.GetType());
         var oval11 = instance.sessionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval11, dest);
         bool tmp11 = instance.bStart;
         if(tmp11)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp11, dest);
         }
         global::System.Collections.Generic.List<global::ixtador.GetDailyInfo> list13 = instance.infos;
@@ -444,13 +444,13 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
     {
         if (instance.GetType() != typeof(global::ixtador.S2C_Daily_Reward_Return)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_Daily_Reward_Return), instance.GetType());
         var oval11 = instance.sessionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval11, dest);
         var oval13 = instance.dailyType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval13, dest);
         var oval15 = instance.value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval15, dest);
         global::System.Collections.Generic.List<global::ixtador.Reward> list17 = instance.rewards;
         if(list17 != null)
@@ -529,19 +529,19 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
     {
         if (instance.GetType() != typeof(global::ixtador.S2C_Get_Unlock_Info)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_Get_Unlock_Info), instance.GetType());
         var oval11 = instance.sessionID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval11, dest);
         var oval13 = instance.stage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval13, dest);
         var oval15 = instance.nextStage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval15, dest);
         var oval17 = instance.eliteStage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval17, dest);
         var oval19 = instance.nextEliteStage;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(oval19, dest);
         global::System.Collections.Generic.List<int> list21 = instance.unlocks;
         if(list21 != null)
@@ -552,7 +552,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
                 var tmp23 = en21.Current;
                 // unlocks are written one value per header. With 3 ids below 128 this takes 3 × 2
                 // = 6 bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp23, dest);
             }
         }
@@ -565,7 +565,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
                 var tmp25 = en23.Current;
                 // newUnlocks use their own field number, 7, so the two int lists stay separate on
                 // the wire even when both are present.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp25, dest);
             }
         }

@@ -135,7 +135,7 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 		}
 		// sessionID is always written, even when it is 0, so the reader always sees field 1.
 		int sessionID = obj.sessionID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sessionID, dest);
 		// A null list writes nothing, and so does an empty list. Each element becomes its own
 		// length-prefixed field 2, not a packed block.
@@ -236,13 +236,13 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_DiamondInfo), obj.GetType());
 		}
 		int sessionID = obj.sessionID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sessionID, dest);
 		int targetUid = obj.targetUid;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(targetUid, dest);
 		int targetTotalDiamond = obj.targetTotalDiamond;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(targetTotalDiamond, dest);
 		List<ixtador.DiamondSendInfo> infos = obj.infos;
 		if (infos != null)
@@ -350,33 +350,33 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TeamPveBattleRecord), obj.GetType());
 		}
 		int sessionID = obj.sessionID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sessionID, dest);
 		int stageID = obj.stageID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(stageID, dest);
 		int num = obj.money;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = obj.honor;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = obj.medal;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = obj.medalCount;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		// A null record omits field 7 entirely.
@@ -501,10 +501,10 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TeamPveInfo), obj.GetType());
 		}
 		int sessionID = obj.sessionID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sessionID, dest);
 		bool init = obj.bInit;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(init, dest);
 		List<int> clearStages = obj.clearStages;
 		if (clearStages != null)
@@ -514,7 +514,7 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 			// 5] becomes two field-3 headers.
 			foreach (int item in list)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
@@ -533,7 +533,7 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 		bool bReseted = obj.bReseted;
 		if (bReseted)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(bReseted, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -598,7 +598,7 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// HasSubValue reads until the packed block's length is used up. An empty
 					// packed block adds nothing.
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}
@@ -669,31 +669,31 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ArmyBase), obj.GetType());
 		}
 		int sessionID = obj.sessionID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sessionID, dest);
 		int level = obj.level;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(level, dest);
 		int rank = obj.rank;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(rank, dest);
 		int playerNum = obj.playerNum;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(playerNum, dest);
 		int playerMax = obj.playerMax;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(playerMax, dest);
 		int qq = obj.qq;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(qq, dest);
 		int exp = obj.exp;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(exp, dest);
 		int weekPoint = obj.weekPoint;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(weekPoint, dest);
 		int point = obj.point;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(point, dest);
 		string name = obj.name;
 		if (name != null)
@@ -854,13 +854,13 @@ public sealed partial class mw_proto_serializer1 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ArmyList), obj.GetType());
 		}
 		int sessionID = obj.sessionID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sessionID, dest);
 		int page = obj.page;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(page, dest);
 		int maxPage = obj.maxPage;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(maxPage, dest);
 		List<ixtador.ArmyListInfo> armys = obj.armys;
 		if (armys != null)

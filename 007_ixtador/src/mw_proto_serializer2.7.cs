@@ -92,18 +92,18 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
         int num0 = basefield.uid;
         // A varint header for field 1 encodes as (1 << 3) | 0 = 8. A negative int32 written here
         // takes ten bytes on the wire, because it is sign-extended to 64 bits.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         int num1 = basefield.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         int num2 = basefield.rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         ixtador.ArmyTitle armyTitle0 = basefield.title;
         // The title is written as an explicit wire number, not the enum's CLR value: MEMBER=1,
         // SUB_CHIEF=2, CHIEF=3. These numbers must match the Read mapping and the peer.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         switch (armyTitle0)
         {
             case ixtador.ArmyTitle.ARMY_TITLE_MEMBER:
@@ -134,13 +134,13 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(text0, writer);
         }
         int num3 = basefield.weekPoint;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         int num4 = basefield.totalPoint;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         int num5 = basefield.logTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         // Extension data captured on read is written after the known fields, so unknown fields are
         // passed through unchanged.
@@ -287,13 +287,13 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ArmyLog), basefield.GetType());
         }
         int num0 = basefield.uid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         int num1 = basefield.num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         int num2 = basefield.exp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         // The nested message is written length-prefixed, with wire type String, inside a
         // StartSubItem/EndSubItem pair. Its header for field 4 is (4 << 3) | 2 = 34.
@@ -309,7 +309,7 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
         // new type must not reuse 3 on one side only. The value 100 still fits in a single varint
         // byte, because it is below 128.
         ixtador.ArmyLog.ArmyLogType armyLogType0 = basefield.logType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         switch (armyLogType0)
         {
             case ixtador.ArmyLog.ArmyLogType.ARMY_LOG_TYPE_JOIN:
@@ -468,13 +468,13 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ArmyApply), basefield.GetType());
         }
         int num0 = basefield.uid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         int num1 = basefield.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         int num2 = basefield.rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         ixtador.t_float tfloat0 = basefield.time;
         if ((tfloat0 != null))
@@ -585,7 +585,7 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.ArmyTitle basefield, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (basefield)
         {
             case ixtador.ArmyTitle.ARMY_TITLE_MEMBER:
@@ -682,7 +682,7 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
         // The result is always written. Its wire numbering starts at 0 (LOST=0, WIN=1, DRAW=2),
         // unlike the titles, which start at 1.
         ixtador.BattleRecord.BattleResult battleResult0 = basefield.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         // These locals are declared up front because the switch below is followed by further
         // assignments in the same scope.
         ixtador.BattleRecord.BattleType battleType0;
@@ -708,7 +708,7 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
                 break;
         }
         battleType0 = basefield.battleType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // The battle type is written as 0 to 8, in the order SINGLE_LEVEL, SINGLE_PK, DOUBLE_PK,
         // NEW_1V1, WUZHIZHIBEI, POINT_RACE, CROSS_1V1, MS21, MS22. A new type needs a matching
         // case here and in Read.

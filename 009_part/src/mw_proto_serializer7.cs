@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// both the Write and Read side of a type.
 /// </summary>
 public sealed class mw_proto_serializer7 : TypeModel {
-    protected int GetKeyImpl(System.Type type)
+    protected override int GetKeyImpl(System.Type type)
     {
         // Array.IndexOf compares exact Type instances, so a subclass or any unlisted type yields
         // -1. That -1 falls into the default branches of Serialize and Deserialize.
@@ -23,7 +23,7 @@ public sealed class mw_proto_serializer7 : TypeModel {
     /// value must be an instance of knownTypes[key]. Each cast throws InvalidCastException for any
     /// other type before anything is written.
     /// </summary>
-    protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         switch(key) {
             case 0: Write((ixtador.User)value, dest); break;
@@ -50,7 +50,7 @@ public sealed class mw_proto_serializer7 : TypeModel {
     /// new instance when it is null. Enum keys go through the _n helpers because a null object
     /// cannot be unboxed to an enum.
     /// </summary>
-    protected internal object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         switch(key) {
             case 0: return Read((ixtador.User)value, source);

@@ -8,11 +8,11 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             // time, gameBehaviorType, playerBehaviorType and platform are always written, even
             // when zero. The other scalars below are skipped at zero. Field 1 as a varint gives
             // the tag byte (1<<3)|0 = 0x08, and a time of 300 follows as the two bytes 0xAC 0x02.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__schema__time, writer);
             ixtador.GameBehaviorType __schema__gameBehaviorType = instance.gameBehaviorType;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Each enum is mapped case by case to its wire number. Any value outside the listed
             // members throws here instead of writing a number the reader would reject.
             switch(__schema__gameBehaviorType) {
@@ -28,7 +28,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 
             ixtador.PlayerBehaviorType __schema__playerBehaviorType = instance.playerBehaviorType;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch(__schema__playerBehaviorType) {
                 case (ixtador.PlayerBehaviorType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 case (ixtador.PlayerBehaviorType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -39,7 +39,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 
             ixtador.PlatformType __schema__platform = instance.platform;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch(__schema__platform) {
                 case (ixtador.PlatformType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 case (ixtador.PlatformType)1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -55,13 +55,13 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             // Zero is omitted. A reader that finds no field 5 leaves runtimeId at whatever the new
             // object already holds, so zero does not survive a round trip as an explicit value.
             if(__schema__runtimeId != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__schema__runtimeId, writer);
             }
 
             int __schema__sceneId = instance.sceneId;
             if(__schema__sceneId != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__sceneId, writer);
             }
 
@@ -69,19 +69,19 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             // Negative coordinates are legal but costly. WriteInt32 sign-extends to 64 bits, so -1
             // takes ten varint bytes, while 1 takes one.
             if(__schema__playerPosX != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__playerPosX, writer);
             }
 
             int __schema__playerPosY = instance.playerPosY;
             if(__schema__playerPosY != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__playerPosY, writer);
             }
 
             int __schema__playerPosZ = instance.playerPosZ;
             if(__schema__playerPosZ != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__playerPosZ, writer);
             }
 
@@ -98,25 +98,25 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 
             int __schema__mouseX = instance.mouseX;
             if(__schema__mouseX != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__mouseX, writer);
             }
 
             int __schema__mouseY = instance.mouseY;
             if(__schema__mouseY != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__mouseY, writer);
             }
 
             uint __schema__key = instance.key;
             if(__schema__key != (uint)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__schema__key, writer);
             }
 
             int __schema__userid = instance.userid;
             if(__schema__userid != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__userid, writer);
             }
 
@@ -285,7 +285,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         if ((object)((object)instance).GetType() != (object)typeof(ixtador.BehaviorDataCollection)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.BehaviorDataCollection), ((object)instance).GetType());
 {
             uint __schema__runtimeId = instance.runtimeId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__schema__runtimeId, writer);
             {
                 // A null list writes nothing, the same as an empty list. A reader cannot
@@ -310,7 +310,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 
             int __schema__userid = instance.userid;
             if(__schema__userid != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__userid, writer);
             }
 
@@ -325,7 +325,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             // Unlike BehaviorData, where platform 0 is always written, here 0 is treated as the
             // default and skipped. The switch's case 0 is therefore never reached.
             if(__schema__platform != (ixtador.PlatformType)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 
             switch(__schema__platform) {
                 case (ixtador.PlatformType)0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -409,15 +409,15 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         if ((object)((object)instance).GetType() != (object)typeof(ixtador.ServerBehaviorData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ServerBehaviorData), ((object)instance).GetType());
 {
             uint __schema__time = instance.time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(__schema__time, writer);
             int __schema__uid = instance.uid;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__uid, writer);
             ixtador.ServerBehaviorType __schema__type = instance.type;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // ServerBehaviorType has no case for 0. An instance whose type was never set from its
             // zero value throws on write, so callers must assign one of the listed numbers.
             switch(__schema__type) {
@@ -438,25 +438,25 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 
             int __schema__value1 = instance.value1;
             if(__schema__value1 != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__value1, writer);
             }
 
             int __schema__value2 = instance.value2;
             if(__schema__value2 != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__value2, writer);
             }
 
             int __schema__consumeType = instance.consumeType;
             if(__schema__consumeType != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__consumeType, writer);
             }
 
             int __schema__consumeNum = instance.consumeNum;
             if(__schema__consumeNum != (int)0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__schema__consumeNum, writer);
             }
 

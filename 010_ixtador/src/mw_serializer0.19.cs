@@ -15,7 +15,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     // Field numbers and wire types form the contract with Read below. Renumbering a field on one
     // side only makes the other side put the value in the wrong member, or keep it as unknown
     // data.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
     string actionEffect = obj.actionEffect;
     // A null string writes nothing at all. On reading, the field is then absent and the target
@@ -44,22 +44,22 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteString(name_eng, writer);
     }
     int castDistance = obj.castDistance;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(castDistance, writer);
     int hitDamageTime = obj.hitDamageTime;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(hitDamageTime, writer);
     int hitEffectTime = obj.hitEffectTime;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(hitEffectTime, writer);
     int isSpecial = obj.isSpecial;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(isSpecial, writer);
     global::ixtador.Enums.SkillTarget skillTarget = obj.skillTarget;
     // The header is written before the value is checked. An unmapped enum value therefore throws
     // after the header is already in the stream, and the output up to that point should be
     // discarded.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
     // Wire numbers are assigned here explicitly, from 0 to 3, rather than taken from the enum's
     // own numeric values. Reordering the enum members leaves the wire format unchanged, but a new
     // member needs a case here and in Read.
@@ -84,7 +84,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         break;
     }
     global::ixtador.Enums.SkillType skillType = obj.skillType;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
     // SkillType maps only to 0 and 1. It follows the same rules as SkillTarget above.
     switch (skillType)
     {
@@ -99,7 +99,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         break;
     }
     int energy = obj.energy;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(energy, writer);
     global::ixtador.TFloat p1 = obj.p1;
     // A TFloat is written as a length-delimited nested message. A null value is skipped, so the
@@ -181,7 +181,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     int buffid1 = obj.buffid1;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(buffid1, writer);
     global::ixtador.TFloat bufftime1 = obj.bufftime1;
     if (bufftime1 != null)
@@ -192,7 +192,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     int debuffid1 = obj.debuffid1;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(debuffid1, writer);
     global::ixtador.TFloat debufftime1 = obj.debufftime1;
     if (debufftime1 != null)
@@ -738,12 +738,12 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     if (((object) obj).GetType() != typeof (global::ixtador.SkillPlateConfig))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ixtador.SkillPlateConfig), ((object) obj).GetType());
     int jobid = obj.jobid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(jobid, writer);
     // The local name differs from the member skillID, but it is written as field 2 and read back
     // into skillID.
     int skillId = obj.skillID;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
     string action = obj.action;
     if (action != null)
@@ -770,7 +770,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     int stageID = obj.stageID;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(stageID, writer);
     // Unknown fields kept from a previous read are appended after field 6.
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);

@@ -525,7 +525,7 @@ public sealed partial class mw_serializer0 : TypeModel
 		// id and value are written unconditionally, so a zero is still emitted; only the string
 		// fields are omitted when null.
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		string des = obj.des;
 		// A null des writes nothing, which the reader turns into leaving des unchanged; an empty
@@ -542,7 +542,7 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(des_eng, dest);
 		}
 		int value = obj.value;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
 		// Extension data read by the default case of the reader is replayed after the known
 		// fields, keeping unknown fields round-tripping.
@@ -645,7 +645,7 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.TalentConfig), ((object)obj).GetType());
 		}
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		string name = obj.name;
 		if (name != null)
@@ -663,7 +663,7 @@ public sealed partial class mw_serializer0 : TypeModel
 		// 1, Marital is 2, Iconic is 3. Any other value, including the default 0 if the enum
 		// defines none of these there, throws instead of writing.
 		global::ixtador.Enums.TalentType talentType = obj.talentType;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		global::ixtador.Enums.TalentType talentType2 = talentType;
 		if (talentType2 == global::ixtador.Enums.TalentType.Passive)
 		{
@@ -682,16 +682,16 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.ThrowEnumException(dest, talentType2);
 		}
 		int line = obj.line;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(line, dest);
 		int maxPoint = obj.maxPoint;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(maxPoint, dest);
 		int skillID = obj.skillID;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(skillID, dest);
 		int preTalentID = obj.preTalentID;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(preTalentID, dest);
 		// The TFloat is wrapped as a length-prefixed sub-message; StartSubItem records where the
 		// length goes so it can be filled in once EndSubItem knows the size.
@@ -722,7 +722,7 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(icon, dest);
 		}
 		int rank = obj.rank;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(rank, dest);
 		string artIcon = obj.artIcon;
 		if (artIcon != null)

@@ -1,4 +1,4 @@
-public sealed class mw_serializer0 : ProtoBuf.Meta.TypeModel {
+public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.TaskConfig obj, ProtoBuf.ProtoWriter writer) {
 			// Only the exact type is accepted. A derived instance would lose its own members here,
 			// so it is rejected rather than written as a plain TaskConfig.

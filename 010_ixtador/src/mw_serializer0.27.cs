@@ -16,7 +16,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         // Field 1 is written even when the id is 0. A reader always sees an explicit id rather
         // than falling back to its own default.
         int num = obj.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Int32 as a varint takes more space for negative values. For example, 300 takes two
         // bytes, but -1 is sign-extended to 64 bits and takes ten.
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -38,18 +38,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         // Minutes are written as given, with no range check. A negative count is written too, at
         // the ten-byte varint cost.
         int num2 = obj.validMinute;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         int num3 = obj.achieveCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         int num4 = obj.quality;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         // The field 7 header goes out before the switch. If the switch throws, dest already holds
         // a header with no value after it, and the stream cannot be used.
         global::ixtador.Enums.TitleType value = obj.titleType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         // The case table, not the enum's own numbering, decides the wire value. General through
         // Team go out as 1 to 5. Adding a TitleType member without a case here makes every record
         // that uses it fail to write.
@@ -79,12 +79,12 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         }
         // Field 8 is always written, like the other plain ints.
         int num5 = obj.var;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         // Fields 9, 11, 13, 15 and 17 carry the five attribute types. Each is written even when
         // its paired value is null, so a reader can receive a type with no value.
         global::ixtador.Enums.AttrType value2 = obj.attrType1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         // This table maps each AttrType to its wire number. It must stay identical in all five
         // switches, and identical to whatever decodes these records, or the same attribute reads
         // back differently depending on its slot.
@@ -245,7 +245,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         // Field 11 uses the same AttrType table as field 9. A change made in one switch must be
         // repeated in all five.
         global::ixtador.Enums.AttrType value3 = obj.attrType2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         switch (value3)
         {
             default:
@@ -389,7 +389,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         }
         // Field 13 again repeats the field 9 table.
         global::ixtador.Enums.AttrType value4 = obj.attrType3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         switch (value4)
         {
             default:
@@ -533,7 +533,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         }
         // Field 15 again repeats the field 9 table.
         global::ixtador.Enums.AttrType value5 = obj.attrType4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
         switch (value5)
         {
             default:
@@ -677,7 +677,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         }
         // Field 17 is the last attribute type and again repeats the field 9 table.
         global::ixtador.Enums.AttrType value6 = obj.attrType5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
         switch (value6)
         {
             default:

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-laid serializer for BuffConfig. Field numbers 1 to 29 are the wire contract, so renumbering
 /// any of them breaks data that has already been written.
 /// </summary>
-public sealed class mw_serializer0 : TypeModel
+public sealed partial class mw_serializer0 : TypeModel
 {
     /// <summary>
     /// Writes the fields in ascending number order. Nulls are omitted, ints are always written, and

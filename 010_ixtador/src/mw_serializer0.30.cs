@@ -19,46 +19,46 @@ public sealed partial class mw_serializer0 : TypeModel
         // For example, needLevel 0 still costs one header byte and one value byte. Negative values
         // are written as 10-byte varints.
         int valueToField = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(valueToField, writer);
         int num1 = obj.needLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = obj.money;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = obj.honor;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         int num4 = obj.fame;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num4, writer);
         int num5 = obj.randomScroll;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num5, writer);
         int num6 = obj.randomDrugLevel;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num6, writer);
         int num7 = obj.itemID1;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num7, writer);
         int num8 = obj.itemID2;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num8, writer);
         int num9 = obj.itemID3;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num9, writer);
         int num10 = obj.itemID4;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num10, writer);
         int num11 = obj.itemID5;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num11, writer);
         int num12 = obj.itemID6;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num12, writer);
         int num13 = obj.itemID7;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num13, writer);
         string str = obj.des;
         // A null description writes no field 15 at all. On read the member then keeps whatever the
@@ -260,7 +260,7 @@ public sealed partial class mw_serializer0 : TypeModel
         // The enum is written as a plain varint of its numeric value. The header is written before
         // the value is checked, so an unmapped value throws after the header has already been
         // emitted.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ixtador.Enums.UILockType num = valueToField;
         // Only the values 0 to 29 have a mapping. Any other value, including an undefined cast,
         // throws through ThrowEnumException rather than writing a number the reader would reject.
@@ -427,13 +427,13 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         // The ids are always written, including 0. Field numbers 2 to 4 are fixed by stored data.
         int num1 = obj.stageID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = obj.finishQuestID;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = obj.acceptQuestID;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         string str = obj.screenShot;
         // Null strings are skipped for fields 5, 6, 7, 10 and 11. A reader therefore cannot tell
@@ -462,10 +462,10 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteString(str2, writer);
         }
         int num4 = obj.prompt_stageID;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num4, writer);
         int num5 = obj.prompt_QuestID;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num5, writer);
         string str3 = obj.prompt_desc;
         if(str3 == null)
@@ -755,10 +755,10 @@ public sealed partial class mw_serializer0 : TypeModel
         // level and num are always written, even when they are 0. Negative values take 10 bytes as
         // varints.
         int valueToField = obj.level;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(valueToField, writer);
         int num1 = obj.num;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         string str = obj.des;
         // A null des writes nothing. After a read the member keeps its constructor value.

@@ -22,14 +22,14 @@ public sealed partial class mw_serializer0 : TypeModel
             // gives the bytes 0x08 0x05. A negative int32 is written as a sign-extended varint and
             // always takes 10 bytes after the header.
             int val = value.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // isMale
             // Stored as an int, not a bool, so any int32 value round-trips unchanged.
             int val = value.isMale;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -136,7 +136,7 @@ public sealed partial class mw_serializer0 : TypeModel
         {   // isMagic
             int val = value.isMagic;
             // Field 15 is the last number whose header fits in one byte: (15 << 3) | 0 = 120.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -144,25 +144,25 @@ public sealed partial class mw_serializer0 : TypeModel
             int val = value.isLong;
             // From field 16 on, every header takes two bytes. For example (16 << 3) | 0 = 128 is
             // written as 0x80 0x01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // norAtk
             int val = value.norAtk;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // norSkill
             int val = value.norSkill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // SpeSkill
             int val = value.SpeSkill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -322,25 +322,25 @@ public sealed partial class mw_serializer0 : TypeModel
             // After the nested stat block (fields 20 to 32), the numbering goes back to plain
             // varints. The wire type has to stay Varint to match WriteInt32.
             int val = value.HP;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // strBase
             int val = value.strBase;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // intBase
             int val = value.intBase;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
         {   // dexBase
             int val = value.dexBase;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -362,7 +362,7 @@ public sealed partial class mw_serializer0 : TypeModel
             // Written even when c1 is null and its field was skipped, so x1 is always present on
             // the wire.
             int val = value.x1;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -379,7 +379,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x2
             int val = value.x2;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -396,7 +396,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x3
             int val = value.x3;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -413,7 +413,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x4
             int val = value.x4;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -433,7 +433,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x5
             int val = value.x5;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -450,7 +450,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x6
             int val = value.x6;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -467,7 +467,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x7
             int val = value.x7;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }
@@ -484,7 +484,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         {   // x8
             int val = value.x8;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             
         }

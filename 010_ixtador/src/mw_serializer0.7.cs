@@ -306,10 +306,10 @@ public sealed partial class mw_serializer0 : TypeModel
 		// Both fields are always written, even when zero, so a reader always sees them explicitly.
 		// A negative Int32 as a varint takes ten bytes, for example -1 is written as ten bytes,
 		// not one.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(count, writer);
 		int rmb = obj.rmb;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rmb, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -371,16 +371,16 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.DanceRewardConfig), ((object)obj).GetType());
 		}
 		int rank = obj.rank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rank, writer);
 		int honor = obj.honor;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(honor, writer);
 		int fame = obj.fame;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(fame, writer);
 		int money = obj.money;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(money, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -467,28 +467,28 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.DiscountConfig), ((object)obj).GetType());
 		}
 		int startTime = obj.startTime;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(startTime, writer);
 		int duration = obj.duration;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(duration, writer);
 		int stone = obj.stone;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(stone, writer);
 		int enhance = obj.enhance;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(enhance, writer);
 		int sign = obj.sign;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(sign, writer);
 		int wash = obj.wash;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(wash, writer);
 		int foster = obj.foster;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(foster, writer);
 		int percent = obj.percent;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(percent, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -623,16 +623,16 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.drugConfig), ((object)obj).GetType());
 		}
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int level = obj.level;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// The enum is not cast and written directly: only the listed member values are accepted,
 		// so a value outside them throws instead of reaching the stream. Adding a member to
 		// AttrType means adding a case here, or writing records with it will fail.
 		ProtoWriter.WriteInt32(level, writer);
 		ixtador.Enums.AttrType attrType = obj.attrType;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ixtador.Enums.AttrType attr = attrType;
 		switch ((int)attr)
 		{
@@ -771,16 +771,16 @@ public sealed partial class mw_serializer0 : TypeModel
 			break;
 		}
 		int value = obj.value;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		int eatCount = obj.eatCount;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(eatCount, writer);
 		int disValue = obj.disValue;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(disValue, writer);
 		int canBuy = obj.canBuy;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(canBuy, writer);
 		// Extension data read earlier is appended last, after all known fields, so unknown field
 		// numbers survive a read and write cycle.

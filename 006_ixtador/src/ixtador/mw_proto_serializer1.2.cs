@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ixtador
-{
+using ixtador;
     public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(ixtador.BattleTarget obj, global::ProtoBuf.ProtoWriter dest)
@@ -13,7 +12,7 @@ namespace ixtador
             // target 300 encodes as 08 AC 02.
             var field_target = obj.target;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_target, dest);
             }
             var lst_buffs = obj.buffs;
@@ -41,7 +40,7 @@ namespace ixtador
             // 0x18.
             if(field_damage != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_damage, dest);
             }
             var field_hitType = obj.hitType;
@@ -50,7 +49,7 @@ namespace ixtador
             // underlying values are. Any other value throws instead of being written.
             if(field_hitType != default(ixtador.BattleTarget.HitType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 switch(field_hitType) {
                     case ixtador.BattleTarget.HitType.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case ixtador.BattleTarget.HitType.Ignore: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -150,7 +149,7 @@ namespace ixtador
             var field_buffid = obj.buffid;
             {
                 // buffid is written even when it is 0.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_buffid, dest);
             }
             var field_count = obj.count;
@@ -159,7 +158,7 @@ namespace ixtador
             // just 08 07.
             if(field_count != 1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_count, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -201,7 +200,7 @@ namespace ixtador
 
             var field_sceneID = obj.sceneID;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_sceneID, dest);
             }
             var field_position = obj.position;
@@ -259,7 +258,7 @@ namespace ixtador
         {
             // As a top-level value the enum is wrapped as field 1, a varint, using the same 0 to 4
             // numbers as inside BattleTarget.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(obj) {
                 case ixtador.BattleTarget.HitType.Normal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case ixtador.BattleTarget.HitType.Ignore: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -298,12 +297,12 @@ namespace ixtador
             // sign-extends to ten varint bytes.
             var field_x = obj.x;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_x, dest);
             }
             var field_y = obj.y;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field_y, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -620,6 +619,5 @@ namespace ixtador
             return Read(default(ixtador.BattleTarget.HitType), source);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

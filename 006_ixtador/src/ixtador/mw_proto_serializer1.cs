@@ -2,8 +2,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ixtador
-{
+using ixtador;
     public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -414,5 +413,4 @@ namespace ixtador
             return value;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

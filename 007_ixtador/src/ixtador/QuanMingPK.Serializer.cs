@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-namespace ixtador {
+using ixtador;
   public sealed partial class mw_proto_serializer2 : global::ProtoBuf.Meta.TypeModel { 
     private static void Write(global::ixtador.ArmyBattleInfo a, global::ProtoBuf.ProtoWriter b) {
       {
@@ -161,7 +161,7 @@ namespace ixtador {
                   _3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
                   // Each element is read into a fresh object, since null is passed, so list
                   // entries never share state.
-                  _4 = ixtador.mw_proto_serializer2.Read(((global::ixtador.ArmyBattleMember) null), b);
+                  _4 = global::mw_proto_serializer2.Read(((global::ixtador.ArmyBattleMember) null), b);
                   global::ProtoBuf.ProtoReader.EndSubItem(_3, b);
                   _2.Add(_4);  } while (b.TryReadFieldHeader(_1));
                 }
@@ -1115,7 +1115,7 @@ namespace ixtador {
                   global::ixtador.SignData _4;
                   _2 = _0;
                   _3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                  _4 = ixtador.mw_proto_serializer2.Read(((global::ixtador.SignData) null), b);
+                  _4 = global::mw_proto_serializer2.Read(((global::ixtador.SignData) null), b);
                   global::ProtoBuf.ProtoReader.EndSubItem(_3, b);
                   _2.Add(_4);  } while (b.TryReadFieldHeader(_1));
                 }
@@ -1235,4 +1235,3 @@ namespace ixtador {
       }
     }
   }
-}

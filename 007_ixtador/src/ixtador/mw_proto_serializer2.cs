@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ixtador
-{
+using ixtador;
 
     public sealed partial class mw_proto_serializer2 : global::ProtoBuf.Meta.TypeModel
     {
@@ -58,7 +57,7 @@ namespace ixtador
                             var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes each element a fresh instance, so no two list
                             // entries share an object.
-                            var item0 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.StoneInfo)null, source);
+                            var item0 = global::mw_proto_serializer2.Read((global::ixtador.StoneInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
                             tmp0.Add(item0);
                         } while (source.TryReadFieldHeader(num0));
@@ -70,7 +69,7 @@ namespace ixtador
                         int num1 = source.FieldNumber;
                         do {
                             var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var item1 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.StoneEquipInfo)null, source);
+                            var item1 = global::mw_proto_serializer2.Read((global::ixtador.StoneEquipInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok1, source);
                             tmp1.Add(item1);
                         } while (source.TryReadFieldHeader(num1));
@@ -82,7 +81,7 @@ namespace ixtador
                         int num2 = source.FieldNumber;
                         do {
                             var tok2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var item2 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.SignInfo)null, source);
+                            var item2 = global::mw_proto_serializer2.Read((global::ixtador.SignInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok2, source);
                             tmp2.Add(item2);
                         } while (source.TryReadFieldHeader(num2));
@@ -109,10 +108,10 @@ namespace ixtador
             int tmp1 = obj.sessionID;
             // sessionID and errCode are always written, even when 0. For field 1 as a varint the
             // header byte is (1 << 3) | 0 = 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             int tmp2 = obj.errCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // A negative Int32 is sign-extended to 64 bits as a varint. For example, an errCode of
             // -1 costs 10 bytes, while 0 through 127 cost one.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
@@ -129,7 +128,7 @@ namespace ixtador
                     // The nested Write must run strictly between StartSubItem and EndSubItem.
                     // EndSubItem fills in the length prefix from the bytes written in between.
                     var tmp6 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
-                    global::ixtador.mw_proto_serializer2.Write(tmp5, dest);
+                    global::mw_proto_serializer2.Write(tmp5, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp6, dest);
                 }
             }
@@ -159,7 +158,7 @@ namespace ixtador
                         int num0 = source.FieldNumber;
                         do {
                             var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var item0 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.Reward)null, source);
+                            var item0 = global::mw_proto_serializer2.Read((global::ixtador.Reward)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
                             tmp0.Add(item0);
                         } while (source.TryReadFieldHeader(num0));
@@ -177,22 +176,22 @@ namespace ixtador
         {
             if (obj.GetType() != typeof(global::ixtador.S2C_VipInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_VipInfo), obj.GetType());
             int tmp1 = obj.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             // point, chargePoint and addRmb are always written, including zeros, so a reader sees
             // each one explicitly.
             int tmp2 = obj.point;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             bool tmp3 = obj.bInit;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // The boolean is sent as a varint of 1 or 0 and is always written, false included.
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);
             int tmp4 = obj.chargePoint;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
             int tmp5 = obj.addRmb;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -236,10 +235,10 @@ namespace ixtador
         {
             if (obj.GetType() != typeof(global::ixtador.S2C_AdventureInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_AdventureInfo), obj.GetType());
             int tmp1 = obj.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             int tmp2 = obj.point;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             // Entries of infos go out as repeated field 3 in list order, and the reader adds them
             // in the same order.
@@ -251,14 +250,14 @@ namespace ixtador
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     var tmp6 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
-                    global::ixtador.mw_proto_serializer2.Write(tmp5, dest);
+                    global::mw_proto_serializer2.Write(tmp5, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp6, dest);
                 }
             }
             // refreshCount is written after the list so that field numbers stay ascending, 1 to 4.
             // Like sessionID and point, it is sent even when 0.
             int tmp7 = obj.refreshCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -284,7 +283,7 @@ namespace ixtador
                         int num0 = source.FieldNumber;
                         do {
                             var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var item0 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.AdventureInfo)null, source);
+                            var item0 = global::mw_proto_serializer2.Read((global::ixtador.AdventureInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
                             tmp0.Add(item0);
                         } while (source.TryReadFieldHeader(num0));
@@ -306,10 +305,10 @@ namespace ixtador
         {
             if (obj.GetType() != typeof(global::ixtador.S2C_AdventureReturn)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_AdventureReturn), obj.GetType());
             int tmp1 = obj.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             int tmp2 = obj.errCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             int tmp3 = obj.mapID;
             // mapID, blockID and petID are written only when nonzero. A reader that sees no field
@@ -317,19 +316,19 @@ namespace ixtador
             // be told apart.
             if (tmp3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
             }
             int tmp4 = obj.blockID;
             if (tmp4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
             }
             int tmp5 = obj.petID;
             if (tmp5 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
             }
             var tmp6 = obj.rewards;
@@ -342,7 +341,7 @@ namespace ixtador
                     // fields 3 to 5, in list order.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                     var tmp9 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp8, dest);
-                    global::ixtador.mw_proto_serializer2.Write(tmp8, dest);
+                    global::mw_proto_serializer2.Write(tmp8, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp9, dest);
                 }
             }
@@ -384,7 +383,7 @@ namespace ixtador
                         int num0 = source.FieldNumber;
                         do {
                             var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var item0 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.Reward)null, source);
+                            var item0 = global::mw_proto_serializer2.Read((global::ixtador.Reward)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok0, source);
                             tmp0.Add(item0);
                         } while (source.TryReadFieldHeader(num0));
@@ -402,10 +401,10 @@ namespace ixtador
         {
             if (obj.GetType() != typeof(global::ixtador.S2C_UseItemReturn)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_UseItemReturn), obj.GetType());
             int tmp1 = obj.sessionID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
             int tmp2 = obj.itemID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
             int tmp3 = obj.itemCount;
             // A count of 1 is left off the wire, so a reader gets 1 back only if a newly
@@ -414,7 +413,7 @@ namespace ixtador
             if (tmp3 != 1)
             {
                 // The header for field 3 as a varint is the byte (3 << 3) | 0 = 0x18.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -459,7 +458,7 @@ namespace ixtador
                     // Each count gets its own field-1 header, which is the unpacked form. For
                     // example, [3, 0, 5] becomes 08 03 08 00 08 05, and the reader's non-packed
                     // branch rebuilds the same three values in order.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
                 }
             }
@@ -473,7 +472,7 @@ namespace ixtador
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     var tmp6 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
-                    global::ixtador.mw_proto_serializer2.Write(tmp5, dest);
+                    global::mw_proto_serializer2.Write(tmp5, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp6, dest);
                 }
             }
@@ -497,7 +496,7 @@ namespace ixtador
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) tmp0.Add(source.ReadInt32());
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp0.Add(source.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
                         }
                         else
@@ -518,7 +517,7 @@ namespace ixtador
                             // reader that stops early or runs past the limit is caught by
                             // EndSubItem.
                             var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var item1 = global::ixtador.mw_proto_serializer2.Read((global::ixtador.LotteryRewardInfo)null, source);
+                            var item1 = global::mw_proto_serializer2.Read((global::ixtador.LotteryRewardInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tok1, source);
                             tmp2.Add(item1);
                         } while (source.TryReadFieldHeader(num1));
@@ -546,12 +545,11 @@ namespace ixtador
                     // be valid output.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     var tmp4 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
-                    global::ixtador.mw_proto_serializer2.Write(tmp3, dest);
+                    global::mw_proto_serializer2.Write(tmp3, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp4, dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,4 @@
-namespace ixtador {
+using ixtador;
 
 using global::System;
 using global::ProtoBuf.Meta;
@@ -52,4 +52,3 @@ using global::ProtoBuf.Meta;
 			return value;
 		}
 	}
-}

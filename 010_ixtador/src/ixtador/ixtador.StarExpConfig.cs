@@ -1,4 +1,4 @@
-namespace ixtador {
+using ixtador;
 
 using global::System;
 using global::ProtoBuf.Meta;
@@ -50,4 +50,3 @@ using global::ProtoBuf.Meta;
 			return value;
 		}
 	}
-}

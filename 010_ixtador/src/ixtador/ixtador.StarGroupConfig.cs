@@ -1,4 +1,4 @@
-namespace ixtador {
+using ixtador;
 
 using global::System;
 using global::ProtoBuf.Meta;
@@ -148,4 +148,3 @@ using global::ProtoBuf.Meta;
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 		}
 	}
-}

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using mw.Enums;
 
-namespace ixtador
-{
+using ixtador;
     public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -769,4 +768,3 @@ namespace ixtador
 
     }
 
-}

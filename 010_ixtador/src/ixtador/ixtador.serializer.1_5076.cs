@@ -1,6 +1,5 @@
 #pragma warning disable CS0612, CS0618, CS0414, CS1591
-namespace ixtador
-{
+using ixtador;
     public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -492,5 +491,4 @@ namespace ixtador
             return obj;
         }
     }
-}
 #pragma warning restore CS0612, CS0618, CS0414, CS1591

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 #pragma warning disable 1591, 0612
-namespace ixtador {
+using ixtador;
 public sealed partial class mw_serializer0 : TypeModel {
     /// <summary>
     /// Writes one PetConfig as protobuf fields 1 to 41 in ascending field order, then any extension
@@ -19,7 +19,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     int num000 = obj.id;
     // WriteInt32 encodes negative values as ten-byte varints, so a negative id costs far more
     // space than a small positive one.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num000, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num000, dest);
 
     global::System.String val001 = obj.name;
     // A null string is skipped entirely, so the field is absent on the wire and the reader keeps
@@ -55,16 +55,16 @@ public sealed partial class mw_serializer0 : TypeModel {
 
     // Fields 6 to 9 are written unconditionally, in the same way as field 1.
     int num005 = obj.petType;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num005, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num005, dest);
 
     int num006 = obj.stageID;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num006, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num006, dest);
 
     int num007 = obj.needFame;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num007, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num007, dest);
 
     int num008 = obj.needMoney;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num008, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num008, dest);
 
     global::System.String val009 = obj.normalAttack1;
     if (val009 != null)
@@ -90,16 +90,16 @@ public sealed partial class mw_serializer0 : TypeModel {
     // isMagic and isLong are plain ints on the wire, so any value, not just 0 or 1, round-trips
     // unchanged.
     int num012 = obj.isMagic;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num012, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num012, dest);
 
     int num013 = obj.isLong;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num013, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num013, dest);
 
     int num014 = obj.norAtk;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num014, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num014, dest);
 
     int num015 = obj.norSkill;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num015, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num015, dest);
 
     // The TFloat fields from 17 to 41 are nested messages. A null value omits the field, which a
     // reader can tell apart from a TFloat that is present.
@@ -135,7 +135,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     // backSkill is an int that sits between the TFloat groups. It keeps field number 19 so that
     // the numbering stays in ascending order.
     int num018 = obj.backSkill;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num018, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);    global::ProtoBuf.ProtoWriter.WriteInt32(num018, dest);
 
     global::ixtador.TFloat val019 = obj.backK;
     if (val019 != null)
@@ -389,6 +389,5 @@ public sealed partial class mw_serializer0 : TypeModel {
 
 }
 
-}
 
 #pragma warning restore 1591, 0612

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ixtador
-{
+using ixtador;
 
     public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     {
@@ -829,5 +828,4 @@ namespace ixtador
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

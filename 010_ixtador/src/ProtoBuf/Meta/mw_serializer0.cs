@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class mw_serializer0 : TypeModel
     {
         /// <summary>
@@ -573,5 +572,4 @@ namespace ProtoBuf.Meta
         }
 
     }
-}
 #pragma warning restore CS1591
