@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
-using Numen;
 
 /// <summary>
 /// Shows the card and skill name of an active skill, then after 1.5 seconds slides the card out and

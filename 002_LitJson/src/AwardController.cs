@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
 
-public delegate void allAnimEnd();
 
 /// <summary>
 /// Drives the result screen: one panel at a time from listContentType, advanced by each panel's

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Linq;
 using System.Collections.Generic;
 using System;
-using SimpleLocalize;
 public delegate void DelEndOfAward();
 /// <summary>
 /// Holds the results of one battle for the award screens; a single shared instance is created on

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SimpleLocalize;
 
 public delegate void DelLvUpAnimCallback();
 public delegate void DelNextBtn();

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
-using SimpleLocalize;
 
 public delegate void DelCreateTeamMemberCB();
 public class Award_TeamLv : MonoBehaviour

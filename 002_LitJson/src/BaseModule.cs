@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using UnityEngine.UI;
-using DoozyUI;
 
 /// <summary>
 /// 主界面模块，配合场景替换，保证整体界面不被替换(banner top down leftmenu)

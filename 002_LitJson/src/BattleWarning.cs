@@ -52,7 +52,7 @@ public class BattleWarning : MonoBehaviour
         void SetWarningTexture()
         {
                 Image warningText = transform.FindChild("Wraning_txt_Trad").GetComponent<Image>();
-                if (MultiLanguage.getCurrentLanguage == MWlanguage.Cg)
+                if (MultiLanguage.getCurrentLanguage == MWlanguage.Tz)
                         warningText.sprite = Utils.TextureToSprite(Resources.Load<Texture2D>("cardFight/Wraning_txt_Trad"));
                 else if (MultiLanguage.getCurrentLanguage == MWlanguage.Ch)
                         warningText.sprite = Utils.TextureToSprite(Resources.Load<Texture2D>("cardFight/Wraning_txt_Sim"));

@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Runtime.Remoting.Contexts;
 
 public class BattleiTweemShift : MWGUIPageMobile {
 	public RectTransform target;

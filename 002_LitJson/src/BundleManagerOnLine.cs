@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
-using EventManager;
+using static EventManager;
 
 /// <summary>
 /// Downloads the version bundle, then every bundle it lists, and keeps each one in m_mBundle by

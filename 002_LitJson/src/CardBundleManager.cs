@@ -1,9 +1,9 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using EventManager;
+using static EventManager;
 
-public interface ICardBundleManager{
+public partial interface ICardBundleManager{
 	
 	Dictionary<string, AssetBundle> CardBundleList {get; set;}
 	List<CardAssetVO> DownloadCardList {get; set;}

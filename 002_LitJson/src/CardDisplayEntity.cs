@@ -5,10 +5,7 @@ using DG.Tweening;
 using DG.Tweening.Core;
 using System.Linq;
 using UnityEngine.UI;
-using PriteVia.Core.Networking;
 using UnityEngine.EventSystems;
-using DarkTonic.MasterAudio;
-using DragonDance;
 
 /// <summary>
 /// Builds one card as a UI hierarchy under a given parent and runs the tap zoom of its background.

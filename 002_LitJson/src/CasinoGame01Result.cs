@@ -5,7 +5,6 @@ using System;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using DG.Tweening;
-using M02.Util;
 
 public class CasinoGame01Result : MonoBehaviour {
 

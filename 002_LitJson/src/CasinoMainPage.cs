@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.SocialPlatforms;
 using DG.Tweening;
-using Immortal.CardSystem;
-using SpriteColor;
 
 /// <summary>
 /// Drives the casino flow START -&gt; SELECT_GAME -&gt; SELECT_LEVEL -&gt; SELECT_CARD;

@@ -1,11 +1,7 @@
-using GameUtil;
-using GameUtil.MessageHandle;
-using Marble.MyUtil;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Marble;
 using DG.Tweening;
 
 /// <summary>

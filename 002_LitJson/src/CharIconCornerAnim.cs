@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using MW_PROTO_HANDBOOK;
-using MW_PROTO_COMMON;
 using UnityEngine.EventSystems;
 
 public class CharIconCornerAnim : MonoBehaviour {

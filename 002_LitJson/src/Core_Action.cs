@@ -44,7 +44,6 @@ public enum BattleBG_ShakeMode
 	MODE_1,
 	TOTAL
 }
-public delegate void BattleNextBattleAnimEnd();
 public enum BattlePrepareStage
 {
 	Stage_SelectFriend=0,
@@ -250,12 +249,7 @@ public enum ConnectionTo {
 	connectToLinux,
 	connectToInternet,
 };
-public delegate void DelCreateTeamMemberCB();
-public delegate void DelEndOfAward();
 public delegate void DelGameMapProgessAnimEnd();
-public delegate void DelLvUpAnimCallback();
-public delegate void DelNextBtn();
-public delegate void DelProgressAnimFinish();
 public delegate void DelProgressReachEndPT();
 public delegate void DidSelectMission(Mission mission);
 public delegate void DidSelectMissionGroup(MissionGroup group);
@@ -268,7 +262,6 @@ public enum DisplaySkillType
 	PassiveSkill ,
 	Total_DisplaySkill, 
 };
-public delegate void DoUpdateCallback(object[] list);
 public enum F3DFXType
 {
 	Vulcan = 0,
@@ -446,7 +439,7 @@ public interface ICCViewPageDelegate
 	CCPage  ViewPageDidCreatePage(CCViewPager pager, CCPage page, int idx);
 	CCPage  ViewPageDidUpdatePage(CCViewPager pager, CCPage page, int idx);
 }
-internal interface ICardBundleManager
+public partial interface ICardBundleManager
 {
 	bool LoadAndInitCardBundle(System.Collections.Generic.List< CardAssetVO > assetsList );
 	Texture2D getCardTexture(string cardId , string cardType);

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine.UI;
-using HedgehogTeam.EasyTouch;
 using UnityEngine.EventSystems;
 
 /// <summary>

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
-using MiniJSON;
 
 /// <summary>
 /// Holds the data carried between fights of one mission: the player's state before the first fight,

@@ -56,7 +56,7 @@ public class ItemManager
             {
                 trdName=(string)dt[3];
             }
-            else if (MultiLanguage.getCurrentLanguage == MWlanguage.Tw)
+            else if (MultiLanguage.getCurrentLanguage == MWlanguage.Tz)
             {
                 trdName = (string)dt[1];			
             }

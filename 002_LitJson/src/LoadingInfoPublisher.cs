@@ -1,4 +1,4 @@
-using EventManager;
+using static EventManager;
 
 /// <summary>
 /// Subscribers read the payload by position, so the event names and argument order must stay fixed.

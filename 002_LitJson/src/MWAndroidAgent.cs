@@ -116,7 +116,7 @@ public class MWAndroidAgent : MonoBehaviour
 	private System.Collections.IEnumerator DoCharge(int rmb)
 	{
 		ixtador.DepositID depId = null;
-		EventManager.ISubscriber sub = EventManager.EventManager.Subscribe("net:deposit_id");
+		ISubscriber sub = EventManager.Subscribe("net:deposit_id");
 		sub.Handler = (object[] args) => {
 			depId = args[0] as ixtador.DepositID;
 			sub.Unsubscribe();
@@ -132,7 +132,7 @@ public class MWAndroidAgent : MonoBehaviour
 		string orderid = string.Empty;
 		int uid = 0;
 		bool err = false;
-		sub = EventManager.EventManager.Subscribe("platform:charge_ok");
+		sub = EventManager.Subscribe("platform:charge_ok");
 		sub.Handler = (object[] args) => {
 			Dictionary<string, string> data = args[0] as Dictionary<string, string>;
 			orderid = data["orderid"];
@@ -141,7 +141,7 @@ public class MWAndroidAgent : MonoBehaviour
 			sub.Unsubscribe();
 			return;
 		};
-		EventManager.ISubscriber subErr = EventManager.EventManager.Subscribe("platform:charge_error");
+		ISubscriber subErr = EventManager.Subscribe("platform:charge_error");
 		subErr.Handler = (object[] args) => {
 			Dictionary<string, string> data = args[0] as Dictionary<string, string>;
 			orderid = data["orderid"];

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using TattleTale;
 
 [AddComponentMenu("M/GUI/MWGUIManagerMobile")]
 public class MWGUIManagerMobile : MonoBehaviour {

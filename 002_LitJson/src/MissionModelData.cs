@@ -1,7 +1,5 @@
 using UnityEngine;
-using PathologicalGames;
 using UnityEngine.UI;
-using Mogo.Util;
 using DG.Tweening;
 
 

@@ -121,7 +121,7 @@ public class NetReceiver
             string id = recv.uuid;
             int isNew = recv.isNewPlayer;
             
-            LoginModuleNotify( "onLoginSuccess", id, isNew);
+            LoginModuleNotify( "onLoginSuccess", id, isNew == 1);
         }
     }
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
 using System;
-using DarkTonic.MasterAudio;
 
 /// <summary>
 /// Team editor page: a grid of the player's cards plus a five-slot team bar; the same page serves

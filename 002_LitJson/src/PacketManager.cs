@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using FailureReason = GameDefine.FailureReason;
 
 /// <summary>
 /// Holds the chunks of one split request in send order and a cursor to the next chunk to send.

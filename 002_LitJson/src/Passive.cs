@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using PathologicalGames;
 
 /// <summary>
 /// The values are 0 and 1, so they can index arrays of two players.

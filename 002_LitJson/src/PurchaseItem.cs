@@ -1,4 +1,3 @@
-using CalbeTroFramework;
 
 /// <summary>
 /// Shop entry; UID holds the purchase item id as a string and ItemID the granted item.

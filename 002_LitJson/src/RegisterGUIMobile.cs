@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using mw.login;
-using mw.common;
 
 	public class RegisterGUIMobile : MWGUIPageMobile {
 

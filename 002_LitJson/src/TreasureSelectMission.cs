@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.UI;
 using System;
-using DarkTonic.MasterAudio;
 using UnityEngine.Events;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
-using DarkTonic.MasterAudio;
 using UnityEngine.Events;
 
 //treasure for mobile

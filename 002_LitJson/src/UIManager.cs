@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using Mogo.Util;
-using com.u9.mobile.charge;
 
 
 /// <summary>

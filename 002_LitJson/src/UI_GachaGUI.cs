@@ -1,4 +1,3 @@
-using Mw.Proto;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

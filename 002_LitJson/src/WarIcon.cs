@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using mw.data;
 
 public class WarIcon : MWGUIPageMobile
 {

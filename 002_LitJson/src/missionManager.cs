@@ -14,6 +14,7 @@ public class MissionManager{
 	
 	public enum MissionType {
 		MISSION_STORY = 0,
+		MISSION_NORMAL = MISSION_STORY,
 		MISSION_PERDAY,
 		MISSION_TEASURE,
 		MISSION_JAPANESE_WAR,

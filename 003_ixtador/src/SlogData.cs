@@ -102,10 +102,13 @@ namespace ixtador
     public enum ClientType
     {
         
+        PC = 1,
         [ProtoEnum(Name=@"CLIENT_WEB", Value=1)]
         CLIENT_WEB = 1,
+        H5 = 2,
         [ProtoEnum(Name=@"CLIENT_IOS", Value=2)]
         CLIENT_IOS = 2,
+        XXX = 3,
         [ProtoEnum(Name=@"CLIENT_ANDROID", Value=3)]
         CLIENT_ANDROID = 3,
     }
@@ -118,24 +121,34 @@ namespace ixtador
     public enum SlogType
     {
         
+        R = 1,
         [ProtoEnum(Name=@"REGISTER", Value=1)]
         REGISTER = 1,
+        Login = 2,
         [ProtoEnum(Name=@"LOGIN", Value=2)]
         LOGIN = 2,
+        Logout = 3,
         [ProtoEnum(Name=@"LOGOUT", Value=3)]
         LOGOUT = 3,
+        CJ = 4,
         [ProtoEnum(Name=@"CREATE_CHARACTER", Value=4)]
         CREATE_CHARACTER = 4,
+        LevelUp = 5,
         [ProtoEnum(Name=@"ONLINE_COUNT", Value=5)]
         ONLINE_COUNT = 5,
+        Consume = 100,
         [ProtoEnum(Name=@"CONSUME_RMB", Value=100)]
         CONSUME_RMB = 100,
+        Nil2 = 101,
         [ProtoEnum(Name=@"CONSUME_MONEY", Value=101)]
         CONSUME_MONEY = 101,
+        Nil3 = 102,
         [ProtoEnum(Name=@"PAY", Value=102)]
         PAY = 102,
+        Nil4 = 103,
         [ProtoEnum(Name=@"CONSUME_HONOR", Value=103)]
         CONSUME_HONOR = 103,
+        CreateUserOk = 200,
         [ProtoEnum(Name=@"RECEIVE_CMD", Value=200)]
         RECEIVE_CMD = 200,
     }

@@ -127,21 +127,27 @@ namespace ixtador
     public enum EventType
     {
             
+      Hit = 0, Miss = 0, None = 0,
       [ProtoEnum(Name=@"SKILL", Value=0)]
       SKILL = 0,
             
+      ATTACK = 1, Die = 1, Normal = 1, PhysAttack = 1,
       [ProtoEnum(Name=@"BUF_END", Value=1)]
       BUF_END = 1,
             
+      ActiveBuff = 2, Counter = 2, Fin = 2, MagicAttack = 2, UNKNOWN = 2,
       [ProtoEnum(Name=@"BUF_DAMAGE", Value=2)]
       BUF_DAMAGE = 2,
             
+      Critical = 3, Fwd = 3, Heal = 3, Move = 3,
       [ProtoEnum(Name=@"DEAD", Value=3)]
       DEAD = 3,
             
+      DrainHP = 4, HEAL = 4, Norm = 4, Rest = 4, Rob = 4,
       [ProtoEnum(Name=@"SUCK_BLOOD", Value=4)]
       SUCK_BLOOD = 4,
             
+      BUFF = 5, Counter_Critical = 5, Node = 5, PetUseSkill = 5, TrigSp = 5,
       [ProtoEnum(Name=@"CP", Value=5)]
       CP = 5
     }
@@ -201,18 +207,23 @@ namespace ixtador
     public enum HitType
     {
             
+      NONE = 0, NOTHING = 0, Normal = 0, none = 0,
       [ProtoEnum(Name=@"HT_HIT", Value=0)]
       HT_HIT = 0,
             
+      Ignore = 1, MISS = 1, nor = 1,
       [ProtoEnum(Name=@"HT_DOD", Value=1)]
       HT_DOD = 1,
             
+      CRIT = 2, Dodge = 2, MISS2 = 2, block = 2,
       [ProtoEnum(Name=@"HT_CRI", Value=2)]
       HT_CRI = 2,
             
+      Immune = 3, MISS3 = 3, NORMAL = 3, dodge = 3,
       [ProtoEnum(Name=@"HT_PAR", Value=3)]
       HT_PAR = 3,
             
+      DEAD = 4, Moveless = 4, PER = 4, crit = 4,
       [ProtoEnum(Name=@"HT_WUDI", Value=4)]
       HT_WUDI = 4
     }
@@ -359,9 +370,11 @@ namespace ixtador
     public enum BattleSide
     {
             
+      ATK = 0, Attacker = 0, Blue = 0, Defender = 0, LEFT = 0, attacker = 0,
       [ProtoEnum(Name=@"ATTACK", Value=0)]
       ATTACK = 0,
             
+      Killer = 1, REF = 1, RIGHT = 1, Red = 1, defender = 1,
       [ProtoEnum(Name=@"DEFEND", Value=1)]
       DEFEND = 1
     }
@@ -438,12 +451,15 @@ namespace ixtador
     public enum BattleResult
     {
             
+      BATTLE_LOST = 0, FirstActorWin = 0, None = 0, win = 0,
       [ProtoEnum(Name=@"ATTACK_WIN", Value=0)]
       ATTACK_WIN = 0,
             
+      BATTLE_WIN = 1, SAi = 1, SecondActorWin = 1, lost = 1,
       [ProtoEnum(Name=@"DEFEND_WIN", Value=1)]
       DEFEND_WIN = 1,
             
+      BATTLE_DRAW = 2, Draw = 2, SBi = 2, draw = 2,
       [ProtoEnum(Name=@"DRAW", Value=2)]
       DRAW = 2
     }
@@ -452,30 +468,39 @@ namespace ixtador
     public enum BattleType
     {
             
+      BATTLE_SINGLE_LEVEL = 0, Ladder = 0, None = 0, UNKNOWN = 0,
       [ProtoEnum(Name=@"SINGLE", Value=0)]
       SINGLE = 0,
             
+      BATTLE_SINGLE_PK = 1, Dungeon = 1,
       [ProtoEnum(Name=@"PVP", Value=1)]
       PVP = 1,
             
+      BATTLE_DOUBLE_PK = 2, PVE = 2, World = 2,
       [ProtoEnum(Name=@"BOSS", Value=2)]
       BOSS = 2,
             
+      ARENA = 3, BATTLE_NEW_1V1 = 3, Pvp = 3, Skill = 3,
       [ProtoEnum(Name=@"TEAMPVP", Value=3)]
       TEAMPVP = 3,
             
+      ARIA = 4, Army = 4, BATTLE_WUZHIZHIBEI = 4, Worship = 4,
       [ProtoEnum(Name=@"TEAMPVE", Value=4)]
       TEAMPVE = 4,
             
+      ARRENA = 5, ArmyRush = 5, BATTLE_POINT_RACE = 5, Staff = 5,
       [ProtoEnum(Name=@"TOWER", Value=5)]
       TOWER = 5,
             
+      Arena = 6, BATTLE_CROSS_1V1 = 6, GUILD = 6, StaffForce = 6,
       [ProtoEnum(Name=@"DANCE", Value=6)]
       DANCE = 6,
             
+      BATTLE_MS21 = 7, StaffRup = 7, Story = 7, WARN = 7,
       [ProtoEnum(Name=@"GOD", Value=7)]
       GOD = 7,
             
+      BATTLE_MS22 = 8, Boss = 8, Guild = 8, INSTANCE = 8,
       [ProtoEnum(Name=@"DUAL", Value=8)]
       DUAL = 8
     }

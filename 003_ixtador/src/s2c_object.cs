@@ -59,8 +59,10 @@ namespace ixtador
 		[ProtoBuf.ProtoContractAttribute(Name = "WalkType")]
 		public enum WalkType
 		{
+			StartWalk = 1,
 			[ProtoBuf.ProtoEnumAttribute(Name = "WALK", Value = 1)]
 			WALK = 1,
+			EndWalk = 2,
 			[ProtoBuf.ProtoEnumAttribute(Name = "TELEPORT", Value = 2)]
 			TELEPORT = 2,
 		}

@@ -10,10 +10,13 @@ namespace ixtador
     public enum ArmyBattleState
     {
         
+        Apply = 0, Wait = 0,
         [ProtoEnum(Name=@"ARMY_STATE_FIGHTING", Value=0)]
         ARMY_STATE_FIGHTING = 0,
+        Fight = 1, Ready = 1,
         [ProtoEnum(Name=@"ARMY_STATE_NOT_FIGHT", Value=1)]
         ARMY_STATE_NOT_FIGHT = 1,
+        Fighting = 2, Over = 2,
         [ProtoEnum(Name=@"ARMY_STATE_DEAD", Value=2)]
         ARMY_STATE_DEAD = 2,
     }
@@ -24,9 +27,12 @@ namespace ixtador
     [ProtoContract(Name=@"ArmyTitle")]
     public enum ArmyTitle
     {
+        Army_Title_NONE = 0,
         
+        ARMY_TITLE_CHIEF = 1,
         [ProtoEnum(Name=@"ARMY_TITLE_LEADER", Value=1)]
         ARMY_TITLE_LEADER = 1,
+        ARMY_TITLE_SUB_CHIEF = 2,
         [ProtoEnum(Name=@"ARMY_TITLE_VICE", Value=2)]
         ARMY_TITLE_VICE = 2,
         [ProtoEnum(Name=@"ARMY_TITLE_MEMBER", Value=3)]

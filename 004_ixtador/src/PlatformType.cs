@@ -8,30 +8,35 @@ namespace ixtador {
     [ProtoContract(Name="PlatformType")]
     public enum PlatformType
     {
+        PLATFORM_OTHER = 0,
         /// <summary>
         ///未知
         /// </summary>   
         [ProtoEnum(Name="PLATFORM_Unknown", Value = 0)]
         PLATFORM_Unknown = 0,
 
+        PLATFORM_GOOGLE = 1,
         /// <summary>
         ///web player Windows平台
         /// </summary>   
         [ProtoEnum(Name="PLATFORM_WindowsWebPlayer", Value = 1)]
         PLATFORM_WindowsWebPlayer = 1,
 
+        PLATFORM_STEAM = 2,
         /// <summary>
         ///Editor Windows
         /// </summary>   
         [ProtoEnum(Name="PLATFORM_WindowsEditor", Value = 2)]
         PLATFORM_WindowsEditor = 2,
 
+        PLATFORM_MUMUMEDIA = 3,
         /// <summary>
         ///web player MacOS平台
         /// </summary>   
         [ProtoEnum(Name="PLATFORM_OSXWebPlayer", Value = 3)]
         PLATFORM_OSXWebPlayer = 3,
 
+        PLATFORM_FACEBOOK = 4,
         /// <summary>
         ///Editor MacOS
         /// </summary>   

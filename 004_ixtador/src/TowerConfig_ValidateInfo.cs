@@ -1,7 +1,6 @@
 namespace ixtador {
 
 using System;
-using global::MuGame.cs2bin;
 using global::System.Collections.Generic;
 using global::ProtoBuf;
     /// <summary>

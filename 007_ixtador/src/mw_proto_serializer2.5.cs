@@ -547,7 +547,7 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes each element a fresh instance, so two wire entries
                         // are never merged into one element.
-                        global::ixtador.StarItemDataInfo value = global::mw_proto_serializer2.Read(null, source);
+                        global::ixtador.StarItemDataInfo value = global::mw_proto_serializer2.Read((global::ixtador.StarItemDataInfo)null, source);
                         // EndSubItem checks that the nested message ended exactly at its length
                         // prefix, then returns the reader to the outer message.
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -699,7 +699,7 @@ public sealed partial class mw_proto_serializer2 : ProtoBuf.Meta.TypeModel
                                                 {
                                                     System.Collections.Generic.List<global::ixtador.DualPlayerInfo> target = players;
                                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                                    global::ixtador.DualPlayerInfo value = global::mw_proto_serializer2.Read(null, source);
+                                                    global::ixtador.DualPlayerInfo value = global::mw_proto_serializer2.Read((global::ixtador.DualPlayerInfo)null, source);
                                                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                                                     target.Add(value);
                                                 }

@@ -73,4 +73,47 @@ public sealed partial class mw_proto_serializer5 : ProtoBuf.Meta.TypeModel
         // New types belong at the end so existing keys stay unchanged.
         knownTypes[55] = typeof(ixtador.SignData);
     }
+
+    /// <summary>
+    /// The key is the type's index in knownTypes, or -1 for a type that is not listed.
+    /// </summary>
+    protected override int GetKeyImpl(System.Type type)
+    {
+        return System.Array.IndexOf(knownTypes, type);
+    }
+
+    /// <summary>
+    /// The listed types carry their own [ProtoMember] attributes, so protobuf-net's runtime model
+    /// writes the fields; its bytes are copied into dest as they are.
+    /// </summary>
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    {
+        var raw = new RawFields();
+        var stream = raw.fields.BeginAppend();
+        ProtoBuf.Meta.RuntimeTypeModel.Default.Serialize(stream, value);
+        raw.fields.EndAppend(stream, true);
+        ProtoBuf.ProtoWriter.AppendExtensionData(raw, dest);
+    }
+
+    /// <summary>
+    /// Collects the fields of this message (up to the end of the sub-item or of the stream) and
+    /// hands them to the runtime model, which reads them into value, or a new knownTypes[key].
+    /// </summary>
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    {
+        var raw = new RawFields();
+        while (source.ReadFieldHeader() > 0) source.AppendExtensionData(raw);
+        var stream = raw.fields.BeginQuery();
+        try { return ProtoBuf.Meta.RuntimeTypeModel.Default.Deserialize(stream, value, knownTypes[key]); }
+        finally { raw.fields.EndQuery(stream); }
+    }
+
+    /// <summary>
+    /// Holds encoded fields; ProtoWriter/ProtoReader copy them through its extension object unchanged.
+    /// </summary>
+    private sealed class RawFields : ProtoBuf.IExtensible
+    {
+        public readonly ProtoBuf.IExtension fields = new ProtoBuf.BufferExtension();
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return fields; }
+    }
 }

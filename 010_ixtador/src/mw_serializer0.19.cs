@@ -1,5 +1,5 @@
 using ixtador;
-using mw.Enums;
+using static ixtador.Enums;
 
 public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
 {

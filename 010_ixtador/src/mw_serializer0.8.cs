@@ -1,8 +1,3 @@
-using ixtador.Gameplay;
-using ixtador.Gameplay.DualPlay;
-using ixtador.MovePath;
-using ixtador.Setting;
-using ixtador.Skill;
 using System;
 public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 	/// <summary>

@@ -2,6 +2,7 @@
 // program and the tests drive it through Host.Step / Host.Run.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -9,17 +10,29 @@ namespace UnityEngine
     {
         /// <summary>Scene name -> page script type; Application.LoadLevel(Additive) puts it on the scene's root.</summary>
         public static readonly Dictionary<string, Type> Scenes = new Dictionary<string, Type>();
+        /// <summary>Resources path -> script type that the blank prefab loaded from there carries.</summary>
+        public static readonly Dictionary<string, Type> Prefabs = new Dictionary<string, Type>();
+        /// <summary>Set by Application.Quit.</summary>
+        public static bool QuitRequested;
 
         internal static readonly List<GameObject> Objects = new List<GameObject>();
         internal static readonly List<MonoBehaviour> Behaviours = new List<MonoBehaviour>();
         internal static readonly List<Object> PendingDestroy = new List<Object>();
+        internal static readonly List<Timer> Timers = new List<Timer>();
+        internal static int building;
+        internal class Timer { public float at; public Action action; }
+        static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
 
         /// <summary>One frame: Start for new components, Update, coroutines, LateUpdate, end-of-frame destroys.</summary>
         public static void Step(float deltaTime = 1f / 30f)
         {
-            Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
+            Time.deltaTime = deltaTime * Time.timeScale;
+            Time.unscaledDeltaTime = deltaTime;
+            Time.Advance(deltaTime);
             Time.frameCount++;
+            LoadPendingScenes();
+            foreach (var t in Timers.ToArray())
+                if (Time.time + 1e-5f >= t.at) { Timers.Remove(t); t.action(); }
             foreach (var b in Behaviours.ToArray())
                 if (b.IsLive && !b.started) { b.started = true; b.CallStart(); }
             foreach (var b in Behaviours.ToArray())
@@ -31,6 +44,14 @@ namespace UnityEngine
             foreach (var b in Behaviours.ToArray())
                 if (b.alive && b.gameObject.activeInHierarchy) b.ResumeCoroutines(true);
             FlushDestroyed();
+            LoadPendingScenes();
+        }
+
+        internal static void LoadPendingScenes()
+        {
+            var loads = Application.pendingLoads.ToArray();
+            Application.pendingLoads.Clear();
+            foreach (var l in loads) LoadScene(l.Key, l.Value);
         }
 
         public static void Run(int frames, float deltaTime = 1f / 30f)
@@ -41,12 +62,40 @@ namespace UnityEngine
         /// <summary>Clears all objects, the clock and PlayerPrefs (for tests).</summary>
         public static void Reset()
         {
-            foreach (var go in Objects.ToArray()) go.Kill(false);
+            foreach (var go in Objects.ToArray()) go.Kill();
             Objects.Clear();
             Behaviours.Clear();
             PendingDestroy.Clear();
-            Time.time = 0; Time.deltaTime = 0; Time.frameCount = 0; Time.timeScale = 1;
+            Timers.Clear();
+            Application.pendingLoads.Clear();
+            Resources.cache.Clear();
+            QuitRequested = false;
+            Time.time = 0; Time.unscaledTime = 0; Time.deltaTime = 0; Time.frameCount = 0; Time.timeScale = 1;
             PlayerPrefs.DeleteAll();
+        }
+
+        // The parameterless method of that name (any visibility, nearest in the class chain), cached.
+        internal static MethodInfo Method(Type type, string name)
+        {
+            MethodInfo m;
+            string key = type.FullName + ":" + name;
+            if (methods.TryGetValue(key, out m)) return m;
+            for (var t = type; t != null && m == null && t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (var mi in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (mi.Name == name && (m == null || mi.GetParameters().Length < m.GetParameters().Length)) m = mi;
+            return methods[key] = m;
+        }
+        internal static MethodInfo Lifecycle(Type type, string name)
+        {
+            var m = Method(type, name);
+            return m != null && m.GetParameters().Length == 0 ? m : null;
+        }
+
+        // Unity logs a script's exception and goes on with the frame.
+        internal static object Invoke(object target, MethodInfo m, object[] args)
+        {
+            try { return m.Invoke(target, args); }
+            catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return null; }
         }
 
         internal static void FlushDestroyed()
@@ -65,11 +114,27 @@ namespace UnityEngine
             if (!additive)
                 foreach (var go in Objects.ToArray())
                     if (go.transform.parent == null && !go.keepOnLoad) Object.Destroy(go);
-            var root = new GameObject(name);
+            Application.loadedLevelName = name;
             Type page;
-            if (Scenes.TryGetValue(name, out page) && page != null)
-                root.AddComponentInternal(page, c => FillSerializedFields(c, root.transform));
+            Scenes.TryGetValue(name, out page);
+            var root = Blank(name, page, false);
+            root.WakeTree();
             return root;
+        }
+
+        /// <summary>A root object carrying the script (if any) whose unset serialized fields get blank objects.
+        /// An asset (prefab) stays out of the scene until instantiated.</summary>
+        internal static GameObject Blank(string name, Type script, bool asset)
+        {
+            building++;
+            try
+            {
+                var root = new GameObject(name);
+                if (script != null) FillSerializedFields(root.AddComponentInternal(script, null), root.transform);
+                if (asset) root.MakeAsset();
+                return root;
+            }
+            finally { building--; }
         }
 
         // Unset serialized fields of Component/GameObject types get blank objects (children of the root).

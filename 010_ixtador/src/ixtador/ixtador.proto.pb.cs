@@ -1,6 +1,6 @@
 using System;
 using ProtoBuf;
-using mw.Enums;
+using static ixtador.Enums;
 
 using ixtador;
     public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel

@@ -1,0 +1,80 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Puts the fight on the battle screen: one role object per fighter, then the fight played one
+/// action at a time.
+/// </summary>
+public class FightStageDirector : MonoBehaviour
+{
+    public static bool ACTIVE_3D_BG = true;
+    private const float ACTION_TIME = 1f;
+    private static List<RectTransform> selfTeam = new List<RectTransform>();
+    private static List<RectTransform> rivalTeam = new List<RectTransform>();
+
+    public static List<RectTransform> GetSelfTeamOrRivalTeam(int side)
+    {
+        return side == FightController.SELF_SIDE ? selfTeam : rivalTeam;
+    }
+
+    /// <summary>
+    /// Plays the background's move to the next fight of the mission, then calls cb; with no
+    /// background on screen cb runs at once.
+    /// </summary>
+    public static void StartNextBattleAnim(BattleNextBattleAnimEnd cb)
+    {
+        BattleBackgroundAnim bg = Object.FindObjectOfType<BattleBackgroundAnim>();
+        if (bg == null)
+        {
+            cb();
+            return;
+        }
+        bg.SetNextBattleNum(FightDataReceiver.getInstance().battleId, MissionManager.shareManager.getSelectedMission().BattleStage);
+        bg.NextBattleAnimation(cb);
+    }
+
+    /// <summary>
+    /// Called when a fight is created: clears the last fight's roles and, when the battle screen
+    /// is up, starts playing the new fight on it.
+    /// </summary>
+    public static void Prepare()
+    {
+        selfTeam.ForEach(a => Destroy(a.gameObject));
+        rivalTeam.ForEach(a => Destroy(a.gameObject));
+        selfTeam.Clear();
+        rivalTeam.Clear();
+        GameObject battle = GameObject.Find("Battle");
+        if (battle != null)
+        {
+            FightStageDirector director = battle.GetComponent<FightStageDirector>();
+            if (director == null)
+            {
+                director = battle.AddComponent<FightStageDirector>();
+            }
+            director.StartCoroutine(director.Play());
+        }
+    }
+
+    private IEnumerator Play()
+    {
+        // Waits a frame so the loading completes before the fight starts.
+        yield return null;
+        FightModel.getInstance().getSelfTeam().ForEach(a => selfTeam.Add(CreateRole(a, FightController.SELF_SIDE)));
+        FightModel.getInstance().getRivalTeam().ForEach(a => rivalTeam.Add(CreateRole(a, FightController.RIVAL_SIDE)));
+        FightController.getInstance().StartFight();
+        while (FightController.getInstance().NextAction())
+        {
+            yield return new WaitForSeconds(ACTION_TIME);
+        }
+    }
+
+    private RectTransform CreateRole(Faculty faculty, int side)
+    {
+        GameObject obj = new GameObject(FightController.GetKey(faculty));
+        obj.transform.SetParent(transform);
+        RectTransform rect = obj.AddComponent<RectTransform>();
+        obj.AddComponent<BattleRoleObject>().Setup(faculty, side);
+        return rect;
+    }
+}

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using UnityNetwork;
+
+/// <summary>
+/// Pushed when player properties change: a count of commands, each a count of property number and
+/// value (8, the name, a string; the others ints), then the mission clears and one mini game's play count.
+/// </summary>
+public class S2C4012UpdatePlayerPropertyResponse : IReceivePacket
+{
+	public List<Dictionary<int, object>> commands = new List<Dictionary<int, object>>();
+	public int completeMissionID;
+	public List<missionClearInfo> completeWeeklyMissionList = new List<missionClearInfo>();
+	public List<missionClearInfo> completeTreasureMissionList = new List<missionClearInfo>();
+	public int casinoGameId;
+	public int casinoGamePlayCount;
+
+	public void Parse(ByteArray bytes)
+	{
+		int commandCount;
+		bytes.ReadInt(out commandCount);
+		for (int i = 0; i < commandCount; i++)
+		{
+			Dictionary<int, object> cmd = new Dictionary<int, object>();
+			int propertyCount;
+			bytes.ReadInt(out propertyCount);
+			for (int j = 0; j < propertyCount; j++)
+			{
+				int key;
+				bytes.ReadInt(out key);
+				if (key == 8)
+				{
+					string name;
+					bytes.ReadString(out name);
+					cmd[key] = name;
+				}
+				else
+				{
+					int value;
+					bytes.ReadInt(out value);
+					cmd[key] = value;
+				}
+			}
+			commands.Add(cmd);
+		}
+		bytes.ReadInt(out completeMissionID);
+		int completeWeeklyMissionListCount;
+		bytes.ReadInt(out completeWeeklyMissionListCount);
+		for (int i = 0; i < completeWeeklyMissionListCount; i++)
+		{
+			missionClearInfo info = new missionClearInfo();
+			bytes.ReadInt(out info.id);
+			bytes.ReadBool(out info.clear);
+			completeWeeklyMissionList.Add(info);
+		}
+		int completeTreasureMissionListCount;
+		bytes.ReadInt(out completeTreasureMissionListCount);
+		for (int i = 0; i < completeTreasureMissionListCount; i++)
+		{
+			missionClearInfo info = new missionClearInfo();
+			bytes.ReadInt(out info.id);
+			bytes.ReadBool(out info.clear);
+			completeTreasureMissionList.Add(info);
+		}
+		bytes.ReadInt(out casinoGameId);
+		bytes.ReadInt(out casinoGamePlayCount);
+	}
+}

@@ -1,0 +1,846 @@
+// Part of the stand-in game server: what each request does to the in-memory state.
+using System;
+using System.Collections.Generic;
+
+namespace GameServer
+{
+    public partial class Session
+    {
+        private readonly Dictionary<short, int> pagedNext = new Dictionary<short, int>();
+
+        // ---- login ----
+
+        private void LoggedIn(Account a, bool isNew)
+        {
+            account = a;
+            Reply(1016, Writer.Ok().Str(a.Uuid).Int(isNew ? 1 : 0));
+        }
+
+        private void QuickLogin(Reader r)
+        {
+            string device = r.Str();
+            Account a = world.Find(x => x.Name == null && x.Device == device);
+            LoggedIn(a ?? world.Create(null, null, device), a == null);
+        }
+
+        private void Register(Reader r)
+        {
+            string name = r.Str(), password = r.Str(), device = r.Str();
+            if (world.Find(x => x.Name == name) != null)
+                Reply(1016, Writer.Fail(ErrAccountTaken));
+            else
+                LoggedIn(world.Create(name, password, device), true);
+        }
+
+        private void Login(Reader r)
+        {
+            string name = r.Str(), password = r.Str();
+            Account a = world.Find(x => x.Name == name && x.Password == password);
+            if (a == null)
+                Reply(1016, Writer.Fail(ErrLogin));
+            else
+                LoggedIn(a, false);
+        }
+
+        private void PartyLogin(Reader r)
+        {
+            string name = r.Str();
+            r.Str();
+            string partyName = "party" + r.Int() + ":" + name;
+            Account a = world.Find(x => x.Name == partyName);
+            LoggedIn(a ?? world.Create(partyName, null, r.Str()), a == null);
+        }
+
+        private void BindEmail(Reader r)
+        {
+            string name = r.Str(), password = r.Str();
+            Account other = world.Find(x => x.Name == name);
+            if (other != null && other != account)
+            {
+                Reply(1036, Writer.Fail(ErrAccountTaken));
+                return;
+            }
+            account.Name = name;
+            account.Password = password;
+            Reply(1036, Writer.Ok());
+        }
+
+        private void SelectCard(Reader r)
+        {
+            Card c = P.AddCard(World.StarterCards[Math.Abs(r.Int()) % World.StarterCards.Length]);
+            Reply(1018, Writer.Ok());
+            PushCards(1, new List<Card> { c });
+        }
+
+        // ---- player ----
+
+        private Writer PlayerInfo()
+        {
+            bool firstToday = P.LastLogin.Date != DateTime.UtcNow.Date;
+            P.LastLogin = DateTime.UtcNow;
+            Writer w = Writer.Ok().Str(P.Name).Int(P.Level).Int(P.Gold).Int(P.Money).Int(P.Repair).Int(P.Honor)
+                .Int(P.Supplies).Int(P.CardSlot).Int(P.Exp).Int(0).Str("0").Bool(firstToday).Int(P.TutorialState)
+                .Int(1).Int(0).Int(P.StoryClear);
+            Clears(w, P.TreasureClears);
+            Clears(w, P.WeeklyClears);
+            List<KeyValuePair<int, int>> items = new List<KeyValuePair<int, int>>(P.Items);
+            int fit = Math.Min(items.Count, (500 - w.Length) / 20);
+            w.Int(fit);
+            for (int i = 0; i < fit; i++)
+                Item(w, items[i].Key, items[i].Value);
+            return w;
+        }
+
+        private static void Clears(Writer w, List<int> ids)
+        {
+            w.Int(ids.Count);
+            foreach (int id in ids) w.Int(id).Bool(true);
+        }
+
+        private static void Item(Writer w, int id, int count)
+        {
+            w.Str(id.ToString()).Int(id).Int(count);
+        }
+
+        private void CardList(int seq)
+        {
+            seq = Math.Max(seq, 1);
+            int from = (seq - 1) * CardsPerPage;
+            int n = Math.Max(0, Math.Min(CardsPerPage, P.Cards.Count - from));
+            Writer w = Writer.Ok().Bool(from + n >= P.Cards.Count).Int(seq).Int(n);
+            for (int i = from; i < from + n; i++)
+            {
+                Card c = P.Cards[i];
+                w.Str(c.Uid).Int(c.CardId).Int(c.Exp).Int(c.Anger).Int(c.Damage).Int(c.AttackSkill)
+                    .Int(c.PassiveSkill).Int(c.AttachSkill).Bool(c.Lock);
+            }
+            Reply(2004, w);
+        }
+
+        private void ItemList(int seq)
+        {
+            seq = Math.Max(seq, 1);
+            List<KeyValuePair<int, int>> items = new List<KeyValuePair<int, int>>(P.Items);
+            int from = (seq - 1) * ItemsPerPage;
+            int n = Math.Max(0, Math.Min(ItemsPerPage, items.Count - from));
+            Writer w = Writer.Ok().Bool(from + n >= items.Count).Int(seq).Int(n);
+            for (int i = from; i < from + n; i++)
+                Item(w, items[i].Key, items[i].Value);
+            Reply(2006, w);
+        }
+
+        private void ChangeName(string name)
+        {
+            P.Name = name;
+            Reply(2008, Writer.Ok());
+            PushProps(8, name);
+        }
+
+        // ---- pushes ----
+
+        /// <summary>4012: one command of property number and value pairs, then the clears and play count.</summary>
+        private void PushProps(params object[] keyValues)
+        {
+            Writer w = new Writer().Int(1).Int(keyValues.Length / 2);
+            for (int i = 0; i < keyValues.Length; i += 2)
+            {
+                w.Int((int)keyValues[i]);
+                if (keyValues[i + 1] is string) w.Str((string)keyValues[i + 1]); else w.Int((int)keyValues[i + 1]);
+            }
+            w.Int(P.StoryClear);
+            Clears(w, P.WeeklyClears);
+            Clears(w, P.TreasureClears);
+            w.Int(casinoGame).Int(PlayCount());
+            Reply(4012, w);
+        }
+
+        /// <summary>4011: 1 adds cards (uid, card id, skills), 4 updates them (all fields), per 4 cards a push.</summary>
+        private void PushCards(int command, List<Card> cards)
+        {
+            for (int start = 0; start < cards.Count; start += 4)
+            {
+                int n = Math.Min(4, cards.Count - start);
+                Writer w = new Writer().Int(command).Int(n);
+                for (int i = start; i < start + n; i++)
+                {
+                    Card c = cards[i];
+                    if (command == 1)
+                        w.Int(4).Int(1).Str(c.Uid).Int(2).Int(c.CardId).Int(6).Int(c.AttackSkill).Int(8).Int(c.PassiveSkill);
+                    else
+                        w.Int(9).Int(1).Str(c.Uid).Int(2).Int(c.CardId).Int(4).Int(c.Anger).Int(5).Int(c.Damage)
+                            .Int(6).Int(c.AttackSkill).Int(8).Int(c.PassiveSkill).Int(11).Int(c.Exp)
+                            .Int(17).Int(c.AttachSkill).Int(18).Bool(c.Lock);
+                }
+                Reply(4011, w);
+            }
+        }
+
+        private void PushRemoved(List<Card> cards)
+        {
+            for (int start = 0; start < cards.Count; start += 10)
+            {
+                int n = Math.Min(10, cards.Count - start);
+                Writer w = new Writer().Int(2).Int(n);
+                for (int i = start; i < start + n; i++) w.Str(cards[i].Uid);
+                Reply(4011, w);
+            }
+        }
+
+        private void PushItems(params int[] ids)
+        {
+            Writer w = new Writer().Int(ids.Length);
+            foreach (int id in ids) Item(w, id, P.ItemCount(id));
+            Reply(4013, w);
+        }
+
+        // ---- cards ----
+
+        /// <summary>The cards named, or null when one is missing, locked, or the main card itself.</summary>
+        private List<Card> Materials(Reader r, int count, string main, int reply)
+        {
+            List<Card> cards = new List<Card>();
+            for (int i = 0; i < count; i++)
+            {
+                Card c = P.FindCard(r.Str());
+                if (c == null || c.Uid == main) { Reply(reply, Writer.Fail(ErrNoCard)); return null; }
+                if (c.Lock) { Reply(reply, Writer.Fail(ErrCardLocked)); return null; }
+                if (!cards.Contains(c)) cards.Add(c);
+            }
+            return cards;
+        }
+
+        private void RemoveCards(List<Card> cards)
+        {
+            foreach (Card c in cards) P.Cards.Remove(c);
+            PushRemoved(cards);
+        }
+
+        /// <summary>Each material adds 100 exp to the main card and costs 100 gold.</summary>
+        private void Upgrade(Reader r)
+        {
+            Card main = P.FindCard(r.Str());
+            int count = r.Short();
+            if (main == null) { Reply(4002, Writer.Fail(ErrNoCard)); return; }
+            List<Card> mats = Materials(r, count, main.Uid, 4002);
+            if (mats == null) return;
+            if (P.Gold < 100 * mats.Count) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
+            P.Gold -= 100 * mats.Count;
+            main.Exp += 100 * mats.Count;
+            Reply(4002, Writer.Ok().Int(main.Exp).Int(100));
+            RemoveCards(mats);
+            PushCards(4, new List<Card> { main });
+            PushProps(1, P.Gold);
+        }
+
+        private void Refit(string mainUid, string subUid)
+        {
+            Card main = P.FindCard(mainUid), sub = P.FindCard(subUid);
+            if (main == null || sub == null || sub == main) { Reply(4004, Writer.Fail(ErrNoCard)); return; }
+            if (sub.Lock) { Reply(4004, Writer.Fail(ErrCardLocked)); return; }
+            main.AttachSkill = sub.CardId;
+            Reply(4004, Writer.Ok());
+            RemoveCards(new List<Card> { sub });
+            PushCards(4, new List<Card> { main });
+        }
+
+        private void Evolution(Reader r)
+        {
+            Card main = P.FindCard(r.Str());
+            int evolTo = r.Int(), count = r.Int();
+            if (main == null) { Reply(4006, Writer.Fail(ErrNoCard)); return; }
+            List<Card> mats = Materials(r, count, main.Uid, 4006);
+            if (mats == null) return;
+            main.CardId = evolTo;
+            Reply(4006, Writer.Ok().Int(evolTo));
+            RemoveCards(mats);
+            PushCards(4, new List<Card> { main });
+        }
+
+        /// <summary>Each damaged card costs one repair point and comes back at 0 damage.</summary>
+        private void Repair(Reader r)
+        {
+            r.Short();
+            int packet = r.Short(), count = r.Short();
+            List<Card> cards = Materials(r, count, null, 4008);
+            if (cards == null) return;
+            if (P.Repair < cards.Count) { Reply(4008, Writer.Fail(ErrNotEnough)); return; }
+            P.Repair -= cards.Count;
+            foreach (Card c in cards) c.Damage = 0;
+            Reply(4008, Writer.Ok().Int(packet));
+            PushCards(4, cards);
+            PushProps(3, P.Repair);
+        }
+
+        /// <summary>Each card sold pays 100 gold; locked cards are refused.</summary>
+        private void Sell(Reader r)
+        {
+            r.Short();
+            int packet = r.Short(), count = r.Short();
+            List<Card> cards = Materials(r, count, null, 4010);
+            if (cards == null) return;
+            P.Gold += 100 * cards.Count;
+            Reply(4010, Writer.Ok().Int(packet));
+            RemoveCards(cards);
+            PushProps(1, P.Gold);
+        }
+
+        private void UpdateLeader(string uid)
+        {
+            if (P.FindCard(uid) == null) { Reply(4016, Writer.Fail(ErrNoCard)); return; }
+            P.Leader = uid;
+            Reply(4016, Writer.Ok());
+        }
+
+        /// <summary>Draws the card's skill slots anew for 1000 gold.</summary>
+        private void RenewSkill(string uid)
+        {
+            Card c = P.FindCard(uid);
+            if (c == null) { Reply(4018, Writer.Fail(ErrNoCard)); return; }
+            if (P.Gold < 1000) { Reply(4018, Writer.Fail(ErrNotEnough)); return; }
+            P.Gold -= 1000;
+            c.AttackSkill = world.Random.Next(1, 3);
+            c.PassiveSkill = world.Random.Next(1, 3);
+            Reply(4018, Writer.Ok().Int(c.AttackSkill).Int(c.PassiveSkill).Bool(true));
+            PushCards(4, new List<Card> { c });
+            PushProps(1, P.Gold);
+        }
+
+        /// <summary>The client has no 4022 handler, so the lock is answered by the card update it reads.</summary>
+        private void LockCard(string uid, bool locked)
+        {
+            Card c = P.FindCard(uid);
+            if (c == null) return;
+            c.Lock = locked;
+            PushCards(4, new List<Card> { c });
+        }
+
+        // ---- teams ----
+
+        private Writer TeamInfo()
+        {
+            Writer w = Writer.Ok().Int(5);
+            for (int i = 0; i < 5; i++)
+            {
+                List<KeyValuePair<string, int>> team;
+                if (!P.Teams.TryGetValue(i, out team)) team = new List<KeyValuePair<string, int>>();
+                w.Int(team.Count);
+                foreach (KeyValuePair<string, int> m in team) w.Str(m.Key).Int(m.Value);
+            }
+            return w;
+        }
+
+        /// <summary>Team index n (1 to 5) is stored as team n - 1; positions come 1-based.</summary>
+        private void TeamEdit(Reader r)
+        {
+            r.Byte();
+            int index = r.Byte(), count = r.Byte();
+            List<KeyValuePair<string, int>> team = new List<KeyValuePair<string, int>>();
+            for (int i = 0; i < count; i++)
+            {
+                int pos = r.Byte() - 1;
+                team.Add(new KeyValuePair<string, int>(r.Str(), pos));
+            }
+            P.Teams[index - 1] = team;
+            Reply(5004, Writer.Ok().Int(index));
+        }
+
+        // ---- friends ----
+
+        private void Profile(Writer w, Player p)
+        {
+            Card leader = p.FindCard(p.Leader) ?? (p.Cards.Count > 0 ? p.Cards[0] : new Card { Uid = string.Empty });
+            long last = (long)(p.LastLogin - new DateTime(1970, 1, 1)).TotalMilliseconds;
+            w.Str(p.Uuid).Int(p.Level).Str(p.Name).Str(last.ToString()).Str(leader.Uid).Int(leader.CardId).Int(1)
+                .Int(leader.AttackSkill).Int(leader.PassiveSkill).Int(leader.AttachSkill);
+        }
+
+        private List<Player> Others(int max)
+        {
+            List<Player> list = new List<Player>();
+            foreach (Account a in world.Accounts.Values)
+                if (a.Player != P && !P.Friends.Contains(a.Player.Uuid) && list.Count < max) list.Add(a.Player);
+            return list;
+        }
+
+        private List<Player> Players(List<string> uuids)
+        {
+            List<Player> list = new List<Player>();
+            foreach (string u in uuids)
+            {
+                Player p = world.FindPlayer(u);
+                if (p != null) list.Add(p);
+            }
+            return list;
+        }
+
+        /// <summary>Pages friends, then suggested players, then requests, three profiles a page.</summary>
+        private void FriendList(int type, int index)
+        {
+            List<Player>[] lists = { Players(P.Friends), Others(5), Players(P.Requests) };
+            index = Math.Max(index, 1);
+            int skip = (index - 1) * ProfilesPerPage, left = ProfilesPerPage, total = 0;
+            Writer w = Writer.Ok().Int(type);
+            Writer page = new Writer();
+            foreach (List<Player> list in lists)
+            {
+                total += list.Count;
+                int from = Math.Min(skip, list.Count);
+                skip -= from;
+                int n = Math.Min(left, list.Count - from);
+                left -= n;
+                page.Int(n);
+                for (int i = from; i < from + n; i++) Profile(page, list[i]);
+            }
+            w.Int(index * ProfilesPerPage < total ? index + 1 : -1).Bytes(page.ToArray());
+            Reply(2012, w);
+        }
+
+        private void RemoveFriend(string uuid)
+        {
+            Player other = world.FindPlayer(uuid);
+            if (other == null || !P.Friends.Remove(uuid)) { Reply(2014, Writer.Fail(ErrNoPlayer)); return; }
+            other.Friends.Remove(P.Uuid);
+            Reply(2014, Writer.Ok());
+        }
+
+        private void AcceptFriend(string uuid)
+        {
+            Player other = world.FindPlayer(uuid);
+            if (other == null || !P.Requests.Remove(uuid)) { Reply(2016, Writer.Fail(ErrNoPlayer)); return; }
+            P.Friends.Add(uuid);
+            other.Friends.Add(P.Uuid);
+            Reply(2016, Writer.Ok());
+        }
+
+        private void MakeFriend(string uuid)
+        {
+            Player other = world.FindPlayer(uuid);
+            if (other == null || other == P) { Reply(2018, Writer.Fail(ErrNoPlayer)); return; }
+            if (P.Friends.Contains(uuid)) { Reply(2018, Writer.Fail(ErrAlreadyFriend)); return; }
+            if (!other.Requests.Contains(P.Uuid)) other.Requests.Add(P.Uuid);
+            Reply(2018, Writer.Ok());
+        }
+
+        private void RejectFriend(string uuid)
+        {
+            Reply(2024, P.Requests.Remove(uuid) ? Writer.Ok() : Writer.Fail(ErrNoPlayer));
+        }
+
+        private void FindProfile(int reply, string uuid)
+        {
+            Player other = world.FindPlayer(uuid);
+            if (other == null) { Reply(reply, Writer.Fail(ErrNoPlayer)); return; }
+            Writer w = Writer.Ok();
+            Profile(w, other);
+            Reply(reply, w);
+        }
+
+        private void HelperList(int seq)
+        {
+            List<Player> helpers = Players(P.Friends);
+            helpers.AddRange(Others(6));
+            seq = Math.Max(seq, 1);
+            int from = Math.Min((seq - 1) * ProfilesPerPage, helpers.Count);
+            int n = Math.Min(ProfilesPerPage, helpers.Count - from);
+            Writer w = Writer.Ok().Int(from + n < helpers.Count ? seq + 1 : -1).Int(n);
+            for (int i = from; i < from + n; i++) Profile(w, helpers[i]);
+            Reply(6004, w);
+        }
+
+        // ---- casino ----
+
+        private int PlayCount()
+        {
+            int n;
+            return P.Casino.TryGetValue(casinoGame, out n) ? n : 3;
+        }
+
+        private void RefillPlayCount(int game)
+        {
+            if (P.Money < 10) { Reply(3004, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= 10;
+            casinoGame = game;
+            P.Casino[game] = 3;
+            Reply(3004, Writer.Ok().Int(3));
+            PushProps(4, P.Money);
+        }
+
+        /// <summary>The client sends its cards four a package; a full package asks for the next.</summary>
+        private void MiniGameStart(Reader r)
+        {
+            int seq = r.Byte();
+            if (seq == 1) { r.Int(); casinoHand = new List<Card>(); }
+            int n = r.Int();
+            for (int i = 0; i < n; i++)
+            {
+                Card c = P.FindCard(r.Str());
+                if (c != null) casinoHand.Add(c);
+            }
+            if (n == 4) { Reply(3012, Writer.Ok().Int(seq + 1).Int(0).Int(0).Int(0)); return; }
+            if (PlayCount() <= 0) { Reply(3012, Writer.Fail(ErrNotEnough)); return; }
+            P.Casino[casinoGame] = PlayCount() - 1;
+            Writer w = Writer.Ok().Int(0).Int(10);
+            for (int i = 0; i < 10; i++) CasinoCard(w, World.StarterCards[i % World.StarterCards.Length], 1 + i % 5);
+            w.Int(casinoHand.Count);
+            foreach (Card c in casinoHand) CasinoCard(w, c.CardId, 1);
+            w.Int(4);
+            for (int i = 0; i < 4; i++) CasinoCard(w, World.StarterCards[world.Random.Next(World.StarterCards.Length)], 1 + i);
+            Reply(3012, w);
+            PushProps(14, 0);
+        }
+
+        private static void CasinoCard(Writer w, int cardId, int lv)
+        {
+            w.Int(cardId).Int(lv).Int(1);
+        }
+
+        /// <summary>The duel is a coin toss; a win pays one item 6.</summary>
+        private void MiniGameFinal(int selected)
+        {
+            bool win = world.Random.Next(2) == 0;
+            Reply(3016, Writer.Ok());
+            Writer push = new Writer().Bool(win).Int(0).Int(win ? 1 : 0);
+            if (win)
+            {
+                push.Int(6).Int(1);
+                P.Items[6] = P.ItemCount(6) + 1;
+            }
+            Reply(3017, push);
+            if (win) PushItems(6);
+        }
+
+        // ---- battles ----
+
+        /// <summary>Part 1 holds the mission and the player's cards, part 2 the friend's; then the battle starts.</summary>
+        private void BattlePrepare(Reader r)
+        {
+            int part = r.Byte();
+            if (part == 1)
+            {
+                battleMission = r.Short();
+                battleType = r.Byte();
+                battleSelf.Clear();
+                battleUids.Clear();
+                battleGuest = string.Empty;
+            }
+            int n = r.Byte();
+            for (int i = 0; i < n; i++)
+            {
+                int pos = r.Byte(), lv = r.Byte();
+                string uid = r.Str();
+                if (part == 1)
+                {
+                    Card c = P.FindCard(uid);
+                    if (c == null) { Reply(6002, Writer.Fail(ErrNoCard)); return; }
+                    battleSelf.Add(new[] { c.CardId, lv, pos });
+                    battleUids.Add(uid);
+                }
+                else
+                {
+                    Player friend = world.FindPlayer(r.Str());
+                    Card c = friend == null ? null : friend.FindCard(uid);
+                    battleSelf.Add(new[] { c == null ? World.StarterCards[0] : c.CardId, lv, pos });
+                    battleUids.Add("-1");
+                    if (friend != null) battleGuest = friend.Uuid;
+                }
+            }
+            if (part == 1) { Reply(6002, Writer.Ok().Int(2)); return; }
+            Reply(6002, Writer.Ok().Int(0));
+            Writer w = new Writer().Str(World.Now()).Int(world.Random.Next()).Int(battleSelf.Count);
+            for (int i = 0; i < battleSelf.Count; i++)
+                w.Str(battleUids[i]).Int(battleSelf[i][0]).Int(battleSelf[i][1]).Int(battleSelf[i][2]);
+            Reply(8015, Rivals(w));
+        }
+
+        private static Writer Rivals(Writer w)
+        {
+            w.Int(World.Enemies.Length);
+            for (int i = 0; i < World.Enemies.Length; i++) w.Int(World.Enemies[i]).Int(i + 1);
+            return w;
+        }
+
+        /// <summary>A story mission at most one past the last cleared can be raided for 10 exp.</summary>
+        private void Raid(int mission, int type)
+        {
+            if (type == 0 && mission > P.StoryClear) { Reply(8004, Writer.Fail(ErrMissionLocked)); return; }
+            P.Exp += 10;
+            Reply(8004, Writer.Ok().Int(10).Int(0));
+            PushProps(6, P.Exp);
+        }
+
+        /// <summary>Applies the damage, clears the mission on a win and pays 20 player and 50 card exp.</summary>
+        private void CheckOut(Reader r)
+        {
+            r.Int();
+            int type = r.Int(), mission = r.Int();
+            r.Int();
+            bool win = r.Bool();
+            int n = r.Int();
+            Writer damages = new Writer().Int(n);
+            List<Card> cards = new List<Card>();
+            for (int i = 0; i < n; i++)
+            {
+                string uid = r.Str();
+                int added = r.Int();
+                Card c = P.FindCard(uid);
+                int from = c == null ? 0 : c.Damage;
+                int to = Math.Min(100, Math.Max(0, from + added));
+                damages.Str(uid).Int(from).Int(to);
+                if (c == null) continue;
+                c.Damage = to;
+                if (win) c.Exp += 50;
+                cards.Add(c);
+            }
+            int clearKey = 0;
+            if (win)
+            {
+                P.Exp += 20;
+                if (type == 0) { P.StoryClear = Math.Max(P.StoryClear, mission); clearKey = 10; }
+                if (type == 1 && !P.WeeklyClears.Contains(mission)) { P.WeeklyClears.Add(mission); clearKey = 11; }
+                if (type == 2 && !P.TreasureClears.Contains(mission)) { P.TreasureClears.Add(mission); clearKey = 12; }
+            }
+            Reply(8010, Writer.Ok().Int(0));
+            PushCards(4, cards);
+            if (clearKey != 0) PushProps(6, P.Exp, clearKey, mission); else PushProps(6, P.Exp);
+            Reply(8011, new Writer().Bool(win).Int(win ? 20 : 0).Int(win ? 50 : 0).Str(battleGuest)
+                .Bytes(damages.ToArray()).Int(0));
+        }
+
+        // ---- PVP ----
+
+        private Writer PvpInfo()
+        {
+            Writer w = Writer.Ok().Int(P.Rank).Int(P.Win).Int(P.Lose).Int(P.AccWin).Int(P.PvpCount).Int(0).Int(5);
+            for (int i = 0; i < 5; i++) w.Str(i < P.Defense.Count ? P.Defense[i] : "0");
+            return w;
+        }
+
+        private void PvpSetTeam(Reader r)
+        {
+            int n = r.Byte();
+            string[] slots = { "0", "0", "0", "0", "0" };
+            for (int i = 0; i < n; i++)
+            {
+                int pos = r.Byte();
+                string uid = r.Str();
+                if (pos >= 0 && pos < 5) slots[pos] = uid;
+            }
+            P.Defense = new List<string>(slots);
+            Reply(6106, Writer.Ok());
+        }
+
+        private void PvpRefill()
+        {
+            if (P.Money < 10) { Reply(6108, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= 10;
+            P.PvpCount = World.MaxPvpCount;
+            Reply(6108, Writer.Ok().Int(P.PvpCount));
+            PushProps(4, P.Money);
+        }
+
+        private void PvpStart(Reader r)
+        {
+            r.Int();
+            r.Bool();
+            pvpRival = r.Str();
+            if (P.PvpCount <= 0) { Reply(6122, Writer.Fail(ErrNoPvpCount)); return; }
+            P.PvpCount--;
+            pvpUpload.Clear();
+            Reply(6122, Writer.Ok().Int(world.Random.Next()));
+        }
+
+        /// <summary>Chunk i of n: the first data byte is the win flag; the last chunk settles the rank.</summary>
+        private void PvpFinish(Reader r)
+        {
+            int seq = r.Int(), total = r.Int(), n = r.Int();
+            if (seq == 1) pvpUpload.Clear();
+            for (int i = 0; i < n; i++) pvpUpload.Add((byte)r.Byte());
+            if (seq < total) { Reply(6124, Writer.Ok().Int(0).Int(0)); return; }
+            bool win = pvpUpload.Count > 0 && pvpUpload[0] == 1;
+            int oldRank = P.Rank;
+            if (win) { P.Win++; P.AccWin++; P.Rank = Math.Max(1, P.Rank - 10); }
+            else { P.Lose++; P.AccWin = 0; P.Rank += 10; }
+            P.History.Add(new PvpRecord { Id = (P.History.Count + 1).ToString(), Time = World.Now(), RivalUuid = pvpRival, Win = win });
+            Reply(6124, Writer.Ok().Int(oldRank).Int(P.Rank));
+        }
+
+        private void RankProfile(Writer w, string uuid)
+        {
+            Player p = world.FindPlayer(uuid);
+            if (p == null)
+            {
+                w.Str(uuid).Bool(true).Str("NPC").Int(P.Rank).Int(0).Int(0).Int(0).Int(World.StarterCards.Length);
+                for (int i = 0; i < World.StarterCards.Length; i++) w.Str(uuid + "-" + i).Int(World.StarterCards[i]).Int(1).Int(i);
+                return;
+            }
+            List<Card> team = new List<Card>();
+            List<int> positions = new List<int>();
+            for (int i = 0; i < p.Defense.Count; i++)
+            {
+                Card c = p.FindCard(p.Defense[i]);
+                if (c != null) { team.Add(c); positions.Add(i); }
+            }
+            w.Str(p.Uuid).Bool(false).Str(p.Name).Int(p.Rank).Int(p.Win).Int(p.Lose).Int(p.AccWin).Int(team.Count);
+            for (int i = 0; i < team.Count; i++) w.Str(team[i].Uid).Int(team[i].CardId).Int(1).Int(positions[i]);
+        }
+
+        /// <summary>One rival each of lower, like and higher rank: other players, else an NPC.</summary>
+        private byte[] RivalData()
+        {
+            List<Player> others = Others(int.MaxValue);
+            others.AddRange(Players(P.Friends));
+            others.Sort((a, b) => b.Rank.CompareTo(a.Rank));
+            Writer w = new Writer();
+            for (int i = 0; i < 3; i++)
+            {
+                w.Int(1);
+                RankProfile(w, i < others.Count ? others[i].Uuid : "NPC" + (i + 1));
+            }
+            return w.ToArray();
+        }
+
+        private void Record(Writer w, PvpRecord rec)
+        {
+            w.Str(rec.Time).Bool(rec.Win);
+            RankProfile(w, rec.RivalUuid);
+        }
+
+        private byte[] HistoryData()
+        {
+            Writer w = new Writer().Int(P.History.Count);
+            foreach (PvpRecord rec in P.History) Record(w, rec);
+            return w.ToArray();
+        }
+
+        private byte[] RecordData(string id)
+        {
+            PvpRecord rec = P.History.Find(x => x.Id == id);
+            if (rec == null) return null;
+            Writer w = new Writer();
+            Record(w, rec);
+            return w.ToArray();
+        }
+
+        /// <summary>
+        /// Serves joined data in chunks as FensalixRecvPacket and S2C16002 read them: the next chunk's
+        /// number (0 after the last), a length and the bytes. A request for the awaited number continues.
+        /// </summary>
+        private void Chunk(short reply, int seq, Func<byte[]> build)
+        {
+            int awaited;
+            if (!paged.ContainsKey(reply) || !pagedNext.TryGetValue(reply, out awaited) || awaited != seq)
+            {
+                byte[] data = build();
+                if (data == null) { Reply(reply, Writer.Fail(ErrNoPlayer)); return; }
+                paged[reply] = data;
+                seq = 1;
+            }
+            byte[] all = paged[reply];
+            int from = (seq - 1) * ChunkSize, n = Math.Max(0, Math.Min(ChunkSize, all.Length - from));
+            byte[] chunk = new byte[n];
+            Array.Copy(all, from, chunk, 0, n);
+            bool more = from + n < all.Length;
+            if (more) pagedNext[reply] = seq + 1; else { paged.Remove(reply); pagedNext.Remove(reply); }
+            Reply(reply, Writer.Ok().Int(more ? seq + 1 : 0).Int(n).Bytes(chunk));
+        }
+
+        // ---- mail ----
+
+        private byte[] MailData()
+        {
+            Writer w = new Writer().Int(P.Mails.Count);
+            foreach (Mail m in P.Mails)
+            {
+                w.Str(m.Id.ToString()).Str(m.Title).Str(m.Content).Str(m.Date).Int(m.Items.Count);
+                foreach (int[] item in m.Items) w.Int(item[0]).Int(item[1]);
+            }
+            return w.ToArray();
+        }
+
+        /// <summary>Reading a mail takes its items and removes it.</summary>
+        private void ReadMail(string id)
+        {
+            Mail m = P.Mails.Find(x => x.Id.ToString() == id);
+            if (m == null) { Reply(7004, Writer.Fail(ErrNoMail)); return; }
+            P.Mails.Remove(m);
+            List<int> ids = new List<int>();
+            foreach (int[] item in m.Items)
+            {
+                P.Items[item[0]] = P.ItemCount(item[0]) + item[1];
+                ids.Add(item[0]);
+            }
+            Reply(7004, Writer.Ok());
+            if (ids.Count > 0) PushItems(ids.ToArray());
+        }
+
+        // ---- shop and gacha ----
+
+        /// <summary>
+        /// Type 0, 1, 2 pays honor, gold, money (or coupon item 7, 8, 6); fee 0 is one card for 100,
+        /// fee 1 five for 450, fee 2 one for a coupon.
+        /// </summary>
+        private void Gacha(int type, int fee)
+        {
+            int[] coupons = { 7, 8, 6 };
+            type = Math.Max(0, Math.Min(2, type));
+            int draws = fee == 1 ? 5 : 1, cost = fee == 1 ? 450 : 100;
+            if (fee == 2)
+            {
+                if (P.ItemCount(coupons[type]) < 1) { Reply(9002, Writer.Fail(ErrNotEnough)); return; }
+                P.Items[coupons[type]]--;
+            }
+            else
+            {
+                int have = type == 0 ? P.Honor : type == 1 ? P.Gold : P.Money;
+                if (have < cost) { Reply(9002, Writer.Fail(ErrNotEnough)); return; }
+                if (type == 0) P.Honor -= cost; else if (type == 1) P.Gold -= cost; else P.Money -= cost;
+            }
+            List<Card> drawn = new List<Card>();
+            Writer w = Writer.Ok().Int(draws);
+            for (int i = 0; i < draws; i++)
+            {
+                Card c = P.AddCard(World.StarterCards[world.Random.Next(World.StarterCards.Length)]);
+                drawn.Add(c);
+                w.Int(c.CardId);
+            }
+            Reply(9002, w);
+            PushCards(1, drawn);
+            if (fee == 2) PushItems(coupons[type]);
+            else if (type == 0) PushProps(2, P.Honor);
+            else if (type == 1) PushProps(1, P.Gold);
+            else PushProps(4, P.Money);
+        }
+
+        /// <summary>Trades the amount of an item for one card.</summary>
+        private void Exchange(int itemId, int amount)
+        {
+            if (amount <= 0 || P.ItemCount(itemId) < amount) { Reply(9004, Writer.Fail(ErrNotEnough)); return; }
+            P.Items[itemId] -= amount;
+            Card c = P.AddCard(World.StarterCards[world.Random.Next(World.StarterCards.Length)]);
+            Reply(9004, Writer.Ok());
+            PushCards(1, new List<Card> { c });
+            PushItems(itemId);
+        }
+
+        private Writer ShopStock(Writer w)
+        {
+            w.Int(world.ShopStock.Count);
+            foreach (KeyValuePair<int, int> s in world.ShopStock) w.Int(s.Key).Int(s.Value);
+            return w;
+        }
+
+        /// <summary>A limited shop item costs 10 money and one of its stock, and gives item id = shop item id.</summary>
+        private void Purchase(int shopType, int shopItem)
+        {
+            int stock;
+            if (!world.ShopStock.TryGetValue(shopItem, out stock) || stock <= 0) { Reply(9206, Writer.Fail(ErrSoldOut)); return; }
+            if (P.Money < 10) { Reply(9206, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= 10;
+            world.ShopStock[shopItem] = stock - 1;
+            P.Items[shopItem] = P.ItemCount(shopItem) + 1;
+            Reply(9206, ShopStock(Writer.Ok()));
+            PushItems(shopItem);
+            PushProps(4, P.Money);
+        }
+    }
+}

@@ -1,0 +1,122 @@
+// Part of the stand-in game server (see Program.cs): the in-memory state.
+using System;
+using System.Collections.Generic;
+
+namespace GameServer
+{
+    public class Card
+    {
+        public string Uid;
+        public int CardId, Exp, Anger, Damage, AttackSkill = 1, PassiveSkill = 1, AttachSkill;
+        public bool Lock;
+    }
+
+    public class Mail
+    {
+        public int Id;
+        public string Title, Content, Date;
+        public List<int[]> Items = new List<int[]>();
+    }
+
+    public class PvpRecord
+    {
+        public string Id, Time, RivalUuid;
+        public bool Win;
+    }
+
+    /// <summary>
+    /// One player's state: properties, progress, cards, items, teams, friends, mail, PVP record.
+    /// </summary>
+    public class Player
+    {
+        public string Uuid, Name;
+        public int Level = 1, Exp, Gold = 10000, Honor = 1000, Repair = 100, Money = 100, Supplies = 100, CardSlot;
+        public int TutorialState, StoryClear;
+        public List<int> WeeklyClears = new List<int>(), TreasureClears = new List<int>();
+        public Dictionary<int, int> Items = new Dictionary<int, int>();
+        public List<Card> Cards = new List<Card>();
+        /// <summary>Team index to its members' card uid and position.</summary>
+        public Dictionary<int, List<KeyValuePair<string, int>>> Teams = new Dictionary<int, List<KeyValuePair<string, int>>>();
+        public string Leader = string.Empty;
+        public List<string> Friends = new List<string>(), Requests = new List<string>();
+        public List<Mail> Mails = new List<Mail>();
+        public int Rank = 1000, Win, Lose, AccWin, PvpCount = World.MaxPvpCount;
+        public List<string> Defense = new List<string>();
+        public List<PvpRecord> History = new List<PvpRecord>();
+        public Dictionary<int, int> Casino = new Dictionary<int, int>();
+        public DateTime LastLogin = DateTime.UtcNow;
+        public int NextCard;
+
+        public Card FindCard(string uid) { return Cards.Find(c => c.Uid == uid); }
+
+        public Card AddCard(int cardId)
+        {
+            Card c = new Card { Uid = Uuid + "-" + (++NextCard), CardId = cardId, Anger = 100 };
+            Cards.Add(c);
+            return c;
+        }
+
+        public int ItemCount(int id) { int n; return Items.TryGetValue(id, out n) ? n : 0; }
+    }
+
+    public class Account
+    {
+        public string Uuid, Name, Password, Device;
+        public Player Player;
+    }
+
+    /// <summary>
+    /// The server's whole memory: accounts by uuid. Nothing is written to disk.
+    /// </summary>
+    public class World
+    {
+        public const int MaxPvpCount = 5;
+        /// <summary>Card ids a new player is given, and the ones gacha and rivals draw from.</summary>
+        public static int[] StarterCards = { 1, 2, 3 };
+        /// <summary>Enemy ids the battles put against the player, at positions 1 to 3.</summary>
+        public static int[] Enemies = { 1, 2, 3 };
+
+        public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
+        public readonly Random Random = new Random();
+        /// <summary>Limited shop item id to the stock left.</summary>
+        public readonly Dictionary<int, int> ShopStock = new Dictionary<int, int> { { 1, 5 }, { 2, 5 }, { 3, 5 } };
+        private int nextId;
+
+        public Account Find(Func<Account, bool> match)
+        {
+            foreach (Account a in Accounts.Values)
+                if (match(a)) return a;
+            return null;
+        }
+
+        public Player FindPlayer(string uuid)
+        {
+            Account a = Find(x => x.Player.Uuid == uuid);
+            return a == null ? null : a.Player;
+        }
+
+        public Account Create(string name, string password, string device)
+        {
+            int id = ++nextId;
+            Account a = new Account { Uuid = "A" + id, Name = name, Password = password, Device = device };
+            Player p = new Player { Uuid = "P" + id, Name = string.IsNullOrEmpty(name) ? "Player" + id : name };
+            p.Teams[0] = new List<KeyValuePair<string, int>>();
+            foreach (int cardId in StarterCards)
+            {
+                Card c = p.AddCard(cardId);
+                p.Teams[0].Add(new KeyValuePair<string, int>(c.Uid, p.Teams[0].Count));
+                p.Defense.Add(c.Uid);
+            }
+            p.Leader = p.Cards[0].Uid;
+            p.Mails.Add(new Mail { Id = id * 100 + 1, Title = "Welcome", Content = "Welcome aboard.", Date = Now(), Items = { new[] { 6, 1 } } });
+            a.Player = p;
+            Accounts[a.Uuid] = a;
+            return a;
+        }
+
+        public static string Now()
+        {
+            return ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalMilliseconds).ToString();
+        }
+    }
+}
