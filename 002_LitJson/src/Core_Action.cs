@@ -47,7 +47,10 @@ public enum BattleBG_ShakeMode
 public enum BattlePrepareStage
 {
 	Stage_SelectFriend=0,
+	Stage_SelectUserCards = Stage_SelectFriend,
 	Stage_totalLevel,
+	Stage_selectTeam = -1,
+	BATTLE_NULL = -2,
 }
 /// <summary>
 /// Starts at 1. TOTAL_TEAM equals 5, one more than the last real team, and NONE comes after it.
@@ -132,7 +135,7 @@ public enum BuffIconPosition
 	PROPERTY
 }
 
-public struct BuffIconStruct
+public class BuffIconStruct
 {
 	public int     buffID;
 	public Texture2D tex;
@@ -532,6 +535,7 @@ public enum INDEX_PROPERTY
 	SPEED_DESCEND,
 	DODEG_ASCEND,
 	DODEG_DESCEND,
+	NONE = -1,
 };
 
 public interface IParticleLauncher

@@ -261,6 +261,7 @@ public class FightController : IFightController
             {
                 value += Strike(member, target, member.Attack * rate, member.AttackAccurancy, PassiveSufferMode.GROUP_ATTACKED);
                 member.Anger += config.groupAtkToOne;
+                member.isThisRoundAction = true;
             }
             target.Anger += config.groupAtkFrom;
             BreakGroup(group);

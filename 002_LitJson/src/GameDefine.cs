@@ -114,6 +114,7 @@ public class GameDefine
     public enum MissionState
     {
         MissionNew = 0,
+        MissionNotClear = MissionNew,
         MissionClear,
         MissionLocked,
         MissionUnlocked,
@@ -314,6 +315,8 @@ public class GameDefine
         LOGINTYPE_FACEBOOK,
         LOGINTYPE_QUICTPLAY,
     };
+
+    public enum ArmyType { ARMY_TYPE_NONE = 0 };
 
     public enum PropertyState
     {

@@ -11,6 +11,8 @@ public enum SupplyType
     GOLD = 0,
     MEDIC_BAG = 1,
     ITEM = 2,
+    COIN = GOLD,
+    NONE = -1,
 }
 
 /// <summary>

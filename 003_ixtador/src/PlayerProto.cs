@@ -222,8 +222,8 @@ public class Reward : IExtensible
 	[ProtoMember(3, IsRequired = true, Name=@"count", DataFormat = DataFormat.TwosComplement)]
 	public int count { get; set; }
 	[ProtoMember(4, IsRequired = false, Name=@"bSucc", DataFormat = DataFormat.Default)]
-	[DefaultValue(false)]
-	public bool bSucc { get; set; }
+	[DefaultValue(true)]
+	public bool bSucc { get; set; } = true;
 	[ProtoContract(Name=@"RewardType")]
 	public enum RewardType
 	{

@@ -33,6 +33,7 @@ namespace UnityEngine
             return cache[key] = o;
         }
         public static Object GetBuiltinResource(Type type, string path) { return Load(path, type); }
+        public static T GetBuiltinResource<T>(string path) where T : Object { return Load<T>(path); }
         public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
     }
 

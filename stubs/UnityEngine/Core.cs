@@ -288,6 +288,19 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
         public Component AddComponent(Type type) { return AddComponentInternal(type, null); }
+        /// <summary>By the script's class name, searched in the loaded assemblies.</summary>
+        public Component AddComponent(string className)
+        {
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type[] types;
+                try { types = asm.GetTypes(); } catch (ReflectionTypeLoadException e) { types = Array.FindAll(e.Types, t => t != null); }
+                foreach (var t in types)
+                    if (t.Name == className && typeof(Component).IsAssignableFrom(t)) return AddComponent(t);
+            }
+            Debug.LogError("AddComponent: script '" + className + "' not found");
+            return null;
+        }
         internal Component AddComponentInternal(Type type, Action<Component> beforeAwake)
         {
             foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
