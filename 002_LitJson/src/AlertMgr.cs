@@ -34,6 +34,10 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
         POPUP_Rename,
         POPUP_FIRST_LOGIN_PERDAY
     }
+
+    public static class Popup { public const int card = (int)PopUpType.POPUP_CHAR_DETAIL; public const int congratulate = (int)PopUpType.POPUP_Congratulation; }
+
+    public static class ALERT_TYPE { public const int Alert_CharPopend = (int)PopUpType.POPUP_CHAR_DETAIL; }
 	
     /// <summary>
     /// Set in Awake, so the last AlertMgr to wake is the one getInstance returns.

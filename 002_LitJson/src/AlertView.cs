@@ -17,6 +17,10 @@ public class AlertView : MWGUIPageMobile
     private Button btnYES;
     private Button btnNO;
 	
+    // Button indexes of a true/false alert: YES (left) is 1, NO (right) is 2.
+    public enum dialogBTN { dialogBTN_1 = 1, dialogBTN_2 = 2 }
+    public enum ALERT_BUTTON_TYPE { AlertButtonType_Left = 1, AlertButtonType_Right = 2 }
+
     AlertViewDelegate pAlertViewDelegate;
     AlertMgr.AlertType type;
 

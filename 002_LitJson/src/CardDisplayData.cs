@@ -1,5 +1,3 @@
-using DG.Tweening.Plugins;
-using DG.Tweening.Plugins.Core.PathCore;
 using UnityEngine;
 
 /// <summary>

@@ -57,7 +57,7 @@ public class CasinoTalkingMama : MonoBehaviour
 
     public void SetMamaImage(Texture2D tex)
     {
-        imgChar.sprite = GameUtil.Utils.TextureToSprite(tex);
+        imgChar.sprite = Utils.TextureToSprite(tex);
     }
 
     public void SetDialog(string text)

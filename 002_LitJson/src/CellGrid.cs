@@ -229,7 +229,7 @@ public class CellGrid : MonoBehaviour
 			for(int j = 0; j < columns; j++)
 			{
 				objectList[i][j].Content = new GameObject(); 
-				objectList[i][j].Content.gameObject.AddComponent(clazz.Name);
+				objectList[i][j].Content.gameObject.AddComponent(clazz);
 			}
 		}
 
@@ -238,7 +238,7 @@ public class CellGrid : MonoBehaviour
 			for(int i = 0; i < remainder; i++)
 			{
 				objectList[rows][i].Content = new GameObject();
-				objectList[rows][i].Content.gameObject.AddComponent(clazz.Name);
+				objectList[rows][i].Content.gameObject.AddComponent(clazz);
 			}
 		}
 	}

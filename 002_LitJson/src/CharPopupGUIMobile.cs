@@ -12,6 +12,8 @@ public class CharPopupGUIMobile : MWGUIPageMobile
     /// <summary>
     /// Tab identifiers; each maps to one content page and one toggle in onCheckBoxClick.
     /// </summary>
+    public enum WindowType { WINDOW_CARD_LIST = (int)AlertMgr.PopUpType.POPUP_CHAR_DETAIL }
+
     public enum CharPopupContent
     {
 

@@ -29,6 +29,8 @@ public interface MyCardGridItemClickDelegate
 /// </summary>
 public struct Popup
 {
+    // The popup kinds AlertMgr.createPopup takes from the upgrade screen: its congratulation popup.
+    public enum POPUP_TYPE { POPUP_CARD_UPGRADE = (int)AlertMgr.PopUpType.POPUP_Congratulation }
     public RectTransform tranObj;
     public Vector2 PosOrigin;
     public Vector2 PosPop;

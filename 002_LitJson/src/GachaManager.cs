@@ -22,6 +22,7 @@ public class GachaManager
 		None = -1,
 		GachaBonze = 0,
 		GachaSliver_1 = 1,
+		GachaSliver_2 = GachaBonze,
 		GachaGold = 2
 	}
 

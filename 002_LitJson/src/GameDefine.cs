@@ -196,11 +196,11 @@ public class GameDefine
     }
     
     /// <summary>
-    /// The port is fixed at 7071 whatever m_serverType or m_bundleType holds.
+    /// The game server's port of the web settings (WebComm), 7071 unless they name another.
     /// </summary>
     public static int GetPort()
     {
-        return 7071;
+        return WebComm.m_gamePort;
     }
 
     /// <summary>

@@ -1,18 +1,8 @@
 /// <summary>
-/// Setting row of an id and a float value, both held in auto-properties.
+/// A game_setting row: one number the game rules read.
 /// </summary>
-public class GameSettingData {
-	private int _id;
-
-	private float _value;
-
-	public float value {
-		get;
-		set;
-	}
-
-	public int id {
-		get;
-		set;
-	}
+public class GameSettingData
+{
+	public int ID;
+	public float value;
 }

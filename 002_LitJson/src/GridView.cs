@@ -4,11 +4,14 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Scrolling grid of cells. The data source gives the item count and the delegate makes, sizes and
-/// refreshes the cells. Cells are laid out in rows of Column cells (whole rows, so the last row is
-/// filled up with cells past the item count, which the delegates hide), each item size plus
-/// paddingSize apart, and scroll along Direction. A drag moves the content; with EnableAutoScroll the
-/// grid then snaps to the nearest scroll index (one item step along the scroll direction). Clicks and
-/// long presses on a cell go to the delegate with the cell's item index.
+/// refreshes the cells. Slots are laid out in rows of Column (whole rows, so the last row is filled
+/// up with slots past the item count, whose cells the delegates hide), each item size plus
+/// paddingSize apart, and scroll along Direction. Only the slots inside the view (all of them while
+/// the view has no size along the scroll direction) have a cell: a cell scrolled out goes to the
+/// pool that dequeGridItem hands back for the slots scrolled in. A drag moves the content; with
+/// EnableAutoScroll the grid then snaps to the nearest scroll index (one item step along the scroll
+/// direction; with setMaxScrollIndex the content scrolls no further than the last index). Clicks
+/// and long presses on a cell go to the delegate with the cell's item index.
 /// </summary>
 public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDragHandler
 {
@@ -39,9 +42,10 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 	private Vector2 mContentOffset;
 
 	/// <summary>
-	/// Placed cells; cells[i] shows item i.
+	/// The cells in the view, by slot: cells[i] shows item i.
 	/// </summary>
-	private List<GridViewItem> cells = new List<GridViewItem>();
+	private SortedDictionary<int, GridViewItem> cells = new SortedDictionary<int, GridViewItem>();
+	private int mTotal;
 	private List<GridViewItem> reuseCells = new List<GridViewItem>();
 
 	/// <summary>
@@ -92,14 +96,14 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 			}
 		}
 
-		foreach (GridViewItem cell in cells.ToArray()) {
+		foreach (GridViewItem cell in new List<GridViewItem>(cells.Values)) {
 			cell.checkLongPress();
 		}
 
 		// The animation clock counts down from the duration; every cell sees the same time, and the
 		// clock restarts after it has passed below 0 once.
 		mAnimationTime -= Time.deltaTime;
-		foreach (GridViewItem cell in cells) {
+		foreach (GridViewItem cell in cells.Values) {
 			cell.UpdateTime(mAnimationTime);
 		}
 		if (mAnimationTime < 0f) {
@@ -194,7 +198,7 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 		if (mDirection == GridViewDirection.GridViewDirection_Horizontal) {
 			return columns();
 		}
-		return Mathf.Max(1, cells.Count / columns());
+		return Mathf.Max(1, mTotal / columns());
 	}
 
 	/// <summary>
@@ -259,33 +263,23 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 	}
 
 	/// <summary>
-	/// Pools every cell, asks the data source for the count and the delegate for a cell per index
-	/// (whole rows), lays them out and refreshes them. Does nothing until both delegates are set.
+	/// Pools every cell, asks the data source for the count (making whole rows of slots) and the
+	/// delegate for the item size, then for a cell for each slot in the view, and refreshes them.
+	/// Does nothing until both delegates are set.
 	/// </summary>
 	public void reloadData()
 	{
 		if (mDelegate == null || mDataSource == null) {
 			return;
 		}
-		foreach (GridViewItem cell in cells) {
-			cell.cancelPress();
-			cell.gameObject.SetActive(false);
-			reuseCells.Add(cell);
+		foreach (int i in new List<int>(cells.Keys)) {
+			poolCell(i);
 		}
-		cells.Clear();
-
 		int column = columns();
 		int count = mDataSource.numberOfItems(this);
-		int total = (count + column - 1) / column * column;
+		mTotal = (count + column - 1) / column * column;
 		mItemSize = mDelegate.gridViewDidCreateItemSize(this);
-		for (int i = 0; i < total; i++) {
-			GridViewItem cell = mDelegate.gridViewDidCreateItem(this, i);
-			reuseCells.Remove(cell);
-			placeCell(cell, i);
-			cells.Add(cell);
-		}
-
-		int rows = total / column;
+		int rows = mTotal / column;
 		mContentSize = new Vector2(paddingSize.x + column * (mItemSize.x + paddingSize.x),
 		                           paddingSize.y + rows * (mItemSize.y + paddingSize.y));
 		mContainner.sizeDelta = mContentSize;
@@ -296,7 +290,7 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 	{
 		mDragging = true;
 		mAutoScrolling = false;
-		foreach (GridViewItem cell in cells) {
+		foreach (GridViewItem cell in cells.Values) {
 			cell.cancelPress();
 		}
 		if (mScrollDelegate != null) {
@@ -332,7 +326,7 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 
 	internal void itemClicked(GridViewItem cell)
 	{
-		int i = cells.IndexOf(cell);
+		int i = slotOf(cell);
 		if (i >= 0 && mDelegate != null) {
 			mDelegate.gridViewItemDidClick(this, cell, i, cellOffset(i));
 		}
@@ -340,10 +334,20 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 
 	internal void itemLongPressed(GridViewItem cell)
 	{
-		int i = cells.IndexOf(cell);
+		int i = slotOf(cell);
 		if (i >= 0 && mDelegate != null) {
 			mDelegate.gridViewItemDidLongPress(this, cell, i);
 		}
+	}
+
+	private int slotOf(GridViewItem cell)
+	{
+		foreach (KeyValuePair<int, GridViewItem> pair in cells) {
+			if (pair.Value == cell) {
+				return pair.Key;
+			}
+		}
+		return -1;
 	}
 
 	private int columns()
@@ -380,23 +384,63 @@ public class GridView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDrag
 	}
 
 	/// <summary>
-	/// Moves the content, kept between its start and the farther of its end and the last scroll
-	/// index, then refreshes the cells.
+	/// Moves the content, kept between its start and its end (or the last scroll index when set), pools the cells that left the view, makes those that came in and refreshes them.
 	/// </summary>
 	private void setOffset(Vector2 offset)
 	{
-		Vector2 last = mMaxScrollIndex > 0 ? offsetForIndex(mMaxScrollIndex - 1) : Vector2.zero;
+		// With a scroll index limit set the content goes as far as the last index, otherwise to its
+		// end.
+		Vector2 end = mMaxScrollIndex > 0 ? offsetForIndex(mMaxScrollIndex - 1)
+			: new Vector2(-(mContentSize.x - mViewSize.x), mContentSize.y - mViewSize.y);
 		if (mDirection == GridViewDirection.GridViewDirection_Horizontal) {
-			float min = -Mathf.Max(0f, Mathf.Max(mContentSize.x - mViewSize.x, -last.x));
-			mContentOffset = new Vector2(Mathf.Clamp(offset.x, min, 0f), 0);
+			mContentOffset = new Vector2(Mathf.Clamp(offset.x, Mathf.Min(0f, end.x), 0f), 0);
 		} else {
-			float max = Mathf.Max(0f, Mathf.Max(mContentSize.y - mViewSize.y, last.y));
-			mContentOffset = new Vector2(0, Mathf.Clamp(offset.y, 0f, max));
+			mContentOffset = new Vector2(0, Mathf.Clamp(offset.y, 0f, Mathf.Max(0f, end.y)));
 		}
 		mContainner.anchoredPosition = mContentOffset;
-		for (int i = 0; i < cells.Count; i++) {
-			mDelegate.gridViewDidUpdateCell(this, cells[i], i, cellOffset(i));
+		if (mDelegate == null) {
+			return;
 		}
+		foreach (int i in new List<int>(cells.Keys)) {
+			if (i >= mTotal || !inView(i)) {
+				poolCell(i);
+			}
+		}
+		for (int i = 0; i < mTotal; i++) {
+			if (inView(i) && !cells.ContainsKey(i)) {
+				GridViewItem cell = mDelegate.gridViewDidCreateItem(this, i);
+				reuseCells.Remove(cell);
+				placeCell(cell, i);
+				cells[i] = cell;
+			}
+		}
+		foreach (KeyValuePair<int, GridViewItem> pair in new List<KeyValuePair<int, GridViewItem>>(cells)) {
+			mDelegate.gridViewDidUpdateCell(this, pair.Value, pair.Key, cellOffset(pair.Key));
+		}
+	}
+
+	/// <summary>
+	/// Whether slot i overlaps the view along the scroll direction; every slot does while the view
+	/// has no size that way.
+	/// </summary>
+	private bool inView(int i)
+	{
+		Vector2 c = cellCentre(i);
+		if (mDirection == GridViewDirection.GridViewDirection_Horizontal) {
+			float left = c.x - mItemSize.x / 2 + mContentOffset.x;
+			return mViewSize.x <= 0f || (left < mViewSize.x && left + mItemSize.x > 0f);
+		}
+		float top = -c.y - mItemSize.y / 2 - mContentOffset.y;
+		return mViewSize.y <= 0f || (top < mViewSize.y && top + mItemSize.y > 0f);
+	}
+
+	private void poolCell(int i)
+	{
+		GridViewItem cell = cells[i];
+		cells.Remove(i);
+		cell.cancelPress();
+		cell.gameObject.SetActive(false);
+		reuseCells.Add(cell);
 	}
 
 	/// <summary>

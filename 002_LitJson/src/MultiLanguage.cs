@@ -62,15 +62,16 @@ public class MultiLanguage
 		return getCurrentLanguage.ToString().ToLower();
 	}
 
-	public static string Format(string key)
+	/// <summary>
+	/// The text of key, formatted with args when any are given.
+	/// </summary>
+	public static string Format(string key, params object[] args)
 	{
+		string text = key;
 		string[] texts;
-		if (key != null && languagePack.TryGetValue(key, out texts)) {
-			string text = texts[(int)getCurrentLanguage];
-			if (!string.IsNullOrEmpty(text))
-				return text;
-		}
-		return key;
+		if (key != null && languagePack.TryGetValue(key, out texts) && !string.IsNullOrEmpty(texts[(int)getCurrentLanguage]))
+			text = texts[(int)getCurrentLanguage];
+		return args.Length > 0 ? string.Format(text, args) : text;
 	}
 
 	public void addListener(iLanguageChanged l)

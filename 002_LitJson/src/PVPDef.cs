@@ -33,6 +33,8 @@ public class PVPDef
 		kPVPTotalTeam	
 	};
 	
+	public enum QueryHistoryType { kQuickQuery = 0 }
+
 	public const string kPVPEditingTeam = "kPVPEditingTeam";
 	public const string kPVPRivalProfile = "kPVPRivalProfile";
 	public const string kPVPResult = "kPVPResult";

@@ -8,6 +8,9 @@ using System.Collections.Generic;
 /// </summary>
 public class PVPManager : ScriptableObject, AlertManagerDelegate
 { 
+	// The team edit page's modes: editing the defence team.
+	public enum VIEW_TEAM_EDIT_MODE { MODE_PVP_TEAM_EDIT = (int)PVPDef.PVPTeam.kPVPDefenseTeam }
+
 	private static PVPManager mPVPUIController = null;
 	PVPRankProfile selfProfile = new PVPRankProfile();
 

@@ -46,7 +46,7 @@ public class PVPStaticsPopup : FensalixPopupGUI, IGridViewDataSourceDelegate, IG
     btnRival.onClick.AddListener(() => {
       // Flips between the two teams, then relabels the button before reloading so cells are
       // rebuilt for the new side.
-      displayRival = displayRival == PVPDef.PVPTeam.kPVPAttackTeam ? PVPDef.PVPTeam.kPVPDefenceTeam : PVPDef.PVPTeam.kPVPAttackTeam;
+      displayRival = displayRival == PVPDef.PVPTeam.kPVPAttackTeam ? PVPDef.PVPTeam.kPVPDefenseTeam : PVPDef.PVPTeam.kPVPAttackTeam;
       updateTab();
       gridview.reloadData();
     });

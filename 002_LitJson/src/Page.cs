@@ -1,8 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 using System;
-using DG.Tweening.Plugins;
-using DG.Tweening.Plugins.Options;
 using UnityEngine.UI;
 
 public class Page : MonoBehaviour,CCTableViewDelegate {

@@ -16,7 +16,7 @@ public class PlayerInfo
 	public int Exp;
 	public int AdditionalCardSlot;
 	public int RepairPointTimer;
-	public long VipExpirateDate;
+	public string VipExpirateDate;
 	public bool todayFirstLogin;
 	public int TutorialState;
 	public int DailyLoginCount;

@@ -31,8 +31,8 @@ public class StaticDataManager
 	}
 
 	/// <summary>
-	/// Reads every table again (the texts in the current language), then the card assets list and
-	/// the battle tables.
+	/// Reads every table again (the texts in the current language), then the card assets list, the
+	/// battle tables, the story and weekly enemies and the story rewards.
 	/// </summary>
 	public void reloadDataAndResource()
 	{
@@ -47,6 +47,9 @@ public class StaticDataManager
 		AssetsManager.sharedMgr.loadAssetFromCache();
 		BattleDataManager.getInstance.CleanAll();
 		BattleDataManager.getInstance.ReloadData();
+		EnemyManager.shareManager.reloadData();
+		RewardingDataManager.shareManager.CleanAll();
+		RewardingDataManager.shareManager.reloadData();
 	}
 
 	private static Dictionary<int, ArrayList> load(string fileName)

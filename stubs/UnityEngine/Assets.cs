@@ -49,6 +49,7 @@ namespace UnityEngine
         public TextAsset(string text) { content = text; }
         public string text { get { return content; } }
         public byte[] bytes { get { return System.Text.Encoding.UTF8.GetBytes(content); } }
+        public override string ToString() { return content; }
     }
 
     public class Font : Object
@@ -139,7 +140,7 @@ namespace UnityEngine
 
     public class MeshFilter : Component
     {
-        Mesh own;
+        [NonSerialized] Mesh own;
         public Mesh sharedMesh;
         /// <summary>This object's own copy of the shared mesh, made on first use (as in Unity).</summary>
         public Mesh mesh
@@ -237,6 +238,8 @@ namespace UnityEngine
         public Vector3 ViewportToWorldPoint(Vector3 p) { return ScreenToWorldPoint(new Vector3(p.x * Screen.width, p.y * Screen.height, p.z)); }
     }
 
+    public class AudioListener : Behaviour { }
+
     public class AudioClip : Object
     {
         public float length { get { return 0f; } }
@@ -320,34 +323,67 @@ namespace UnityEngine
         public float normalizedTime { get { return 1f; } }
     }
 
-    /// <summary>A bundle that no file holds: empty, its loads give blank assets.</summary>
+    /// <summary>A bundle is the folder named after its file ("x/Comm.assetbundle" -> "x/Comm/"): a text asset
+    /// is the file there of that name (any extension). Other assets, and everything of a bundle with no
+    /// folder, are blank placeholders.</summary>
     public class AssetBundle : Object
     {
+        internal string folder;
         public Object mainAsset { get { return null; } }
-        public Object LoadAsset(string name) { return Resources.Load(name); }
-        public T LoadAsset<T>(string name) where T : Object { return Resources.Load<T>(name); }
-        public Object LoadAsset(string name, Type type) { return Resources.Load(name, type); }
-        public Object Load(string name) { return Resources.Load(name); }
-        public Object Load(string name, Type type) { return Resources.Load(name, type); }
-        public bool Contains(string name) { return false; }
+        public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
+        public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
+        public Object LoadAsset(string name, Type type)
+        {
+            if (type != typeof(TextAsset) || folder == null) return Resources.Load(name, type);
+            var file = Find(name);
+            return file == null ? null : new TextAsset(System.IO.File.ReadAllText(file)) { name = name };
+        }
+        public Object Load(string name) { return LoadAsset(name); }
+        public Object Load(string name, Type type) { return LoadAsset(name, type); }
+        public bool Contains(string name) { return folder == null || Find(name) != null; }
         public void Unload(bool unloadAllLoadedObjects) { }
+        string Find(string name)
+        {
+            var exact = System.IO.Path.Combine(folder, name);
+            if (System.IO.File.Exists(exact)) return exact;
+            if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(exact))) return null;
+            var found = System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(exact), System.IO.Path.GetFileName(exact) + ".*");
+            return found.Length > 0 ? found[0] : null;
+        }
     }
 
-    /// <summary>No network: a download finishes at once with an error; bundles from the cache are empty.</summary>
+    /// <summary>Reads file:// URLs (a bundle: see AssetBundle); other URLs end with an error, there being no
+    /// network. As in Unity, it is done from the next frame on. LoadFromCacheOrDownload gives a blank
+    /// bundle where no file is.</summary>
     public class WWW : AsyncOperation, IDisposable
     {
-        public WWW(string url) { this.url = url; error = "stand-in: no network"; }
+        byte[] data;
+        string failure;
+        public WWW(string url)
+        {
+            this.url = url;
+            doneFrame = Time.frameCount + 1;
+            Uri uri;
+            if (!Uri.TryCreate(url, UriKind.Absolute, out uri) || !uri.IsFile) { failure = "stand-in: no network"; return; }
+            string path = uri.LocalPath;
+            string folder = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(path), System.IO.Path.GetFileNameWithoutExtension(path));
+            if (System.IO.Directory.Exists(folder)) assetBundle = new AssetBundle { name = System.IO.Path.GetFileNameWithoutExtension(path), folder = folder };
+            else if (System.IO.File.Exists(path)) data = System.IO.File.ReadAllBytes(path);
+            else failure = "Couldn't open file " + path;
+        }
         public WWW(string url, WWWForm form) : this(url) { }
         public WWW(string url, byte[] postData) : this(url) { }
         public string url { get; private set; }
-        public string error { get; private set; }
-        public string text { get { return ""; } }
-        public byte[] bytes { get { return new byte[0]; } }
+        public string error { get { return isDone ? failure : null; } }
+        public byte[] bytes { get { return data ?? new byte[0]; } }
+        public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
         public AssetBundle assetBundle { get; private set; }
         public Texture2D texture { get { return new Texture2D(); } }
         public static WWW LoadFromCacheOrDownload(string url, int version)
         {
-            return new WWW(url) { error = null, assetBundle = new AssetBundle { name = url } };
+            var www = new WWW(url);
+            if (www.assetBundle == null) { www.failure = null; www.assetBundle = new AssetBundle { name = url }; }
+            return www;
         }
         public static string EscapeURL(string s) { return Uri.EscapeDataString(s); }
         public void Dispose() { }

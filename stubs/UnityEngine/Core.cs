@@ -22,7 +22,7 @@ namespace UnityEngine
         public virtual string name { get { return objName; } set { objName = value; } }
         public int GetInstanceID() { return id; }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
-        public override bool Equals(object o) { return ReferenceEquals(this, o) || (o is Object && !alive && !((Object)o).alive); }
+        public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && !alive); }
         public override int GetHashCode() { return id; }
 
         public static implicit operator bool(Object o) { return !ReferenceEquals(o, null) && o.alive; }
@@ -316,22 +316,18 @@ namespace UnityEngine
             return c;
         }
 
-        /// <summary>Finds an active object by name, or by path from a root ("/Root/Child" or "Root/Child").</summary>
+        /// <summary>Finds an active object by name, or by path ("a/b"; "/a/b" starts at a root object).</summary>
         public static GameObject Find(string name)
         {
-            var path = name.TrimStart('/');
-            int cut = path.IndexOf('/');
-            string head = cut < 0 ? path : path.Substring(0, cut);
+            bool rooted = name.StartsWith("/");
+            var parts = name.TrimStart('/').Split('/');
             foreach (var go in Host.Objects)
             {
-                if (!go.alive || !go.activeInHierarchy) continue;
-                if (cut < 0 ? go.name == path && (!name.StartsWith("/") || go.trans.parent == null)
-                    : go.trans.parent == null && go.name == head)
-                {
-                    if (cut < 0) return go;
-                    var t = go.trans.Find(path.Substring(cut + 1));
-                    if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
-                }
+                if (!go.alive || !go.activeInHierarchy || go.name != parts[parts.Length - 1]) continue;
+                var t = go.trans;
+                int i = parts.Length - 1;
+                while (i > 0 && t.parent != null && t.parent.name == parts[i - 1]) { t = t.parent; i--; }
+                if (i == 0 && (!rooted || t.parent == null)) return go;
             }
             return null;
         }
@@ -418,7 +414,7 @@ namespace UnityEngine
         // Host.Reset: gone without callbacks.
         internal void Kill()
         {
-            foreach (var c in components) { c.alive = false; if (c is MonoBehaviour) ((MonoBehaviour)c).coroutines.Clear(); }
+            foreach (var c in components) { c.alive = false; if (c is MonoBehaviour) ((MonoBehaviour)c).StopAllCoroutines(); }
             alive = false;
         }
     }
@@ -432,6 +428,7 @@ namespace UnityEngine
         public string tag { get { return go.tag; } set { go.tag = value; } }
         public AudioSource audio { get { return GetComponent<AudioSource>(); } }
         public Light light { get { return GetComponent<Light>(); } }
+        public Camera camera { get { return GetComponent<Camera>(); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
         public bool CompareTag(string t) { return go.tag == t; }
 
@@ -469,7 +466,7 @@ namespace UnityEngine
             if (b != null && b.awoken) b.Call("OnDestroy");
             alive = false;
             go.components.Remove(this);
-            if (this is MonoBehaviour) { ((MonoBehaviour)this).coroutines.Clear(); Host.Behaviours.Remove((MonoBehaviour)this); }
+            if (this is MonoBehaviour) { ((MonoBehaviour)this).StopAllCoroutines(); Host.Behaviours.Remove((MonoBehaviour)this); }
         }
     }
 
@@ -498,7 +495,7 @@ namespace UnityEngine
         internal void Sleep()
         {
             if (enabledCalled) { enabledCalled = false; Call("OnDisable"); }
-            if (this is MonoBehaviour) ((MonoBehaviour)this).coroutines.Clear();
+            if (this is MonoBehaviour) ((MonoBehaviour)this).StopAllCoroutines();
         }
         internal object Call(string method)
         {
@@ -600,6 +597,7 @@ namespace UnityEngine
     public sealed class Coroutine : YieldInstruction
     {
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
+        internal readonly List<Coroutine> waiters = new List<Coroutine>();
         internal MonoBehaviour owner;
         internal bool done, atEndOfFrame;
         internal int resumeFrame;
@@ -629,12 +627,22 @@ namespace UnityEngine
                 atEndOfFrame = false; waitFor = null; resumeTime = 0; resumeFrame = Time.frameCount + 1;
                 if (y is WaitForSeconds) resumeTime = Time.time + ((WaitForSeconds)y).seconds;
                 else if (y is WaitForEndOfFrame) { atEndOfFrame = true; resumeFrame = Time.frameCount; }
-                else if (y is Coroutine) { var other = (Coroutine)y; waitFor = () => other.done; resumeFrame = Time.frameCount; }
+                else if (y is Coroutine)
+                {
+                    var other = (Coroutine)y;
+                    if (other.done) continue;
+                    waitFor = () => other.done; resumeFrame = int.MaxValue;
+                    other.waiters.Add(this);
+                }
                 else if (y is AsyncOperation) { var op = (AsyncOperation)y; waitFor = () => op.isDone; }
                 else if (y is IEnumerator) { stack.Push((IEnumerator)y); continue; }
                 return;
             }
             done = true;
+            // A coroutine waiting on this one goes on in the same frame.
+            foreach (var w in waiters.ToArray())
+                if (!w.done && w.owner.alive && w.owner.gameObject.activeInHierarchy) w.Advance();
+            waiters.Clear();
         }
     }
 
@@ -651,7 +659,8 @@ namespace UnityEngine
 
     public class AsyncOperation : YieldInstruction
     {
-        public bool isDone { get; internal set; } = true;
+        internal int doneFrame;
+        public bool isDone { get { return Time.frameCount >= doneFrame; } }
         public float progress { get { return isDone ? 1f : 0f; } }
         public bool allowSceneActivation { get; set; } = true;
     }

@@ -68,6 +68,7 @@ namespace UnityEngine
             PendingDestroy.Clear();
             Timers.Clear();
             Application.pendingLoads.Clear();
+            Application.logCallbacks = null;
             Resources.cache.Clear();
             QuitRequested = false;
             Time.time = 0; Time.unscaledTime = 0; Time.deltaTime = 0; Time.frameCount = 0; Time.timeScale = 1;
@@ -122,14 +123,14 @@ namespace UnityEngine
             return root;
         }
 
-        /// <summary>A root object carrying the script (if any) whose unset serialized fields get blank objects.
-        /// An asset (prefab) stays out of the scene until instantiated.</summary>
+        /// <summary>A UI root object (with a Canvas) carrying the script (if any), whose unset serialized fields
+        /// get blank objects. An asset (prefab) stays out of the scene until instantiated.</summary>
         internal static GameObject Blank(string name, Type script, bool asset)
         {
             building++;
             try
             {
-                var root = new GameObject(name);
+                var root = new GameObject(name, typeof(Canvas));
                 if (script != null) FillSerializedFields(root.AddComponentInternal(script, null), root.transform);
                 if (asset) root.MakeAsset();
                 return root;
@@ -137,27 +138,26 @@ namespace UnityEngine
             finally { building--; }
         }
 
-        // Unset serialized fields of Component/GameObject types get blank objects (children of the root).
+        // Unset serialized fields of the script's own classes: Component/GameObject types get blank objects
+        // (children of the root); arrays, lists and strings come empty, as Unity's loader gives them.
         static void FillSerializedFields(Component c, Transform root)
         {
-            for (var t = c.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
-                    | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+            for (var t = c.GetType(); t != null && t.Assembly != typeof(Host).Assembly; t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     if (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) continue;
-                    if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false)) continue;
-                    if (f.GetValue(c) != null) continue;
+                    if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || f.GetValue(c) != null) continue;
+                    var type = f.FieldType;
                     object blank = null;
-                    if (f.FieldType == typeof(GameObject))
+                    if (type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract))
                     {
-                        var go = new GameObject(f.Name); go.transform.SetParent(root, false); blank = go;
+                        var go = new GameObject(f.Name);
+                        go.transform.SetParent(root, false);
+                        blank = type == typeof(GameObject) ? go : (object)go.AddComponent(type);
                     }
-                    else if (typeof(Component).IsAssignableFrom(f.FieldType))
-                    {
-                        var go = new GameObject(f.Name); go.transform.SetParent(root, false);
-                        blank = typeof(Transform).IsAssignableFrom(f.FieldType) && f.FieldType.IsAssignableFrom(go.transform.GetType())
-                            ? go.transform : f.FieldType.IsAbstract ? null : go.AddComponent(f.FieldType);
-                    }
+                    else if (type == typeof(string)) blank = "";
+                    else if (type.IsArray) blank = Array.CreateInstance(type.GetElementType(), 0);
+                    else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) blank = Activator.CreateInstance(type);
                     if (blank != null) f.SetValue(c, blank);
                 }
         }

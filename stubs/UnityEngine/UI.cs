@@ -221,6 +221,8 @@ namespace UnityEngine.UI
         {
             if (isActiveAndEnabled && IsInteractable()) isOn = !isOn;
         }
+        protected virtual void OnEnable() { if (m_Group != null) m_Group.RegisterToggle(this); }
+        protected virtual void OnDisable() { if (m_Group != null) m_Group.UnregisterToggle(this); }
     }
 
     public class ToggleGroup : UIBehaviour

@@ -1,0 +1,96 @@
+// The host's part of the client, what Unity's player and the boot scene do: it starts the stand-in
+// game server on 127.0.0.1, makes the boot scene's objects, names the page script of each scene and
+// login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming a button
+// by its path clicks it, "path=text" sets an input field's text, an empty line lets frames run.
+using System;
+using System.IO;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public static class Program
+{
+    const float FRAME = 1f / 30f;
+
+    public static int Main(string[] args)
+    {
+        GameServer.Server server = Start(args.Length > 0 ? int.Parse(args[0]) : GameServer.Server.DefaultPort);
+        Run(30);
+        string line;
+        while ((line = Console.ReadLine()) != null && !Host.QuitRequested)
+        {
+            if (line.Length > 0) Input(line);
+            Run(30);
+        }
+        server.Stop();
+        return 0;
+    }
+
+    /// <summary>The game server stand-in on that port (0: a free one), and the boot scene set to reach it.</summary>
+    public static GameServer.Server Start(int port)
+    {
+        GameServer.Server server = GameServer.Server.Start(port);
+
+        Host.Scenes["UI_Loginv2"] = typeof(LoginModule);
+        Host.Scenes["UI_Preloading"] = typeof(LoadingGUIMobile);
+        Host.Scenes["UI_MainMenu"] = typeof(MainMenuModule);
+        Host.Prefabs["UI_SelectServer"] = typeof(GameServerController);
+        Host.Prefabs["UI_PlayNow"] = typeof(PlayNowPageMobile);
+        Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);
+        Host.Prefabs["UI_Login"] = typeof(LoginGUIMobile);
+        Host.Prefabs["UI_SelectCharacter"] = typeof(SelectCharacterGUIMobile);
+
+        GameObject gui = new GameObject("PreLoad");
+        gui.AddComponent<PreLoad>();
+        gui.AddComponent<MWGUIManagerMobile>();
+
+        GameObject bundles = new GameObject("BundleManager");
+        WebComm web = bundles.AddComponent<WebComm>();
+        web.versionUrl = web.bundleBase = new Uri(Path.Combine(AppContext.BaseDirectory, "data") + "/").AbsoluteUri;
+        web.gameServer = "127.0.0.1";
+        web.gamePort = server.Port;
+        bundles.AddComponent<BundleManager>();
+        bundles.AddComponent<BundleManagerOnLine>();
+
+        GameObject globals = new GameObject("Globals");
+        globals.AddComponent<NetManager>();
+        globals.AddComponent<Globals>();
+
+        GameObject managers = new GameObject("Managers");
+        managers.AddComponent<CardBundleManager>();
+        managers.AddComponent<LocalLogic>();
+        managers.AddComponent<AlertMgr>();
+        managers.AddComponent<CCLoadingMgr>();
+        GameObject sound = new GameObject("SoundMgr");
+        for (int i = 1; i <= 5; i++)
+            new GameObject("SoundFX" + i).AddComponent<AudioSource>().transform.SetParent(sound.transform);
+        sound.AddComponent<SoundMgr>().bgmSource = sound.AddComponent<AudioSource>();
+        return server;
+    }
+
+    /// <summary>Frames at their real pace, so the network keeps up with the client's clock.</summary>
+    public static void Run(int frames)
+    {
+        for (int i = 0; i < frames; i++)
+        {
+            Host.Step(FRAME);
+            Thread.Sleep((int)(FRAME * 1000));
+        }
+    }
+
+    /// <summary>"path" clicks the object there; "path=text" sets the text of the input field there.</summary>
+    public static void Input(string line)
+    {
+        int eq = line.IndexOf('=');
+        string path = eq < 0 ? line : line.Substring(0, eq);
+        GameObject go = GameObject.Find(path);
+        if (go == null)
+            Debug.Log("no object " + path);
+        else if (eq >= 0)
+            go.GetComponent<InputField>().text = line.Substring(eq + 1);
+        else
+            foreach (IPointerClickHandler h in go.GetComponents<IPointerClickHandler>())
+                h.OnPointerClick(new PointerEventData(EventSystem.current));
+    }
+}
