@@ -1,9 +1,11 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The player's way through the stage map of the selected treasure mission: the stage stood on
-/// (current) and the stages left behind, in the order walked. Moving to another stage clears the
-/// one stood on; the map (the single delegate) is told.
+/// The player's way through the stage map of the selected treasure mission: the stage chosen
+/// (current) and the stages won, in the order walked. The map is drawn between battles only: its
+/// first stage is fought from the battle preparation, so it counts as won when the way starts
+/// there, and a stage chosen counts as won when the map is drawn again (setTarget) after its
+/// battle. The map (the single delegate) is told of a stage won while its nodes stand.
 /// </summary>
 public class GameStageManager
 {
@@ -46,12 +48,15 @@ public class GameStageManager
 	}
 
 	/// <summary>
-	/// Another mission's wave starts a new way; the same mission's keeps the progress.
+	/// Another mission's wave starts a new way; the same mission's (the map drawn again after a
+	/// battle) keeps it, the stage chosen now won.
 	/// </summary>
 	public void setTarget(EnemyWave ew)
 	{
 		if (target == null || ew == null || target.MissionID != ew.MissionID)
 			CleanStageList();
+		else if (currentStage != null && !clearList.Contains(currentStage))
+			clearList.Add(currentStage);
 		target = ew;
 	}
 
@@ -62,13 +67,12 @@ public class GameStageManager
 
 	public void setCurrentStage(StageData data)
 	{
-		StageData left = currentStage;
 		currentStage = data;
-		if (left != null && left != data && !clearList.Contains(left))
+		if (data != null && clearList.Count == 0)
 		{
-			clearList.Add(left);
+			clearList.Add(data);
 			if (stageDelegate != null)
-				stageDelegate.DidClearStage(left);
+				stageDelegate.DidClearStage(data);
 		}
 	}
 

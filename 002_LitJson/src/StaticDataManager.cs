@@ -32,7 +32,7 @@ public class StaticDataManager
 
 	/// <summary>
 	/// Reads every table again (the texts in the current language), then the card assets list, the
-	/// battle tables, the story and weekly enemies and the story rewards.
+	/// battle tables, the enemies and treasure missions and the story rewards.
 	/// </summary>
 	public void reloadDataAndResource()
 	{
@@ -48,6 +48,8 @@ public class StaticDataManager
 		BattleDataManager.getInstance.CleanAll();
 		BattleDataManager.getInstance.ReloadData();
 		EnemyManager.shareManager.reloadData();
+		EnemyManager.shareManager.loadTreasureEnemyTable();
+		MissionManager.shareManager.loadTreasureMissionData();
 		RewardingDataManager.shareManager.CleanAll();
 		RewardingDataManager.shareManager.reloadData();
 	}

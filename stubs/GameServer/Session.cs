@@ -88,7 +88,7 @@ namespace GameServer
                 case 2015: AcceptFriend(r.Str()); return;
                 case 2017: MakeFriend(r.Str()); return;
                 case 2019: FindProfile(2020, r.Str()); return;
-                case 2021: FindProfile(2022, r.Str()); return;
+                case 2021: Reply(2022, world.FindPlayer(r.Str()) == null ? Writer.Fail(ErrNoPlayer) : Writer.Ok()); return;
                 case 2023: RejectFriend(r.Str()); return;
                 case 3001: Reply(3002, Writer.Ok().Int(1).Int(casinoGame).Int(PlayCount())); return;
                 case 3003: RefillPlayCount(r.Int()); return;

@@ -48,15 +48,10 @@ namespace UnityEngine
         public TextAsset() : this("") { }
         public TextAsset(string text) { content = text; }
         public string text { get { return content; } }
-        public byte[] bytes { get { return System.Text.Encoding.UTF8.GetBytes(content); } }
         public override string ToString() { return content; }
     }
 
-    public class Font : Object
-    {
-        public Font() { }
-        public Font(string name) { this.name = name; }
-    }
+    public class Font : Object { }
 
     public class Shader : Object
     {
@@ -65,77 +60,43 @@ namespace UnityEngine
 
     public class Material : Object
     {
-        public Material(Shader shader) { this.shader = shader; }
-        public Material(Material source) { shader = source.shader; color = source.color; mainTexture = source.mainTexture; }
         public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
-        public Texture mainTexture { get; set; }
     }
 
-    public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
-    public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
     public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
 
+    /// <summary>Blank: no pixels are held.</summary>
     public class Texture : Object
     {
-        public virtual int width { get; set; }
-        public virtual int height { get; set; }
-        public FilterMode filterMode { get; set; }
+        public int width { get; protected set; }
+        public int height { get; protected set; }
         public TextureWrapMode wrapMode { get; set; }
     }
 
-    /// <summary>Blank texture: its pixels are white; LoadImage keeps the size it has.</summary>
     public class Texture2D : Texture
     {
         public Texture2D() : this(4, 4) { }
         public Texture2D(int width, int height) { this.width = width; this.height = height; }
-        public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { }
-        public bool LoadImage(byte[] data) { return data != null && data.Length > 0; }
-        public void Apply() { }
-        public Color GetPixel(int x, int y) { return Color.white; }
-        public void SetPixel(int x, int y, Color color) { }
     }
-
-    public enum SpriteMeshType { FullRect = 0, Tight = 1 }
 
     public class Sprite : Object
     {
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
         public Vector2 pivot { get; private set; }
-        public Rect textureRect { get { return rect; } }
-        public Bounds bounds { get { return new Bounds(Vector3.zero, new Vector3(rect.width, rect.height, 0)); } }
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
             return new Sprite { texture = texture, rect = rect, pivot = new Vector2(rect.width * pivot.x, rect.height * pivot.y), name = texture == null ? "" : texture.name };
         }
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit) { return Create(texture, rect, pivot); }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude, SpriteMeshType meshType) { return Create(texture, rect, pivot); }
-    }
-
-    public struct Bounds
-    {
-        public Vector3 center, size;
-        public Bounds(Vector3 center, Vector3 size) { this.center = center; this.size = size; }
-        public Vector3 extents { get { return size * 0.5f; } }
-        public Vector3 min { get { return center - extents; } }
-        public Vector3 max { get { return center + extents; } }
     }
 
     public class Mesh : Object
     {
         public Vector3[] vertices { get; set; } = new Vector3[0];
         public Color[] colors { get; set; } = new Color[0];
-        public Vector3[] normals { get; set; } = new Vector3[0];
-        public Vector2[] uv { get; set; } = new Vector2[0];
-        public int[] triangles { get; set; } = new int[0];
-        public void RecalculateNormals() { }
-        public void RecalculateBounds() { }
-        public void MarkDynamic() { }
-        internal Mesh Copy()
-        {
-            return new Mesh { name = name, vertices = (Vector3[])vertices.Clone(), colors = (Color[])colors.Clone(), normals = (Vector3[])normals.Clone(), uv = (Vector2[])uv.Clone(), triangles = (int[])triangles.Clone() };
-        }
+        internal Mesh Copy() { return new Mesh { name = name, vertices = (Vector3[])vertices.Clone(), colors = (Color[])colors.Clone() }; }
     }
 
     public class MeshFilter : Component
@@ -153,42 +114,25 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled = true;
-        public Material material { get; set; }
-        public Material sharedMaterial { get { return material; } set { material = value; } }
-        public int sortingOrder { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
+        public Material material = new Material();
+        public int sortingOrder;
+        public string sortingLayerName = "Default";
     }
     public class MeshRenderer : Renderer { }
-    public class SpriteRenderer : Renderer
-    {
-        public Sprite sprite { get; set; }
-        public Color color { get; set; } = Color.white;
-    }
     public class LineRenderer : Renderer
     {
-        readonly List<Vector3> points = new List<Vector3>();
-        public void SetVertexCount(int count) { while (points.Count < count) points.Add(Vector3.zero); points.RemoveRange(count, points.Count - count); }
+        readonly Dictionary<int, Vector3> points = new Dictionary<int, Vector3>();
         public void SetPosition(int index, Vector3 position) { points[index] = position; }
-        public void SetWidth(float start, float end) { }
-        public void SetColors(Color start, Color end) { }
     }
 
     public class Collider : Component { public bool enabled = true, isTrigger; }
-    public class BoxCollider : Collider
-    {
-        public Vector3 center, size = Vector3.one;
-    }
-    public class Rigidbody : Component
-    {
-        public Vector3 velocity;
-        public bool isKinematic, useGravity = true;
-    }
+    public class BoxCollider : Collider { public Vector3 size = Vector3.one; }
+    public class Rigidbody : Component { public bool useGravity = true; }
 
     public enum LightType { Spot = 0, Directional = 1, Point = 2 }
     public class Light : Behaviour
     {
         public LightType type = LightType.Point;
-        public Color color = Color.white;
         public float intensity = 1f, range = 10f, spotAngle = 30f;
     }
 
@@ -201,24 +145,17 @@ namespace UnityEngine
         {
             get
             {
-                foreach (var go in GameObject.FindGameObjectsWithTag("MainCamera"))
-                {
-                    var c = go.GetComponent<Camera>();
-                    if (c != null) return c;
-                }
+                foreach (var go in Host.Objects)
+                    if (go.activeInHierarchy && go.tag == "MainCamera" && go.GetComponent<Camera>() != null) return go.GetComponent<Camera>();
                 return null;
             }
         }
-        public float orthographicSize = 5f, fieldOfView = 60f, depth, nearClipPlane = 0.3f, farClipPlane = 1000f;
+        public float orthographicSize = 5f, depth;
         public bool orthographic;
-        public Color backgroundColor;
         public CameraClearFlags clearFlags;
         public int cullingMask = -1;
-        public float aspect { get { return Screen.width / (float)Screen.height; } }
-        public int pixelWidth { get { return Screen.width; } }
-        public int pixelHeight { get { return Screen.height; } }
 
-        /// <summary>Orthographic view looking down +z from this camera; a perspective one as the same plane at z.</summary>
+        /// <summary>Orthographic view down +z from this camera (a perspective one is taken as the same).</summary>
         public Vector3 WorldToScreenPoint(Vector3 p)
         {
             var local = transform.InverseTransformPoint(p);
@@ -230,88 +167,51 @@ namespace UnityEngine
             float unit = Screen.height / (2f * orthographicSize);
             return transform.TransformPoint(new Vector3((p.x - Screen.width / 2f) / unit, (p.y - Screen.height / 2f) / unit, p.z));
         }
-        public Vector3 WorldToViewportPoint(Vector3 p)
-        {
-            var s = WorldToScreenPoint(p);
-            return new Vector3(s.x / Screen.width, s.y / Screen.height, s.z);
-        }
-        public Vector3 ViewportToWorldPoint(Vector3 p) { return ScreenToWorldPoint(new Vector3(p.x * Screen.width, p.y * Screen.height, p.z)); }
     }
 
     public class AudioListener : Behaviour { }
+    public class AudioClip : Object { }
 
-    public class AudioClip : Object
-    {
-        public float length { get { return 0f; } }
-    }
-
-    /// <summary>Plays nothing; holds its clip and settings, and says it is playing between Play and Stop.</summary>
+    /// <summary>Plays nothing; holds its clip and says it is playing between Play and Stop.</summary>
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1f, pitch = 1f;
-        public bool loop, mute, playOnAwake = true;
+        public bool loop;
         public bool isPlaying { get; private set; }
         public void Play() { isPlaying = true; }
         public void PlayDelayed(float delay) { isPlaying = true; }
         public void Stop() { isPlaying = false; }
-        public void Pause() { isPlaying = false; }
-        public void PlayOneShot(AudioClip clip) { }
-        public void PlayOneShot(AudioClip clip, float volumeScale) { }
     }
 
     public class ParticleSystemRenderer : Renderer { }
 
-    /// <summary>Emits nothing; holds its settings and whether it plays.</summary>
+    /// <summary>Emits nothing; holds its settings and whether it plays (with its child systems).</summary>
     [RequireComponent(typeof(ParticleSystemRenderer))]
     public class ParticleSystem : Component
     {
         public int maxParticles = 1000;
-        public float startRotation, time;
-        public bool isPlaying { get; private set; }
-        public bool isStopped { get { return !isPlaying; } }
-        public bool loop, playOnAwake = true;
-        public float duration = 5f, startDelay, startLifetime = 5f, startSpeed = 5f, startSize = 1f, playbackSpeed = 1f;
+        public float startRotation, time, duration = 5f, startSpeed = 5f;
         public Color startColor = Color.white;
         public int particleCount { get { return 0; } }
-        public void Play() { Play(true); }
-        public void Play(bool withChildren) { isPlaying = true; ForChildren(withChildren, p => p.isPlaying = true); }
-        public void Stop() { Stop(true); }
-        public void Stop(bool withChildren) { isPlaying = false; ForChildren(withChildren, p => p.isPlaying = false); }
-        public void Pause() { isPlaying = false; }
-        public void Clear() { }
-        public void Simulate(float t) { }
-        public bool IsAlive() { return isPlaying; }
-        public bool IsAlive(bool withChildren) { return isPlaying; }
-        void ForChildren(bool withChildren, Action<ParticleSystem> act)
+        public bool isPlaying { get; private set; }
+        public void Play() { Set(true); }
+        public void Stop() { Set(false); }
+        void Set(bool playing)
         {
-            if (!withChildren) return;
-            foreach (var p in GetComponentsInChildren<ParticleSystem>(true)) if (p != this) act(p);
+            foreach (var p in GetComponentsInChildren<ParticleSystem>(true)) p.isPlaying = playing;
         }
     }
-
-    public class RuntimeAnimatorController : Object { }
 
     /// <summary>Holds its parameters; no state machine runs.</summary>
     public class Animator : Behaviour
     {
         readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
-        public float speed = 1f;
-        public RuntimeAnimatorController runtimeAnimatorController;
-        public void SetTrigger(string name) { parameters[name] = true; }
-        public void ResetTrigger(string name) { parameters.Remove(name); }
-        public void SetBool(string name, bool value) { parameters[name] = value; }
-        public bool GetBool(string name) { object v; return parameters.TryGetValue(name, out v) && (bool)v; }
-        public void SetInteger(string name, int value) { parameters[name] = value; }
-        public int GetInteger(string name) { object v; return parameters.TryGetValue(name, out v) ? (int)v : 0; }
-        public void SetFloat(string name, float value) { parameters[name] = value; }
-        public float GetFloat(string name) { object v; return parameters.TryGetValue(name, out v) ? (float)v : 0f; }
         string state = "";
+        public void SetTrigger(string name) { parameters[name] = true; }
+        public void SetBool(string name, bool value) { parameters[name] = value; }
         /// <summary>No controller states: the current state is the one last played.</summary>
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(state); }
         public void Play(string stateName) { state = stateName; }
-        public void Play(string stateName, int layer) { state = stateName; }
-        public void Play(string stateName, int layer, float normalizedTime) { state = stateName; }
     }
 
     public struct AnimatorStateInfo
@@ -320,7 +220,6 @@ namespace UnityEngine
         internal AnimatorStateInfo(string state) { this.state = state; }
         public bool IsName(string name) { return state == name; }
         public float length { get { return 0f; } }
-        public float normalizedTime { get { return 1f; } }
     }
 
     /// <summary>A bundle is the folder named after its file ("x/Comm.assetbundle" -> "x/Comm/"): a text asset
@@ -329,19 +228,13 @@ namespace UnityEngine
     public class AssetBundle : Object
     {
         internal string folder;
-        public Object mainAsset { get { return null; } }
-        public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
-        public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
         public Object LoadAsset(string name, Type type)
         {
             if (type != typeof(TextAsset) || folder == null) return Resources.Load(name, type);
             var file = Find(name);
             return file == null ? null : new TextAsset(System.IO.File.ReadAllText(file)) { name = name };
         }
-        public Object Load(string name) { return LoadAsset(name); }
         public Object Load(string name, Type type) { return LoadAsset(name, type); }
-        public bool Contains(string name) { return folder == null || Find(name) != null; }
-        public void Unload(bool unloadAllLoadedObjects) { }
         string Find(string name)
         {
             var exact = System.IO.Path.Combine(folder, name);
@@ -372,31 +265,21 @@ namespace UnityEngine
             else failure = "Couldn't open file " + path;
         }
         public WWW(string url, WWWForm form) : this(url) { }
-        public WWW(string url, byte[] postData) : this(url) { }
         public string url { get; private set; }
         public string error { get { return isDone ? failure : null; } }
-        public byte[] bytes { get { return data ?? new byte[0]; } }
-        public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
+        public string text { get { return data == null ? "" : System.Text.Encoding.UTF8.GetString(data); } }
         public AssetBundle assetBundle { get; private set; }
-        public Texture2D texture { get { return new Texture2D(); } }
         public static WWW LoadFromCacheOrDownload(string url, int version)
         {
             var www = new WWW(url);
             if (www.assetBundle == null) { www.failure = null; www.assetBundle = new AssetBundle { name = url }; }
             return www;
         }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s); }
         public void Dispose() { }
     }
 
     public class WWWForm
     {
-        readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
-        public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-        public byte[] data
-        {
-            get { return System.Text.Encoding.UTF8.GetBytes(string.Join("&", fields.ConvertAll(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value)))); }
-        }
+        public void AddField(string fieldName, string value) { }
     }
 }

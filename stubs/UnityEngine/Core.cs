@@ -8,7 +8,6 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSave = 52, HideAndDontSave = 61 }
     public enum SendMessageOptions { RequireReceiver = 0, DontRequireReceiver = 1 }
 
     public class Object
@@ -17,7 +16,6 @@ namespace UnityEngine
         [NonSerialized] int id = ++lastId;
         static int lastId;
         string objName = "";
-        public HideFlags hideFlags;
 
         public virtual string name { get { return objName; } set { objName = value; } }
         public int GetInstanceID() { return id; }
@@ -59,8 +57,7 @@ namespace UnityEngine
             var all = FindObjectsOfType(type);
             return all.Length > 0 ? all[0] : null;
         }
-        public static T[] FindObjectsOfType<T>() where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T)), o => (T)o); }
-        public static Object[] FindObjectsOfType(Type type)
+        static Object[] FindObjectsOfType(Type type)
         {
             var found = new List<Object>();
             foreach (var go in Host.Objects)
@@ -74,9 +71,7 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Clone(original, null, false, null); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Clone(original, parent, false, null); }
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object { return (T)Clone(original, parent, worldPositionStays, null); }
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object { return (T)Clone(original, null, false, Tuple.Create(position, rotation)); }
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object { return (T)Clone(original, parent, false, Tuple.Create(position, rotation)); }
         public static Object Instantiate(Object original) { return Clone(original, null, false, null); }
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Clone(original, null, false, Tuple.Create(position, rotation)); }
 
@@ -114,7 +109,7 @@ namespace UnityEngine
             dst.tag = src.tag; dst.layer = src.layer;
             map[src] = dst; map[src.transform] = dst.transform;
             foreach (var c in src.components)
-                if (!(c is Transform)) map[c] = dst.AddComponentInternal(c.GetType(), null);
+                if (!(c is Transform)) map[c] = dst.AddComponent(c.GetType());
             foreach (var child in src.transform.children)
             {
                 var cc = CloneTree(child.gameObject, map);
@@ -232,32 +227,24 @@ namespace UnityEngine
         // After a clone or a scene is built: Awake and OnEnable for each active component in the tree.
         internal void WakeTree() { if (activeInHierarchy) ActivationChanged(true); }
 
-        public bool CompareTag(string t) { return tag == t; }
-
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
         public Component GetComponent(Type type)
         {
             foreach (var c in components) if (c.alive && type.IsInstanceOfType(c)) return c;
             return null;
         }
-        public Component GetComponent(string type)
-        {
-            foreach (var c in components) if (c.alive && c.GetType().Name == type) return c;
-            return null;
-        }
         public T[] GetComponents<T>() { return Array.ConvertAll(GetComponents(typeof(T)), c => (T)(object)c); }
-        public Component[] GetComponents(Type type) { return components.FindAll(c => c.alive && type.IsInstanceOfType(c)).ToArray(); }
+        internal Component[] GetComponents(Type type) { return components.FindAll(c => c.alive && type.IsInstanceOfType(c)).ToArray(); }
         public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
         public T GetComponentInChildren<T>(bool includeInactive) { return (T)(object)GetComponentInChildren(typeof(T), includeInactive); }
-        public Component GetComponentInChildren(Type type) { return GetComponentInChildren(type, false); }
-        public Component GetComponentInChildren(Type type, bool includeInactive)
+        internal Component GetComponentInChildren(Type type, bool includeInactive)
         {
             var all = GetComponentsInChildren(type, includeInactive);
             return all.Length > 0 ? all[0] : null;
         }
         public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return Array.ConvertAll(GetComponentsInChildren(typeof(T), includeInactive), c => (T)(object)c); }
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
+        internal Component[] GetComponentsInChildren(Type type, bool includeInactive)
         {
             var found = new List<Component>();
             Collect(type, includeInactive, found);
@@ -269,25 +256,18 @@ namespace UnityEngine
             found.AddRange(GetComponents(type));
             foreach (var child in trans.children) child.gameObject.Collect(type, includeInactive, found);
         }
-        public T GetComponentInParent<T>() { return (T)(object)GetComponentInParent(typeof(T)); }
-        public Component GetComponentInParent(Type type)
+        public T GetComponentInParent<T>()
         {
+            var type = typeof(T);
             for (var t = trans; t != null; t = t.parent)
             {
                 var c = t.gameObject.GetComponent(type);
-                if (c != null) return c;
+                if (c != null) return (T)(object)c;
             }
-            return null;
-        }
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            var found = new List<T>();
-            for (var t = trans; t != null; t = t.parent) found.AddRange(t.gameObject.GetComponents<T>());
-            return found.ToArray();
+            return default(T);
         }
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-        public Component AddComponent(Type type) { return AddComponentInternal(type, null); }
         /// <summary>By the script's class name, searched in the loaded assemblies.</summary>
         public Component AddComponent(string className)
         {
@@ -301,7 +281,8 @@ namespace UnityEngine
             Debug.LogError("AddComponent: script '" + className + "' not found");
             return null;
         }
-        internal Component AddComponentInternal(Type type, Action<Component> beforeAwake)
+        /// <summary>Required components first; Awake and OnEnable at once when the object is active.</summary>
+        public Component AddComponent(Type type)
         {
             foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
                 foreach (var r in new[] { req.m_Type0, req.m_Type1 })
@@ -311,7 +292,6 @@ namespace UnityEngine
             c.go = this;
             components.Add(c);
             if (c is MonoBehaviour) Host.Behaviours.Add((MonoBehaviour)c);
-            if (beforeAwake != null) beforeAwake(c);
             if (c is Behaviour && Host.building == 0 && activeInHierarchy) ((Behaviour)c).Wake();
             return c;
         }
@@ -331,39 +311,18 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            var all = FindGameObjectsWithTag(tag);
-            return all.Length > 0 ? all[0] : null;
-        }
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            return Host.Objects.FindAll(g => g.alive && g.activeInHierarchy && g.tag == tag).ToArray();
-        }
 
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             if (!Deliver(methodName, value) && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { SendMessageUpwards(methodName, null, options); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
+        /// <summary>To this object's scripts and then each parent's.</summary>
+        public void SendMessageUpwards(string methodName)
         {
             bool got = false;
-            for (var t = trans; t != null; t = t.parent) got |= t.gameObject.Deliver(methodName, value);
-            if (!got && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            bool got = Deliver(methodName, value);
-            foreach (var c in trans.children.ToArray()) { c.gameObject.BroadcastMessage(methodName, value, SendMessageOptions.DontRequireReceiver); got = true; }
-            if (!got && options == SendMessageOptions.RequireReceiver) Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
+            for (var t = trans; t != null; t = t.parent) got |= t.gameObject.Deliver(methodName, null);
+            if (!got) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
         // Calls the named method (no argument, or one argument taking the value) on every script here.
@@ -425,37 +384,22 @@ namespace UnityEngine
         public GameObject gameObject { get { return go; } }
         public Transform transform { get { return go == null ? null : go.transform; } }
         public override string name { get { return go == null ? base.name : go.name; } set { if (go != null) go.name = value; else base.name = value; } }
-        public string tag { get { return go.tag; } set { go.tag = value; } }
+        public string tag { get { return go.tag; } }
         public AudioSource audio { get { return GetComponent<AudioSource>(); } }
         public Light light { get { return GetComponent<Light>(); } }
         public Camera camera { get { return GetComponent<Camera>(); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
-        public bool CompareTag(string t) { return go.tag == t; }
 
         public T GetComponent<T>() { return go.GetComponent<T>(); }
         public Component GetComponent(Type type) { return go.GetComponent(type); }
-        public Component GetComponent(string type) { return go.GetComponent(type); }
         public T[] GetComponents<T>() { return go.GetComponents<T>(); }
-        public Component[] GetComponents(Type type) { return go.GetComponents(type); }
         public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
         public T GetComponentInChildren<T>(bool includeInactive) { return go.GetComponentInChildren<T>(includeInactive); }
-        public Component GetComponentInChildren(Type type) { return go.GetComponentInChildren(type); }
         public T[] GetComponentsInChildren<T>() { return go.GetComponentsInChildren<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return go.GetComponentsInChildren<T>(includeInactive); }
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) { return go.GetComponentsInChildren(type, includeInactive); }
         public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
-        public Component GetComponentInParent(Type type) { return go.GetComponentInParent(type); }
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) { return go.GetComponentsInParent<T>(includeInactive); }
-
-        public void SendMessage(string methodName) { go.SendMessage(methodName); }
-        public void SendMessage(string methodName, object value) { go.SendMessage(methodName, value); }
-        public void SendMessage(string methodName, SendMessageOptions options) { go.SendMessage(methodName, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options) { go.SendMessage(methodName, value, options); }
         public void SendMessageUpwards(string methodName) { go.SendMessageUpwards(methodName); }
-        public void SendMessageUpwards(string methodName, object value) { go.SendMessageUpwards(methodName, value); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { go.SendMessageUpwards(methodName, options); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { go.SendMessageUpwards(methodName, value, options); }
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { go.BroadcastMessage(methodName, value, options); }
 
         internal override void DestroyNow()
         {
@@ -485,7 +429,7 @@ namespace UnityEngine
                 else if (enabledCalled) { enabledCalled = false; Call("OnDisable"); }
             }
         }
-        public bool isActiveAndEnabled { get { return alive && enabledValue && go.activeInHierarchy; } }
+        internal bool isActiveAndEnabled { get { return alive && enabledValue && go.activeInHierarchy; } }
 
         internal void Wake()
         {
@@ -508,7 +452,6 @@ namespace UnityEngine
     {
         [NonSerialized] internal bool started;
         [NonSerialized] internal readonly List<Coroutine> coroutines = new List<Coroutine>();
-        public bool useGUILayout = true;
 
         internal bool IsLive { get { return alive && enabledValue && awoken && go.activeInHierarchy; } }
 
@@ -536,38 +479,21 @@ namespace UnityEngine
             co.methodName = methodName;
             return co;
         }
-        public void StopCoroutine(Coroutine routine) { if (routine != null) { routine.done = true; coroutines.Remove(routine); } }
-        public void StopCoroutine(IEnumerator routine)
-        {
-            foreach (var co in coroutines.ToArray()) if (co.stack.Count > 0 && co.stack.ToArray()[co.stack.Count - 1] == routine) StopCoroutine(co);
-        }
         public void StopCoroutine(string methodName)
         {
-            foreach (var co in coroutines.ToArray()) if (co.methodName == methodName) StopCoroutine(co);
+            foreach (var co in coroutines.ToArray()) if (co.methodName == methodName) Stop(co);
         }
-        public void StopAllCoroutines() { foreach (var co in coroutines.ToArray()) StopCoroutine(co); }
+        internal void StopAllCoroutines() { foreach (var co in coroutines.ToArray()) Stop(co); }
+        void Stop(Coroutine co) { co.done = true; coroutines.Remove(co); }
 
-        public void Invoke(string methodName, float time) { InvokeRepeating(methodName, time, -1f); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        /// <summary>Calls the named method after that many seconds.</summary>
+        public void Invoke(string methodName, float time) { StartCoroutine(Invoker(methodName, time)); }
+        IEnumerator Invoker(string methodName, float time)
         {
-            StartCoroutine(Invoker(methodName, time, repeatRate)).invokeName = methodName;
+            yield return new WaitForSeconds(time);
+            var m = Host.Method(GetType(), methodName);
+            if (m != null) Host.Invoke(this, m, null);
         }
-        IEnumerator Invoker(string methodName, float time, float repeatRate)
-        {
-            if (time > 0) yield return new WaitForSeconds(time); else yield return null;
-            while (true)
-            {
-                var m = Host.Method(GetType(), methodName);
-                if (m != null) Host.Invoke(this, m, null);
-                if (repeatRate < 0) yield break;
-                yield return new WaitForSeconds(repeatRate);
-            }
-        }
-        public void CancelInvoke() { foreach (var co in coroutines.ToArray()) if (co.invokeName != null) StopCoroutine(co); }
-        public void CancelInvoke(string methodName) { foreach (var co in coroutines.ToArray()) if (co.invokeName == methodName) StopCoroutine(co); }
-        public bool IsInvoking(string methodName) { return coroutines.Exists(co => co.invokeName == methodName); }
-
-        public static void print(object message) { Debug.Log(message); }
 
         internal void ResumeCoroutines(bool endOfFrame)
         {
@@ -584,14 +510,6 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
     public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-        public object Current { get { return null; } }
-        public bool MoveNext() { return keepWaiting; }
-        public void Reset() { }
-    }
 
     /// <summary>A running coroutine: a stack of iterators and what the top one waits for.</summary>
     public sealed class Coroutine : YieldInstruction
@@ -603,7 +521,7 @@ namespace UnityEngine
         internal int resumeFrame;
         internal float resumeTime;
         internal Func<bool> waitFor;
-        internal string methodName, invokeName;
+        internal string methodName;
 
         internal bool Ready(bool endOfFrame)
         {
@@ -662,21 +580,15 @@ namespace UnityEngine
         internal int doneFrame;
         public bool isDone { get { return Time.frameCount >= doneFrame; } }
         public float progress { get { return isDone ? 1f : 0f; } }
-        public bool allowSceneActivation { get; set; } = true;
     }
 
     public static class Time
     {
         static double clock;
-        public static float time { get { return (float)clock; } internal set { clock = value; } }
-        internal static void Advance(float dt) { clock += dt * timeScale; unscaledTime += dt; }
+        public static float time { get { return (float)clock; } }
+        internal static void Advance(float dt) { clock += dt; }
+        internal static void Reset() { clock = 0; deltaTime = 0; frameCount = 0; }
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime { get; internal set; }
-        public static float unscaledTime { get; internal set; }
-        public static float timeSinceLevelLoad { get { return time; } }
-        public static float realtimeSinceStartup { get { return unscaledTime; } }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; internal set; }
     }
 }

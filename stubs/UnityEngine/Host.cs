@@ -21,13 +21,13 @@ namespace UnityEngine
         internal static readonly List<Timer> Timers = new List<Timer>();
         internal static int building;
         internal class Timer { public float at; public Action action; }
-        static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
+        static readonly Dictionary<Tuple<Type, string>, MethodInfo> methods = new Dictionary<Tuple<Type, string>, MethodInfo>();
 
-        /// <summary>One frame: Start for new components, Update, coroutines, LateUpdate, end-of-frame destroys.</summary>
+        /// <summary>One frame: scenes asked for, Start for new components, Update, coroutines, LateUpdate,
+        /// end-of-frame coroutines, destroys; advances Time.time/deltaTime/frameCount.</summary>
         public static void Step(float deltaTime = 1f / 30f)
         {
-            Time.deltaTime = deltaTime * Time.timeScale;
-            Time.unscaledDeltaTime = deltaTime;
+            Time.deltaTime = deltaTime;
             Time.Advance(deltaTime);
             Time.frameCount++;
             LoadPendingScenes();
@@ -71,15 +71,15 @@ namespace UnityEngine
             Application.logCallbacks = null;
             Resources.cache.Clear();
             QuitRequested = false;
-            Time.time = 0; Time.unscaledTime = 0; Time.deltaTime = 0; Time.frameCount = 0; Time.timeScale = 1;
+            Time.Reset();
             PlayerPrefs.DeleteAll();
         }
 
-        // The parameterless method of that name (any visibility, nearest in the class chain), cached.
+        // The script's method of that name with the fewest parameters (any visibility, nearest in the class chain).
         internal static MethodInfo Method(Type type, string name)
         {
             MethodInfo m;
-            string key = type.FullName + ":" + name;
+            var key = Tuple.Create(type, name);
             if (methods.TryGetValue(key, out m)) return m;
             for (var t = type; t != null && m == null && t != typeof(MonoBehaviour); t = t.BaseType)
                 foreach (var mi in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
@@ -115,7 +115,6 @@ namespace UnityEngine
             if (!additive)
                 foreach (var go in Objects.ToArray())
                     if (go.transform.parent == null && !go.keepOnLoad) Object.Destroy(go);
-            Application.loadedLevelName = name;
             Type page;
             Scenes.TryGetValue(name, out page);
             var root = Blank(name, page, false);
@@ -131,7 +130,7 @@ namespace UnityEngine
             try
             {
                 var root = new GameObject(name, typeof(Canvas));
-                if (script != null) FillSerializedFields(root.AddComponentInternal(script, null), root.transform);
+                if (script != null) FillSerializedFields(root.AddComponent(script), root.transform);
                 if (asset) root.MakeAsset();
                 return root;
             }

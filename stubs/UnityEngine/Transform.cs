@@ -21,6 +21,7 @@ namespace UnityEngine
         public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
         public void SetParent(Transform p) { SetParent(p, true); }
+        /// <summary>Keeps the world placement unless worldPositionStays is false; (de)activation follows the new parent.</summary>
         public void SetParent(Transform p, bool worldPositionStays)
         {
             if (p == this) return;
@@ -42,7 +43,6 @@ namespace UnityEngine
             parentValue = p;
             if (p != null) p.children.Add(this);
         }
-        public void DetachChildren() { foreach (var c in children.ToArray()) c.SetParent(null, true); }
         public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentValue) if (t == p) return true; return false; }
 
         /// <summary>Finds a child by name, or by path ("a/b/c"), active or not.</summary>
@@ -61,7 +61,7 @@ namespace UnityEngine
         }
         public Transform FindChild(string n) { return Find(n); }
 
-        public int GetSiblingIndex() { return parentValue == null ? Host.Objects.FindAll(g => g.transform.parentValue == null).IndexOf(gameObject) : parentValue.children.IndexOf(this); }
+        public int GetSiblingIndex() { return parentValue == null ? 0 : parentValue.children.IndexOf(this); }
         public void SetSiblingIndex(int index)
         {
             if (parentValue == null) return;
@@ -84,9 +84,7 @@ namespace UnityEngine
         }
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
         public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
-        public Vector3 lossyScale { get { return parentValue == null ? localScale : Vector3.Scale(parentValue.lossyScale, localScale); } }
-        public Vector3 forward { get { return rotation * Vector3.forward; } }
-        public Vector3 right { get { return rotation * Vector3.right; } }
+        internal Vector3 lossyScale { get { return parentValue == null ? localScale : Vector3.Scale(parentValue.lossyScale, localScale); } }
         public Vector3 up { get { return rotation * Vector3.up; } }
 
         public Vector3 TransformPoint(Vector3 p)
@@ -94,7 +92,6 @@ namespace UnityEngine
             var local = localPosition + localRotation * Vector3.Scale(localScale, p);
             return parentValue == null ? local : parentValue.TransformPoint(local);
         }
-        public Vector3 TransformPoint(float x, float y, float z) { return TransformPoint(new Vector3(x, y, z)); }
         public Vector3 InverseTransformPoint(Vector3 p)
         {
             if (parentValue != null) p = parentValue.InverseTransformPoint(p);
@@ -102,15 +99,9 @@ namespace UnityEngine
             return new Vector3(Div(v.x, localScale.x), Div(v.y, localScale.y), Div(v.z, localScale.z));
         }
         public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 TransformDirection(float x, float y, float z) { return TransformDirection(new Vector3(x, y, z)); }
         public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
-        public Vector3 TransformVector(Vector3 v) { return TransformPoint(v) - TransformPoint(Vector3.zero); }
-        public Vector3 InverseTransformVector(Vector3 v) { return InverseTransformPoint(v) - InverseTransformPoint(Vector3.zero); }
 
         public void Translate(Vector3 t) { position += rotation * t; }
-        public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
-        public void Rotate(Vector3 euler) { localRotation = localRotation * Quaternion.Euler(euler); }
-        public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
         public void LookAt(Vector3 target) { rotation = Quaternion.LookRotation(target - position); }
         public void LookAt(Transform target) { LookAt(target.position); }
     }
@@ -120,73 +111,54 @@ namespace UnityEngine
         public Vector2 anchorMin = new Vector2(0.5f, 0.5f), anchorMax = new Vector2(0.5f, 0.5f);
         public Vector2 pivot = new Vector2(0.5f, 0.5f);
         Vector2 size = new Vector2(100f, 100f);
+
         /// <summary>A change calls OnRectTransformDimensionsChange on this object's scripts.</summary>
         public Vector2 sizeDelta
         {
             get { return size; }
-            set { if (size == value) return; size = value; if (gameObject != null) gameObject.SendMessage("OnRectTransformDimensionsChange", SendMessageOptions.DontRequireReceiver); }
+            set { if (size == value) return; size = value; if (gameObject != null) gameObject.SendMessage("OnRectTransformDimensionsChange", null, SendMessageOptions.DontRequireReceiver); }
         }
-        public enum Edge { Left, Right, Top, Bottom }
-        public enum Axis { Horizontal, Vertical }
 
-        /// <summary>Position of the pivot from the anchor point (anchors at the parent's centre: localPosition).</summary>
+        /// <summary>The pivot's place from the anchor point (anchors at the parent's centre: localPosition).</summary>
         public Vector2 anchoredPosition
         {
-            get { var a = AnchorOffset(); return new Vector2(localPosition.x - a.x, localPosition.y - a.y); }
-            set { var a = AnchorOffset(); localPosition = new Vector3(value.x + a.x, value.y + a.y, localPosition.z); }
+            get { var a = AnchorPoint(); return new Vector2(localPosition.x - a.x, localPosition.y - a.y); }
+            set { var a = AnchorPoint(); localPosition = new Vector3(value.x + a.x, value.y + a.y, localPosition.z); }
         }
         public Vector3 anchoredPosition3D
         {
             get { var a = anchoredPosition; return new Vector3(a.x, a.y, localPosition.z); }
             set { anchoredPosition = value; localPosition = new Vector3(localPosition.x, localPosition.y, value.z); }
         }
-        // Where the anchor reference point lies in the parent's local space.
-        Vector2 AnchorOffset()
+        // Where the anchors put the pivot, in the parent's local space.
+        Vector2 AnchorPoint()
         {
             var pr = parentValue as RectTransform;
             if (pr == null) return Vector2.zero;
             var r = pr.rect;
-            var refPoint = new Vector2(r.x + r.width * (anchorMin.x + (anchorMax.x - anchorMin.x) * pivot.x),
-                                       r.y + r.height * (anchorMin.y + (anchorMax.y - anchorMin.y) * pivot.y));
-            return refPoint;
+            return new Vector2(r.x + r.width * (anchorMin.x + (anchorMax.x - anchorMin.x) * pivot.x),
+                               r.y + r.height * (anchorMin.y + (anchorMax.y - anchorMin.y) * pivot.y));
         }
-        Vector2 ParentSize()
-        {
-            var pr = parentValue as RectTransform;
-            return pr == null ? Vector2.zero : pr.rect.size;
-        }
+        /// <summary>Its size is the parent's share between the anchors plus sizeDelta, placed around the pivot.</summary>
         public Rect rect
         {
             get
             {
-                var ps = ParentSize();
-                var size = new Vector2(ps.x * (anchorMax.x - anchorMin.x) + sizeDelta.x, ps.y * (anchorMax.y - anchorMin.y) + sizeDelta.y);
-                return new Rect(-pivot.x * size.x, -pivot.y * size.y, size.x, size.y);
+                var pr = parentValue as RectTransform;
+                var ps = pr == null ? Vector2.zero : pr.rect.size;
+                var s = new Vector2(ps.x * (anchorMax.x - anchorMin.x) + size.x, ps.y * (anchorMax.y - anchorMin.y) + size.y);
+                return new Rect(-pivot.x * s.x, -pivot.y * s.y, s.x, s.y);
             }
         }
         public Vector2 offsetMin
         {
-            get { return anchoredPosition - Vector2.Scale(sizeDelta, pivot); }
-            set { var d = value - offsetMin; sizeDelta -= d; anchoredPosition += Vector2.Scale(d, Vector2.one - pivot); }
+            get { return anchoredPosition - Vector2.Scale(size, pivot); }
+            set { var d = value - offsetMin; sizeDelta = size - d; anchoredPosition += Vector2.Scale(d, Vector2.one - pivot); }
         }
         public Vector2 offsetMax
         {
-            get { return anchoredPosition + Vector2.Scale(sizeDelta, Vector2.one - pivot); }
-            set { var d = value - offsetMax; sizeDelta += d; anchoredPosition += Vector2.Scale(d, pivot); }
-        }
-        public void SetSizeWithCurrentAnchors(Axis axis, float size)
-        {
-            var ps = ParentSize();
-            if (axis == Axis.Horizontal) sizeDelta = new Vector2(size - ps.x * (anchorMax.x - anchorMin.x), sizeDelta.y);
-            else sizeDelta = new Vector2(sizeDelta.x, size - ps.y * (anchorMax.y - anchorMin.y));
-        }
-        public void GetWorldCorners(Vector3[] corners)
-        {
-            var r = rect;
-            corners[0] = TransformPoint(new Vector3(r.xMin, r.yMin));
-            corners[1] = TransformPoint(new Vector3(r.xMin, r.yMax));
-            corners[2] = TransformPoint(new Vector3(r.xMax, r.yMax));
-            corners[3] = TransformPoint(new Vector3(r.xMax, r.yMin));
+            get { return anchoredPosition + Vector2.Scale(size, Vector2.one - pivot); }
+            set { var d = value - offsetMax; sizeDelta = size + d; anchoredPosition += Vector2.Scale(d, pivot); }
         }
     }
 }

@@ -16,25 +16,23 @@ namespace UnityEngine
     {
         public RenderMode renderMode;
         public Camera worldCamera;
-        public bool overrideSorting, pixelPerfect;
+        public bool overrideSorting;
         public int sortingOrder, sortingLayerID;
         public string sortingLayerName = "Default";
-        public float planeDistance = 100f, scaleFactor = 1f;
-        public bool isRootCanvas { get { return transform.parent == null || transform.parent.GetComponentInParent<Canvas>() == null; } }
+        public float planeDistance = 100f;
     }
 
     public sealed class CanvasGroup : Component
     {
         public float alpha = 1f;
-        public bool interactable = true, blocksRaycasts = true, ignoreParentGroups;
+        public bool interactable = true, blocksRaycasts = true;
     }
 
     public struct UIVertex
     {
-        public Vector3 position, normal;
-        public Color32 color;
-        public Vector2 uv0, uv1;
-        public static UIVertex simpleVert { get { return new UIVertex { color = Color.white, normal = Vector3.back }; } }
+        public Vector3 position;
+        public Color color;
+        public static UIVertex simpleVert { get { return new UIVertex { color = Color.white }; } }
     }
 
     public static class RectTransformUtility
@@ -62,20 +60,12 @@ namespace UnityEngine.UI
     {
         public Color color = Color.white;
         public Material material;
-        public bool raycastTarget = true;
         public RectTransform rectTransform { get { return (RectTransform)transform; } }
-        public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
-        public virtual Texture mainTexture { get { return null; } }
         public virtual void SetNativeSize() { }
-        public void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) { color = new Color(color.r, color.g, color.b, alpha); }
-        public void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) { color = targetColor; }
         protected virtual void OnFillVBO(List<UIVertex> vbo) { }
     }
 
-    public abstract class MaskableGraphic : Graphic
-    {
-        public bool maskable = true;
-    }
+    public abstract class MaskableGraphic : Graphic { }
 
     public class Text : MaskableGraphic
     {
@@ -84,10 +74,9 @@ namespace UnityEngine.UI
         public int fontSize = 14;
         public FontStyle fontStyle;
         public TextAnchor alignment;
-        public float lineSpacing = 1f;
         public bool supportRichText = true, resizeTextForBestFit;
 
-        /// <summary>Estimated: half an em per character, one line per fontSize * lineSpacing.</summary>
+        /// <summary>Estimated: half an em per character.</summary>
         public float preferredWidth
         {
             get
@@ -97,6 +86,7 @@ namespace UnityEngine.UI
                 return w;
             }
         }
+        /// <summary>Estimated: the lines the text wraps to in this width, fontSize each.</summary>
         public float preferredHeight
         {
             get
@@ -105,7 +95,7 @@ namespace UnityEngine.UI
                 int lines = 0;
                 foreach (var line in Plain().Split('\n'))
                     lines += width > 0f ? Math.Max(1, Mathf.CeilToInt(line.Length * fontSize * 0.5f / width)) : 1;
-                return lines * fontSize * lineSpacing;
+                return lines * fontSize;
             }
         }
         string Plain()
@@ -118,30 +108,18 @@ namespace UnityEngine.UI
     public class Image : MaskableGraphic
     {
         public enum Type { Simple, Sliced, Tiled, Filled }
-        public enum FillMethod { Horizontal, Vertical, Radial90, Radial180, Radial360 }
         public Sprite sprite;
-        public Sprite overrideSprite { get { return overrideValue ?? sprite; } set { overrideValue = value; } }
-        Sprite overrideValue;
         public Type type;
-        public FillMethod fillMethod;
         public float fillAmount = 1f;
-        public bool preserveAspect, fillCenter = true;
-        public override Texture mainTexture { get { return sprite == null ? null : sprite.texture; } }
-        public override void SetNativeSize()
-        {
-            if (overrideSprite != null) rectTransform.sizeDelta = overrideSprite.rect.size;
-        }
+        public bool preserveAspect;
+        public override void SetNativeSize() { if (sprite != null) rectTransform.sizeDelta = sprite.rect.size; }
     }
 
     public class RawImage : MaskableGraphic
     {
         public Texture texture;
         public Rect uvRect = new Rect(0, 0, 1, 1);
-        public override Texture mainTexture { get { return texture; } }
-        public override void SetNativeSize()
-        {
-            if (texture != null) rectTransform.sizeDelta = new Vector2(texture.width, texture.height);
-        }
+        public override void SetNativeSize() { if (texture != null) rectTransform.sizeDelta = new Vector2(texture.width, texture.height); }
     }
 
     public class Mask : UIBehaviour
@@ -151,7 +129,7 @@ namespace UnityEngine.UI
 
     public struct SpriteState
     {
-        public Sprite highlightedSprite, pressedSprite, disabledSprite;
+        public Sprite pressedSprite;
     }
 
     public class Selectable : UIBehaviour
@@ -162,21 +140,16 @@ namespace UnityEngine.UI
         public SpriteState spriteState;
         public Graphic targetGraphic;
         public Image image { get { return targetGraphic as Image; } set { targetGraphic = value; } }
-        public virtual bool IsInteractable()
-        {
-            if (!interactable) return false;
-            foreach (var g in GetComponentsInParent<CanvasGroup>()) { if (!g.interactable) return false; if (g.ignoreParentGroups) break; }
-            return true;
-        }
     }
 
     public class Button : Selectable, IPointerClickHandler
     {
         [Serializable] public class ButtonClickedEvent : UnityEvent { }
         public ButtonClickedEvent onClick = new ButtonClickedEvent();
+        /// <summary>A click on an active, interactable button invokes onClick.</summary>
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (isActiveAndEnabled && IsInteractable()) onClick.Invoke();
+            if (isActiveAndEnabled && interactable) onClick.Invoke();
         }
     }
 
@@ -184,7 +157,6 @@ namespace UnityEngine.UI
     {
         [Serializable] public class ToggleEvent : UnityEvent<bool> { }
         public ToggleEvent onValueChanged = new ToggleEvent();
-        public Graphic graphic;
         [SerializeField] bool m_IsOn;
         [SerializeField] ToggleGroup m_Group;
 
@@ -193,111 +165,81 @@ namespace UnityEngine.UI
             get { return m_Group; }
             set
             {
-                if (m_Group != null) m_Group.UnregisterToggle(this);
+                if (m_Group != null) m_Group.toggles.Remove(this);
                 m_Group = value;
-                if (m_Group != null) { m_Group.RegisterToggle(this); if (m_IsOn) m_Group.NotifyToggleOn(this); }
+                if (m_Group != null) { m_Group.Add(this); if (m_IsOn) m_Group.TurnOffOthers(this); }
             }
         }
 
-        /// <summary>Setting a new value raises onValueChanged; in a group, turning one on turns the others off.</summary>
+        /// <summary>Setting a new value raises onValueChanged; in a group, turning one on turns the others
+        /// off, and the last one on stays on.</summary>
         public bool isOn
         {
             get { return m_IsOn; }
-            set { Set(value, true); }
-        }
-        internal void Set(bool value, bool notify)
-        {
-            if (m_IsOn == value) return;
-            m_IsOn = value;
-            if (m_Group != null && IsActive() && (m_IsOn || (!m_Group.AnyTogglesOn() && !m_Group.allowSwitchOff)))
+            set
             {
-                m_IsOn = true;
-                m_Group.NotifyToggleOn(this);
+                if (m_IsOn == value) return;
+                m_IsOn = value;
+                if (m_Group != null && IsActive() && (m_IsOn || !m_Group.toggles.Exists(t => t.m_IsOn)))
+                {
+                    m_IsOn = true;
+                    m_Group.TurnOffOthers(this);
+                }
+                onValueChanged.Invoke(m_IsOn);
             }
-            if (graphic != null) graphic.enabled = m_IsOn;
-            if (notify) onValueChanged.Invoke(m_IsOn);
         }
+        /// <summary>A click on an active, interactable toggle flips it.</summary>
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (isActiveAndEnabled && IsInteractable()) isOn = !isOn;
+            if (isActiveAndEnabled && interactable) isOn = !isOn;
         }
-        protected virtual void OnEnable() { if (m_Group != null) m_Group.RegisterToggle(this); }
-        protected virtual void OnDisable() { if (m_Group != null) m_Group.UnregisterToggle(this); }
+        protected virtual void OnEnable() { if (m_Group != null) m_Group.Add(this); }
+        protected virtual void OnDisable() { if (m_Group != null) m_Group.toggles.Remove(this); }
     }
 
     public class ToggleGroup : UIBehaviour
     {
-        public bool allowSwitchOff;
-        readonly List<Toggle> toggles = new List<Toggle>();
-        public void RegisterToggle(Toggle toggle) { if (!toggles.Contains(toggle)) toggles.Add(toggle); }
-        public void UnregisterToggle(Toggle toggle) { toggles.Remove(toggle); }
-        public void NotifyToggleOn(Toggle toggle)
-        {
-            foreach (var t in toggles.ToArray()) if (t != toggle) t.isOn = false;
-        }
-        public bool AnyTogglesOn() { return toggles.Exists(t => t.isOn); }
-        public IEnumerable<Toggle> ActiveToggles() { return toggles.FindAll(t => t.isOn); }
-        public void SetAllTogglesOff()
-        {
-            bool keep = allowSwitchOff;
-            allowSwitchOff = true;
-            foreach (var t in toggles.ToArray()) t.isOn = false;
-            allowSwitchOff = keep;
-        }
+        internal readonly List<Toggle> toggles = new List<Toggle>();
+        internal void Add(Toggle toggle) { if (!toggles.Contains(toggle)) toggles.Add(toggle); }
+        internal void TurnOffOthers(Toggle toggle) { foreach (var t in toggles.ToArray()) if (t != toggle) t.isOn = false; }
     }
 
     public class Slider : Selectable
     {
         [Serializable] public class SliderEvent : UnityEvent<float> { }
         public SliderEvent onValueChanged = new SliderEvent();
-        public RectTransform fillRect, handleRect;
-        public float minValue, maxValue = 1f;
-        public bool wholeNumbers;
+        public RectTransform fillRect;
         [SerializeField] float m_Value;
 
-        /// <summary>Clamped to min..max (rounded if wholeNumbers); a change raises onValueChanged.</summary>
+        /// <summary>Kept within 0..1; a change raises onValueChanged.</summary>
         public float value
         {
             get { return m_Value; }
             set
             {
-                float v = Mathf.Clamp(value, minValue, maxValue);
-                if (wholeNumbers) v = Mathf.Round(v);
+                float v = Mathf.Clamp01(value);
                 if (m_Value == v) return;
                 m_Value = v;
                 onValueChanged.Invoke(v);
             }
         }
-        public float normalizedValue
-        {
-            get { return Mathf.Approximately(minValue, maxValue) ? 0f : Mathf.InverseLerp(minValue, maxValue, value); }
-            set { this.value = Mathf.Lerp(minValue, maxValue, value); }
-        }
     }
 
     public class InputField : Selectable
     {
-        [Serializable] public class SubmitEvent : UnityEvent<string> { }
         [Serializable] public class OnChangeEvent : UnityEvent<string> { }
-        public SubmitEvent onEndEdit = new SubmitEvent();
         public OnChangeEvent onValueChanged = new OnChangeEvent();
-        public OnChangeEvent onValueChange { get { return onValueChanged; } }
-        public Text textComponent;
-        public Graphic placeholder;
-        public int characterLimit;
         [SerializeField] string m_Text = "";
 
-        /// <summary>Cut to characterLimit; a change raises onValueChanged.</summary>
+        /// <summary>A change raises onValueChanged.</summary>
         public string text
         {
             get { return m_Text; }
             set
             {
                 var v = value ?? "";
-                if (characterLimit > 0 && v.Length > characterLimit) v = v.Substring(0, characterLimit);
                 if (m_Text == v) return;
                 m_Text = v;
-                if (textComponent != null) textComponent.text = v;
                 onValueChanged.Invoke(v);
             }
         }
@@ -308,32 +250,14 @@ namespace UnityEngine.UI
         public enum MovementType { Unrestricted, Elastic, Clamped }
         [Serializable] public class ScrollRectEvent : UnityEvent<Vector2> { }
         public ScrollRectEvent onValueChanged = new ScrollRectEvent();
-        public RectTransform content, viewport;
-        public bool horizontal = true, vertical = true, inertia = true;
-        public float scrollSensitivity = 1f;
+        public RectTransform content;
+        public bool horizontal = true, vertical = true;
         public MovementType movementType = MovementType.Elastic;
-        public Vector2 velocity;
-        public float horizontalNormalizedPosition { get { return normalizedPosition.x; } set { normalizedPosition = new Vector2(value, normalizedPosition.y); } }
-        public float verticalNormalizedPosition { get { return normalizedPosition.y; } set { normalizedPosition = new Vector2(normalizedPosition.x, value); } }
-        Vector2 position;
-        public Vector2 normalizedPosition
-        {
-            get { return position; }
-            set { if (position == value) return; position = value; onValueChanged.Invoke(value); }
-        }
-        public void StopMovement() { velocity = Vector2.zero; }
-    }
-
-    public class RectOffset
-    {
-        public int left, right, top, bottom;
-        public RectOffset() { }
-        public RectOffset(int left, int right, int top, int bottom) { this.left = left; this.right = right; this.top = top; this.bottom = bottom; }
+        public float scrollSensitivity = 1f;
     }
 
     public abstract class LayoutGroup : UIBehaviour
     {
-        public RectOffset padding = new RectOffset();
         public TextAnchor childAlignment;
     }
 
@@ -349,19 +273,7 @@ namespace UnityEngine.UI
         public int constraintCount = 2;
     }
 
-    public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
-    {
-        public float spacing;
-        public bool childForceExpandWidth = true, childForceExpandHeight = true;
-    }
-    public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
-    public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
-
-    public class ContentSizeFitter : UIBehaviour
-    {
-        public enum FitMode { Unconstrained, MinSize, PreferredSize }
-        public FitMode horizontalFit, verticalFit;
-    }
+    public class ContentSizeFitter : UIBehaviour { }
 
     public class GraphicRaycaster : UIBehaviour
     {

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // The rules of the Unity stand-in that the project's scripts rest on.
@@ -40,5 +42,22 @@ public class UnityStandInTests
         Assert.IsType<TestPage>(page);
         Assert.Equal("UI_Test", page.name);
         Assert.Equal(3, frame);
+    }
+
+    [Fact]
+    public void HurtNumbersShowForASecondThenTheirCallbackRuns()
+    {
+        Host.Reset();
+        var role = new GameObject("role").AddComponent<BattleRoleObject>();
+        List<int> reported = null;
+        role.displayHurtFigure(0, new List<int> { 30 }, new List<string>(), (h, f, m, r) => reported = h, default(PassiveSufferMode), false);
+
+        Host.Run(3, 0.1f);
+        Assert.Equal("-30", role.GetComponentInChildren<Text>().text);
+        Assert.Null(reported);
+
+        Host.Run(8, 0.1f);   // 1.1 s: the callback came at 1.0 s, the number went at the end of this frame
+        Assert.Equal(new List<int> { 30 }, reported);
+        Assert.Null(role.GetComponentInChildren<Text>());
     }
 }

@@ -1,0 +1,165 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The battle as BattleLoader starts it (FightController.CreateFightRound) and the stage plays it,
+/// one action at a time, on the game's tables.
+/// </summary>
+[Collection("Host")]
+public class BattleTests
+{
+	static void LoadTables([CallerFilePath] string here = "")
+	{
+		if (Globals.Instance != null && Globals.Instance.BundleManager != null && Globals.Instance.BundleManager.m_mBundle.ContainsKey("ClientProto"))
+			return;
+		var boot = new GameObject("PreLoad");
+		boot.AddComponent<MWGUIManagerMobile>();
+		boot.AddComponent<PreLoad>();
+		var bundles = new GameObject("BundleManager").AddComponent<BundleManager>();
+		string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../002_LitJson/data/ClientProto.assetbundle"));
+		bundles.m_mBundle["ClientProto"] = new WWW(new System.Uri(data).AbsoluteUri).assetBundle;
+		new GameObject("Globals").AddComponent<Globals>();
+		StaticDataManager.shareManager.reloadDataAndResource();
+	}
+
+	// A team built as FightStarter builds a PvP team: level-scaled stats, positions from 1.
+	static List<T> Team<T>(params int[] cards) where T : Faculty, new()
+	{
+		var team = new List<T>();
+		for (int i = 0; i < cards.Length; i++)
+		{
+			var f = new T { CardID = cards[i].ToString(), CardTypeId = cards[i], level = 10 };
+			f.MaxHp = FightStarter.CaculatePropertyByLv(f, FightStarter.PropertyType.MAX_HP);
+			f.CurrentHp = f.MaxHp;
+			f.CurrentPosition = f.OriginalIndex = i + 1;
+			f.Speed = FightStarter.CaculatePropertyByLv(f, FightStarter.PropertyType.SPEED);
+			f.Actionpoints = 1f;
+			f.SkillId = StaticDataManager.shareManager.getCardStaticDataByID(cards[i]).AttackSkill1;
+			f.Attack = (int)FightStarter.CaculatePropertyByLv(f, FightStarter.PropertyType.ATTACK);
+			f.MaxAnger = StaticDataManager.shareManager.getCardStaticDataByID(cards[i]).MaxAnger;
+			f.AttackAccurancy = (int)FightStarter.CaculatePropertyByLv(f, FightStarter.PropertyType.AIM);
+			f.DodgeAbility = (int)FightStarter.CaculatePropertyByLv(f, FightStarter.PropertyType.DODGE);
+			f.PropertyBackup();
+			team.Add(f);
+		}
+		return team;
+	}
+
+	static List<SelfFaculty> self;
+	static List<RivalFaculty> rival;
+
+	// Plays a PvP fight to its end; the result is its outcome, every fighter's HP and figures.
+	static string Fight(ulong seed)
+	{
+		LoadTables();
+		self = Team<SelfFaculty>(1, 2, 4);
+		rival = Team<RivalFaculty>(4, 2, 1);
+		FightController.getInstance().Init(MissionManager.MissionType.MISSION_PVP);
+		FightController.getInstance().CreateFightRound(self, rival, new List<NPCFaculty>(), seed);
+		FightController.getInstance().StartFight();
+		int actions = 1;
+		while (FightController.getInstance().NextAction())
+			actions++;
+		return FightDataReceiver.getInstance().battleSuccess + " " + actions + " "
+			+ string.Join(",", self.Select(a => a.CurrentHp)) + " / " + string.Join(",", rival.Select(a => a.CurrentHp)) + " "
+			+ string.Join(",", FightRecorder.getInstance().GetCharState().OrderBy(a => a.Key).Select(a => a.Key + ":" + a.Value.damageDone + ":" + a.Value.hitCount));
+	}
+
+	[Fact]
+	public void SameSeedAndTeamsEndTheSameWay()
+	{
+		Assert.Equal(Fight(20261214), Fight(20261214));
+	}
+
+	// Every hit lowers the target's HP by its damage; a fighter at 0 HP is destroyed once, and the
+	// side left with none alive loses.
+	[Fact]
+	public void DamageLowersHpAndAFighterAtZeroIsDestroyed()
+	{
+		var deaths = new List<Faculty>();
+		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
+		{
+			if (type == FightEventCenter.TRIGGER_CARD_DEATH) deaths.Add(((FightEventCenter.DeathContent)content).f);
+		};
+		FightEventCenter.OnFightTrigger += watch;
+		Fight(7);
+		FightEventCenter.OnFightTrigger -= watch;
+
+		List<Faculty> all = self.Cast<Faculty>().Concat(rival).ToList();
+		foreach (Faculty f in all)
+		{
+			CharState state;
+			FightRecorder.getInstance().GetCharState().TryGetValue(FightController.GetKey(f), out state);
+			Assert.Equal(f.MaxHp - f.CurrentHp, state.damageTook);
+		}
+		Assert.Equal(all.Where(a => a.CurrentHp == 0).OrderBy(FightController.GetKey), deaths.OrderBy(FightController.GetKey));
+		List<Faculty> loser = FightDataReceiver.getInstance().battleSuccess ? rival.Cast<Faculty>().ToList() : self.Cast<Faculty>().ToList();
+		Assert.All(loser, a => Assert.Equal(0f, a.CurrentHp));
+	}
+
+	// Outside PvP the player's fighter waits for the player's decision, which then plays its turn.
+	[Fact]
+	public void OutsidePvpThePlayersFighterActsOnThePlayersDecision()
+	{
+		LoadTables();
+		var control = new List<string>();
+		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
+		{
+			if (type == FightEventCenter.TRIGGER_LET_SELF_SIDE_CONTROL) control.Add(((FightEventCenter.SelfActionPlayer)content).side);
+		};
+		self = Team<SelfFaculty>(1);
+		rival = Team<RivalFaculty>(1);
+		FightController.getInstance().Init(MissionManager.MissionType.MISSION_STORY);
+		FightController.getInstance().CreateFightRound(self, rival, new List<NPCFaculty>(), 3);
+		FightEventCenter.OnFightTrigger += watch;
+		FightController.getInstance().NextAction();
+		FightController.getInstance().NextAction();
+		FightEventCenter.OnFightTrigger -= watch;
+		Assert.Equal(new[] { "s1" }, control);
+		Assert.False(FightRecorder.getInstance().GetCharState().ContainsKey("s1"));
+
+		var decision = new FightEventCenter.AttackRivalContent { f = "s1", t = "r1", at = AttackType.NORMAL };
+		FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION, decision);
+		CharState s1 = FightRecorder.getInstance().GetCharState()["s1"];
+		Assert.Equal(1, s1.attackCount);
+		Assert.Equal(rival[0].MaxHp - s1.damageDone, rival[0].CurrentHp);
+	}
+
+	// A retain buff holds while its rounds run and, once they are out, leaves the fighter with its
+	// held property back at the backed-up value.
+	[Fact]
+	public void ABuffEndsWhenItsRoundsRunOut()
+	{
+		LoadTables();
+		var ended = new List<int>();
+		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
+		{
+			if (type == FightEventCenter.TRIGGER_BUFF_DIACTIVE) ended.Add(((FightEventCenter.BuffVfxContent)content).buffId);
+		};
+		self = Team<SelfFaculty>(1);
+		rival = Team<RivalFaculty>(2);
+		FightController.getInstance().CreateFightRound(self, rival, new List<NPCFaculty>(), 1);
+		FightEventCenter.OnFightTrigger += watch;
+		SelfFaculty f = self[0];
+		f.CurrentHp = f.MaxHp - 50;
+
+		// buff 1: held (duration type 1) for 2 rounds, HP +20
+		BuffMachine.getInstance().ApplyBuff(f, 1);
+		Assert.Equal(f.MaxHp - 30, f.CurrentHp);
+		for (int round = 1; round <= 2; round++)
+		{
+			BuffMachine.getInstance().RunBuffs(f);
+			Assert.Contains(1, f.BuffList);
+		}
+		BuffMachine.getInstance().RunBuffs(f);
+		FightEventCenter.OnFightTrigger -= watch;
+
+		Assert.DoesNotContain(1, f.BuffList);
+		Assert.Equal(new[] { 1 }, ended);
+		Assert.Equal(f.RetainHp, f.CurrentHp);
+	}
+}
