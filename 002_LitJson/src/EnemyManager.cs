@@ -77,6 +77,7 @@ public class EnemyManager
     // Load enemy list for story mode 
     public void loadEnemyTable()
     {
+        enemyList.Clear();
         // Each row becomes one EnemyData. The stage table is loaded at the end, so this call also
         // fills enemyWaveList.
         Dictionary<int, ArrayList> result = Utils.loadDataFromBundleAndFileName("ClientProto", "storymode_enemy_list");
@@ -236,6 +237,7 @@ public class EnemyManager
     /// </summary>
     public void loadWeeklyEnemyTable()
     {
+        weeklyEnemyList.Clear();
         Dictionary<int, ArrayList> result = Utils.loadDataFromBundleAndFileName("ClientProto", "weekly_mission_enemy_list");
         foreach (int key in result.Keys)
         {
@@ -383,6 +385,7 @@ public class EnemyManager
     /// </summary>
     public void loadTreasureEnemyTable()
     {
+        treasureEnemyList.Clear();
         Dictionary<int, ArrayList> result = Utils.loadDataFromBundleAndFileName("ClientProto", "TreasureMode_enemy_list");
         foreach (int key in result.Keys)
         {

@@ -7,6 +7,7 @@ public enum ProtogCommands : short
 {
 	RESP_COMMON_RESULT = 1016,
 	RESP_GACHA_TOKEN_USING = 1018,
+	// No request or packet names it; NetManager only skips it. It sits with the account ids.
 	RESP_UPDATE_PASSWORD = 1034,
 	RESP_COMMON_BIND_ACCOUNT = 1036,
 	RESP_SECURITY_KEY_SEND = 1112,

@@ -145,6 +145,7 @@ public class SkillManager
     /// </summary>
     private void initPassive()
     {
+        mPassiveList.Clear();
         Dictionary<int, System.Collections.ArrayList> dic = Utils.loadDataFromBundleAndFileName("ClientProto", "Battle_Skills_Passive");
         foreach (int key in dic.Keys)
         {
@@ -181,6 +182,7 @@ public class SkillManager
 
     private void initBuff()
     {
+        mBuffList.Clear();
         Dictionary<int, System.Collections.ArrayList> dic = Utils.loadDataFromBundleAndFileName("ClientProto", "Battle_buff");
         foreach (int key in dic.Keys)
         {
@@ -248,6 +250,7 @@ public class SkillManager
 
     private void initActive()
     {
+        mActiveList.Clear();
         Dictionary<int, System.Collections.ArrayList> dic = Utils.loadDataFromBundleAndFileName("ClientProto", "Battle_Skills_Active");
         foreach (int key in dic.Keys)
         {

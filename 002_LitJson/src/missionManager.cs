@@ -345,6 +345,7 @@ public class MissionManager{
 	
 	public void loadTreasureMissionData()
 	{
+		missionTable.Remove(MissionType.MISSION_TEASURE);
 		string missionStringFileName = string.Format("TreasureMode_stage_info_language_{0}",MultiLanguage.getPrefix());
 		Dictionary<int,ArrayList> stringTable = Utils.loadDataFromBundleAndFileName("ClientProto",missionStringFileName);
 		Dictionary<int,ArrayList> dataTable  = Utils.loadDataFromBundleAndFileName("ClientProto","TreasureMode_stage_info");

@@ -541,7 +541,7 @@ namespace GameServer
                     Card c = friend == null ? null : friend.FindCard(uid);
                     battleSelf.Add(new[] { c == null ? World.StarterCards[0] : c.CardId, lv, pos });
                     battleUids.Add("-1");
-                    if (friend != null) battleGuest = friend.Uuid;
+                    if (friend != null && !P.Friends.Contains(friend.Uuid)) battleGuest = friend.Uuid;
                 }
             }
             if (part == 1) { Reply(6002, Writer.Ok().Int(2)); return; }

@@ -1,63 +1,70 @@
 using System;
-using System.Collections.Concurrent;
+using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading;
+using UnityEngine;
 using UnityNetwork;
 using Xunit;
 
 /// <summary>
-/// The client's packets against the stand-in game server, sent and decoded as NetManager does:
-/// XORSecurity on every body but the key request 1111 and its reply 1112.
+/// The client's NetManager, wired as the boot scene holds it, against the stand-in game server:
+/// XORSecurity on every body but the key request 1111 and its reply 1112, the reply's failure head,
+/// the card list's pages.
 /// </summary>
+[Collection("Host")]
 public class NetTests
 {
-    // The client throws on its receive thread when the link closes, so links and servers stay up until the run ends.
-    static readonly System.Collections.Generic.List<Link> openLinks = new System.Collections.Generic.List<Link>();
-
-    class Link
+    // The client throws on its receive thread when the link closes, so the servers stay up until the run ends.
+    static GameServer.Server Connect([CallerFilePath] string here = "")
     {
-        readonly GameServer.Server server = GameServer.Server.Start(0);
-        readonly NetTCPClient client = new NetTCPClient();
-        readonly BlockingCollection<PacketData> received = new BlockingCollection<PacketData>();
-
-        public Link()
+        if (PreLoad.Instance == null)
         {
-            var connected = new ManualResetEventSlim();
-            client.SetRecvCallBack(received.Add);
-            client.Connect("127.0.0.1", server.Port, s => connected.Set());
-            Assert.True(connected.Wait(5000));
-            var keyRequest = new C2S1111PrivateKeyRequest();
-            keyRequest.BuildPacket(PacketProtocol.C2SSecurityKeyRequest, null);
-            Send(keyRequest);
-            new S2C1112PrivateKeyResponse().Parse(Receive(1112));
-            openLinks.Add(this);
+            var boot = new GameObject("PreLoad");
+            boot.AddComponent<MWGUIManagerMobile>();
+            boot.AddComponent<PreLoad>();
         }
-
-        public void Send(ISendPacket p)
+        if (UnityEngine.Object.FindObjectOfType(typeof(BundleManager)) == null)
         {
-            client.SendPacket(p.GetHead(), p.GetHead() == 1111 ? p.GetBody() : XORSecurity.Encrypt(p.GetHead(), p.GetBody()));
+            var bundles = new GameObject("BundleManager").AddComponent<BundleManager>();
+            string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../002_LitJson/data/ClientProto.assetbundle"));
+            bundles.m_mBundle["ClientProto"] = new WWW(new Uri(data).AbsoluteUri).assetBundle;
         }
+        var globals = new GameObject("Globals");
+        NetManager net = globals.AddComponent<NetManager>();
+        globals.AddComponent<Globals>();
+        if (StaticDataManager.shareManager.getCardStaticDataByID(1) == null)
+            StaticDataManager.shareManager.reloadDataAndResource();
+        new GameObject("AlertMgr").AddComponent<AlertMgr>();
+        Globals.Instance.GUIManagerMobile.MainScene = new GameObject("UI_MainMenu").AddComponent<MWGUIPageMobile>();
 
-        public ByteArray Receive(short header)
-        {
-            Assert.True(received.TryTake(out PacketData data, 5000));
-            Assert.Equal(header, data.commandId);
-            return header == 1112 ? data.receiveBytes : XORSecurity.Dencrypt(header, data.receiveBytes);
-        }
-
-        public T Reply<T>(short header, ISendPacket request) where T : IReceivePacket, new()
-        {
-            Send(request);
-            T reply = new T();
-            reply.Parse(Receive(header));
-            return reply;
-        }
+        GameServer.Server server = GameServer.Server.Start(0);
+        bool connected = false;
+        EventManager.Subscribe("net:connect").Handler = objs => connected = true;
+        net.ConnectWithServer("127.0.0.1", server.Port);
+        RunUntil(() => connected);
+        XORSecurity.privateKey = -1;
+        NetSender.Instance.privateKeyRequest();
+        RunUntil(() => XORSecurity.privateKey != -1);
+        return server;
     }
 
-    static C2S1011QuickLogin QuickLogin(string device)
+    static void RunUntil(Func<bool> done)
     {
-        var p = new C2S1011QuickLogin();
-        p.BuildPacket(PacketProtocol.C2SQuickLogin, device, 3, 0);
-        return p;
+        for (int i = 0; i < 300 && !done(); i++)
+        {
+            Host.Step();
+            Thread.Sleep(10);
+        }
+        Assert.True(done());
+    }
+
+    static object[] Await(string eventName, Action send)
+    {
+        object[] got = null;
+        EventManager.Subscribe(eventName).Handler = objs => got = objs;
+        send();
+        RunUntil(() => got != null);
+        return got;
     }
 
     [Fact]
@@ -65,33 +72,36 @@ public class NetTests
     {
         var body = new ByteArray();
         body.WriteInt(7);
-        Assert.Same(body, XORSecurity.Encrypt(1111, body));
-        var link = new Link();
-        Assert.NotEqual(-1, XORSecurity.privateKey);
-        var first = link.Reply<S2C1016CommonPacket>(1016, QuickLogin("device-7"));
-        var again = link.Reply<S2C1016CommonPacket>(1016, QuickLogin("device-7"));
-        Assert.True(first.readSuccess);
-        Assert.Equal(1, first.isNewPlayer);
-        Assert.Equal(first.uuid, again.uuid);
-        Assert.Equal(0, again.isNewPlayer);
+        Assert.Same(body, XORSecurity.Encrypt(PacketProtocol.C2SSecurityKeyRequest, body));
+        Connect();
+        // the server reads the device id through the key, the client the account's uuid
+        object[] first = Await("login:onLoginSuccess", () => NetSender.Instance.quickLogin("device-7"));
+        object[] again = Await("login:onLoginSuccess", () => NetSender.Instance.quickLogin("device-7"));
+        Assert.Equal(first[1], again[1]);
+        Assert.Equal(true, first[2]);
+        Assert.Equal(false, again[2]);
     }
 
     [Fact]
     public void ARefusedRequestsReplyCarriesOnlyTheErrorId()
     {
-        var link = new Link();
-        var login = new C2S1013Login();
-        login.BuildPacket(PacketProtocol.C2SLogin, "nobody", "secret");
-        var refused = link.Reply<S2C1016CommonPacket>(1016, login);
-        Assert.False(refused.readSuccess);
-        Assert.Equal(GameServer.Session.ErrLogin, refused.errorid);
-        Assert.Null(refused.uuid);
+        Connect();
+        // no login yet: the card list's reply is a failure head, its error id handed on before the error popup
+        object[] refused = Await("mainmenu:playerInfoRequestInfoFail", () => NetSender.Instance.sendRequestCardList(1));
+        Assert.Equal(GameServer.Session.ErrNotLoggedIn, refused[1]);
+    }
 
-        link.Reply<S2C1016CommonPacket>(1016, QuickLogin("device-8"));
-        var upgrade = new C2S4001UpgradeRequest();
-        upgrade.BuildPacket(PacketProtocol.C2SUpgradeRequest, "no-such-card", 0, new System.Collections.Generic.List<SubCardData>());
-        var upgraded = link.Reply<S2C4002UpgradeResponse>(4002, upgrade);
-        Assert.False(upgraded.readSuccess);
-        Assert.Equal(GameServer.Session.ErrNoCard, upgraded.errorid);
+    [Fact]
+    public void TheCardListComesInPagesJoinedOnTheLast()
+    {
+        GameServer.Server server = Connect();
+        Await("login:onLoginSuccess", () => NetSender.Instance.quickLogin("net-cards"));
+        GameServer.Player player = server.World.Find(a => a.Device == "net-cards").Player;
+        // more cards than the stand-in's page of six
+        for (int i = 0; i < 5; i++) player.AddCard(1 + i % 3);
+
+        NetSender.Instance.sendRequestCardList(1);
+        RunUntil(() => player.Cards.TrueForAll(c => CardManager.shareManager.containsCardByID(c.Uid)));
+        Assert.Equal(8, CardManager.shareManager.CardList.FindAll(c => c.Id.StartsWith(player.Uuid + "-")).Count);
     }
 }
