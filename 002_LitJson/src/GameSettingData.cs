@@ -1,8 +1,18 @@
 /// <summary>
-/// A game_setting row: one number the game rules read.
+/// Setting row of an id and a float value, both held in auto-properties.
 /// </summary>
-public class GameSettingData
-{
-	public int ID;
-	public float value;
+public class GameSettingData {
+	private int _id;
+
+	private float _value;
+
+	public float value {
+		get;
+		set;
+	}
+
+	public int id {
+		get;
+		set;
+	}
 }

@@ -40,7 +40,7 @@ public class GameSettingManager
 		foreach (int key in table.Keys)
 		{
 			GameSettingData data = new GameSettingData();
-			data.ID = key;
+			data.id = key;
 			data.value = Convert.ToSingle(table[key][2], System.Globalization.CultureInfo.InvariantCulture);
 			settings[key] = data;
 		}
@@ -52,7 +52,7 @@ public class GameSettingManager
 		if (settings.TryGetValue((int)type, out data))
 			return data;
 		data = new GameSettingData();
-		data.ID = (int)type;
+		data.id = (int)type;
 		return data;
 	}
 }
