@@ -129,7 +129,7 @@ namespace UnityEngine
             building++;
             try
             {
-                var root = new GameObject(name, typeof(Canvas));
+                var root = new GameObject(name, typeof(Canvas)); root.blank = true;
                 if (script != null) FillSerializedFields(root.AddComponent(script), root.transform);
                 if (asset) root.MakeAsset();
                 return root;

@@ -54,6 +54,7 @@ namespace UnityEngine
                 if (part.Length == 0) continue;
                 Transform next = null;
                 foreach (var c in t.children) if (c.alive && c.name == part) { next = c; break; }
+                if (next == null && gameObject.InBlank && Host.building == 0) { var g = new GameObject(part); g.transform.SetParent(t, false); next = g.transform; }
                 if (next == null) return null;
                 t = next;
             }
