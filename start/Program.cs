@@ -35,11 +35,45 @@ public static class Program
         Host.Scenes["UI_Loginv2"] = typeof(LoginModule);
         Host.Scenes["UI_Preloading"] = typeof(LoadingGUIMobile);
         Host.Scenes["UI_MainMenu"] = typeof(MainMenuModule);
+        Host.Scenes["UI_Conscription"] = typeof(GachaModule);
+        Host.Scenes["UI_Gacha"] = typeof(UI_GachaGUIv2);
+        Host.Scenes["UI_Shop"] = typeof(ShopMobileGUI);
+        Host.Scenes["UI_Mail"] = typeof(MailGUIMobile);
+        Host.Scenes["UI_Friend"] = typeof(FriendGUIMobile);
+        Host.Scenes["UI_CasinoMainPage"] = typeof(CasinoMainPage);
+        Host.Scenes["UI_PVP"] = typeof(PVPGUIMobile);
+        Host.Parts["UI_MainMenu/SettingUI"] = typeof(SettingUI);
+        Host.Parts["UI_MainMenu/SettingUI/btnMenu/noticeBg/noticeCount"] = null;
+        Host.Parts["UI_MainMenu/SettingUI/btnPurchase"] = null;
+        Host.Parts["UI_MainMenu/SettingUI/btnMail"] = null;
+        Host.Parts["UI_MainMenu/SettingUI/btnFd"] = null;
+        Host.Parts["UI_MainMenu/SettingUI/btnSetting"] = null;
+        Host.Scenes["UI_MyCard"] = typeof(MyCardGUIModule);
+        Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule) };
+        Host.Scenes["UI_TeamEdit"] = typeof(TeamEditGUIMobile);
+        Host.SceneScripts["UI_TeamEdit"] = new[] { typeof(TeamEditModule) };
+        for (int i = 0; i < 4; i++)
+            Host.Parts["UI_TeamEdit/Content/TeamsGroup/Item" + i] = typeof(TeamItem);
+        Host.Scenes["UI_Story"] = typeof(StoryModule);
+        Host.Scenes["UI_BattlePrepare"] = typeof(BattlePrepareGUIv2);
+        Host.Scenes["UI_StoryCutScene"] = typeof(UI_StoryCutScene);
+        Host.Scenes["Battle"] = typeof(BattleModule);
+        Host.SceneScripts["Battle"] = new[] { typeof(FightStarter) };
+        for (int i = 1; i <= 5; i++)
+            Host.Parts["UI_BattlePrepare/Content/PrepareGroup/Item" + i] = typeof(PrepareItem);
+        Host.Scenes["UI_Award"] = typeof(AwardController);
         Host.Prefabs["UI_SelectServer"] = typeof(GameServerController);
         Host.Prefabs["UI_PlayNow"] = typeof(PlayNowPageMobile);
         Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);
         Host.Prefabs["UI_Login"] = typeof(LoginGUIMobile);
         Host.Prefabs["UI_SelectCharacter"] = typeof(SelectCharacterGUIMobile);
+        Host.Prefabs["Upgrade"] = typeof(UpgradeGUI);
+        Host.Prefabs["Sell"] = typeof(SellGUIModule);
+        Host.Prefabs["Repair"] = typeof(RepairGUIModule);
+        Host.Prefabs["Evolution"] = typeof(EvolutionGUI);
+        Host.Prefabs["common/StoryMissionItem"] = typeof(MissionGridViewItem);
+        Host.Prefabs["common/StoryChapterItem"] = typeof(ChapterGridViewItem);
+        Host.Prefabs["common/PrepareFriendCell"] = typeof(PrepareFriendItem);
 
         GameObject gui = new GameObject("PreLoad");
         gui.AddComponent<PreLoad>();
@@ -62,6 +96,9 @@ public static class Program
         managers.AddComponent<LocalLogic>();
         managers.AddComponent<AlertMgr>();
         managers.AddComponent<CCLoadingMgr>();
+        GameObject camera = new GameObject("Main Camera", typeof(Camera));
+        camera.tag = "MainCamera";
+        UnityEngine.Object.DontDestroyOnLoad(camera);
         GameObject sound = new GameObject("SoundMgr");
         for (int i = 1; i <= 5; i++)
             new GameObject("SoundFX" + i).AddComponent<AudioSource>().transform.SetParent(sound.transform);

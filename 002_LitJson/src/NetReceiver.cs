@@ -1067,6 +1067,7 @@ public class NetReceiver
             }
             else
             {
+                MailManager.shareMgr.mergeBuffer();
                 MailPublisher notifier = new MailPublisher();
                 notifier.NotifyReceived("MailListReceivedSuccess");
             }

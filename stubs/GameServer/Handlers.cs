@@ -546,7 +546,7 @@ namespace GameServer
             }
             if (part == 1) { Reply(6002, Writer.Ok().Int(2)); return; }
             Reply(6002, Writer.Ok().Int(0));
-            Writer w = new Writer().Str(World.Now()).Int(world.Random.Next()).Int(battleSelf.Count);
+            Writer w = new Writer().Str(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Int(world.Random.Next()).Int(battleSelf.Count);
             for (int i = 0; i < battleSelf.Count; i++)
                 w.Str(battleUids[i]).Int(battleSelf[i][0]).Int(battleSelf[i][1]).Int(battleSelf[i][2]);
             Reply(8015, Rivals(w));

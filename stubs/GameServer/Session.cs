@@ -73,7 +73,7 @@ namespace GameServer
                 case 1015: account = null; return;
                 case 1017: SelectCard(r); return;
                 case 1032: BindEmail(r); return;
-                case 2001: Reply(2002, PlayerInfo()); return;
+                case 2001: Reply(2002, PlayerInfo()); Chunk(7002, 0, MailData); return;
                 case 2003: CardList(r.Int()); return;
                 case 2005: ItemList(r.Int()); return;
                 case 2007: ChangeName(r.Str()); return;

@@ -242,7 +242,7 @@ namespace UnityEngine
         internal Component GetComponentInChildren(Type type, bool includeInactive)
         {
             var all = GetComponentsInChildren(type, includeInactive);
-            return all.Length > 0 ? all[0] : null;
+            return all.Length > 0 ? all[0] : GetComponent(type); // a blank tree answers with one on this object
         }
         public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return Array.ConvertAll(GetComponentsInChildren(typeof(T), includeInactive), c => (T)(object)c); }

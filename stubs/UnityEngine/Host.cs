@@ -10,8 +10,13 @@ namespace UnityEngine
     {
         /// <summary>Scene name -> page script type; Application.LoadLevel(Additive) puts it on the scene's root.</summary>
         public static readonly Dictionary<string, Type> Scenes = new Dictionary<string, Type>();
+        /// <summary>Scene name -> the other scripts its root carries besides the page script (e.g. Battle's FightStarter).</summary>
+        public static readonly Dictionary<string, Type[]> SceneScripts = new Dictionary<string, Type[]>();
         /// <summary>Resources path -> script type that the blank prefab loaded from there carries.</summary>
         public static readonly Dictionary<string, Type> Prefabs = new Dictionary<string, Type>();
+        /// <summary>"scene/path" -> script type (null: none) of an object a scene holds under its root, made with the
+        /// scene (objects the scripts find by name: the main menu's side menu SettingUI and its buttons).</summary>
+        public static readonly Dictionary<string, Type> Parts = new Dictionary<string, Type>();
         /// <summary>Set by Application.Quit.</summary>
         public static bool QuitRequested;
 
@@ -118,6 +123,22 @@ namespace UnityEngine
             Type page;
             Scenes.TryGetValue(name, out page);
             var root = Blank(name, page, false);
+            Type[] more;
+            if (SceneScripts.TryGetValue(name, out more)) foreach (var t in more) root.AddComponent(t);
+            building++;
+            foreach (var part in Parts)
+                if (part.Key.StartsWith(name + "/"))
+                {
+                    var t = root.transform;
+                    foreach (var n in part.Key.Substring(name.Length + 1).Split('/'))
+                    {
+                        var c = t.Find(n);
+                        if (c == null) { c = new GameObject(n).transform; c.SetParent(t, false); }
+                        t = c;
+                    }
+                    if (part.Value != null) t.gameObject.AddComponent(part.Value);
+                }
+            building--;
             root.WakeTree();
             return root;
         }

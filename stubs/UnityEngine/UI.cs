@@ -139,7 +139,8 @@ namespace UnityEngine.UI
         public Transition transition = Transition.ColorTint;
         public SpriteState spriteState;
         public Graphic targetGraphic;
-        public Image image { get { return targetGraphic as Image; } set { targetGraphic = value; } }
+        /// <summary>A button of a blank prefab draws with its own Image, as one made in the editor does.</summary>
+        public Image image { get { if (targetGraphic == null && gameObject.InBlank) targetGraphic = GetComponent<Image>(); return targetGraphic as Image; } set { targetGraphic = value; } }
     }
 
     public class Button : Selectable, IPointerClickHandler
