@@ -48,8 +48,11 @@ public static class Program
         Host.Parts["UI_MainMenu/SettingUI/btnMail"] = null;
         Host.Parts["UI_MainMenu/SettingUI/btnFd"] = null;
         Host.Parts["UI_MainMenu/SettingUI/btnSetting"] = null;
+        foreach (string mode in new[] { "0", "1", "2", "3", "101" })
+            Host.Parts["UI_MainMenu/ScrollView/" + mode] = typeof(Button);
         Host.Scenes["UI_MyCard"] = typeof(MyCardGUIModule);
         Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule) };
+        Host.Scenes["UI_Evolution"] = typeof(EvolProgressGUI);
         Host.Scenes["UI_TeamEdit"] = typeof(TeamEditGUIMobile);
         Host.SceneScripts["UI_TeamEdit"] = new[] { typeof(TeamEditModule) };
         for (int i = 0; i < 4; i++)
@@ -70,7 +73,10 @@ public static class Program
         Host.Prefabs["Upgrade"] = typeof(UpgradeGUI);
         Host.Prefabs["Sell"] = typeof(SellGUIModule);
         Host.Prefabs["Repair"] = typeof(RepairGUIModule);
+        Host.Prefabs["Card_Relevant"] = typeof(CardRelevantGUI);
         Host.Prefabs["Evolution"] = typeof(EvolutionGUI);
+        for (int i = 0; i < 3; i++)
+            Host.Parts["Evolution/EvoWindow/Materials/Icon" + i] = typeof(CharIcon);
         Host.Prefabs["common/StoryMissionItem"] = typeof(MissionGridViewItem);
         Host.Prefabs["common/StoryChapterItem"] = typeof(ChapterGridViewItem);
         Host.Prefabs["common/PrepareFriendCell"] = typeof(PrepareFriendItem);

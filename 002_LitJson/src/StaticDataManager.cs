@@ -52,6 +52,8 @@ public class StaticDataManager
 		MissionManager.shareManager.loadTreasureMissionData();
 		RewardingDataManager.shareManager.CleanAll();
 		RewardingDataManager.shareManager.reloadData();
+		CasinoStaticDataManager.getInctance().CleanAll();
+		CasinoStaticDataManager.getInctance().InitCasinoTable();
 	}
 
 	private static Dictionary<int, ArrayList> load(string fileName)

@@ -457,12 +457,12 @@ namespace GameServer
 
         private void RefillPlayCount(int game)
         {
-            if (P.Money < 10) { Reply(3004, Writer.Fail(ErrNotEnough)); return; }
-            P.Money -= 10;
+            if (P.Gold < 10) { Reply(3004, Writer.Fail(ErrNotEnough)); return; }
+            P.Gold -= 10;
             casinoGame = game;
             P.Casino[game] = 3;
             Reply(3004, Writer.Ok().Int(3));
-            PushProps(4, P.Money);
+            PushProps(1, P.Gold);
         }
 
         /// <summary>The client sends its cards four a package; a full package asks for the next.</summary>
@@ -548,7 +548,7 @@ namespace GameServer
             Reply(6002, Writer.Ok().Int(0));
             Writer w = new Writer().Str(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Int(world.Random.Next()).Int(battleSelf.Count);
             for (int i = 0; i < battleSelf.Count; i++)
-                w.Str(battleUids[i]).Int(battleSelf[i][0]).Int(battleSelf[i][1]).Int(battleSelf[i][2]);
+                w.Str(battleUids[i]).Int(battleSelf[i][0]).Int(battleSelf[i][1]).Int(battleSelf[i][2] + 1);
             Reply(8015, Rivals(w));
         }
 

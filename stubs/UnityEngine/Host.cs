@@ -15,7 +15,8 @@ namespace UnityEngine
         /// <summary>Resources path -> script type that the blank prefab loaded from there carries.</summary>
         public static readonly Dictionary<string, Type> Prefabs = new Dictionary<string, Type>();
         /// <summary>"scene/path" -> script type (null: none) of an object a scene holds under its root, made with the
-        /// scene (objects the scripts find by name: the main menu's side menu SettingUI and its buttons).</summary>
+        /// scene (objects the scripts find by name: the main menu's side menu SettingUI and its buttons); likewise
+        /// "prefab/path" (the prefab's name, the last part of its Resources path) for a blank prefab's parts.</summary>
         public static readonly Dictionary<string, Type> Parts = new Dictionary<string, Type>();
         /// <summary>Set by Application.Quit.</summary>
         public static bool QuitRequested;
@@ -125,20 +126,6 @@ namespace UnityEngine
             var root = Blank(name, page, false);
             Type[] more;
             if (SceneScripts.TryGetValue(name, out more)) foreach (var t in more) root.AddComponent(t);
-            building++;
-            foreach (var part in Parts)
-                if (part.Key.StartsWith(name + "/"))
-                {
-                    var t = root.transform;
-                    foreach (var n in part.Key.Substring(name.Length + 1).Split('/'))
-                    {
-                        var c = t.Find(n);
-                        if (c == null) { c = new GameObject(n).transform; c.SetParent(t, false); }
-                        t = c;
-                    }
-                    if (part.Value != null) t.gameObject.AddComponent(part.Value);
-                }
-            building--;
             root.WakeTree();
             return root;
         }
@@ -152,6 +139,18 @@ namespace UnityEngine
             {
                 var root = new GameObject(name, typeof(Canvas)); root.blank = true;
                 if (script != null) FillSerializedFields(root.AddComponent(script), root.transform);
+                foreach (var part in Parts)
+                    if (part.Key.StartsWith(name + "/"))
+                    {
+                        var t = root.transform;
+                        foreach (var n in part.Key.Substring(name.Length + 1).Split('/'))
+                        {
+                            var c = t.Find(n);
+                            if (c == null) { c = new GameObject(n).transform; c.SetParent(t, false); }
+                            t = c;
+                        }
+                        if (part.Value != null) t.gameObject.AddComponent(part.Value);
+                    }
                 if (asset) root.MakeAsset();
                 return root;
             }

@@ -1,0 +1,208 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using Xunit;
+
+/// <summary>
+/// The card pages from the main menu, driven through the start's input lines (grid cells pressed as a
+/// touch does): my cards with a lock (4021), upgrade (4001/4002), sell (4009/4010), repair (4007/4008),
+/// team edit (5003/5004), evolution (4005/4006).
+/// </summary>
+[Collection("Host")]
+public class CardFlowTests : IDisposable
+{
+    readonly IDictionary events = (IDictionary)typeof(EventManager).GetField("subscribers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+    readonly Dictionary<object, List<object>> before;
+    readonly GameServer.Player player;
+
+    static void Until(Func<bool> done)
+    {
+        for (int i = 0; i < 600 && !done(); i++) Program.Run(1);
+        Assert.True(done());
+    }
+
+    // A new player on a fresh start, at the select-character page (the server holds the account).
+    public CardFlowTests()
+    {
+        Host.Reset();
+        Profile.sharedProfile.deleteAllProfile();
+        Profile.sharedProfile.PlayerInfoData = null;
+        CardManager.shareManager.CardList = new List<CardEntity>();
+        XORSecurity.privateKey = -1;
+        before = events.Keys.Cast<object>().ToDictionary(k => k, k => ((IList)events[k]).Cast<object>().ToList());
+        GameServer.Server server = Program.Start(0);
+        Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
+        Program.Input("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+        Until(() => UnityEngine.Object.FindObjectOfType<PlayNowPageMobile>() != null && XORSecurity.privateKey != -1);
+        Program.Input("UI_Loginv2/UI_PlayNow(Clone)/content/PlayNowBtn");
+        Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
+        player = server.World.Accounts.Values.Single().Player;
+    }
+
+    // The player's card taken, the card list loaded: the main menu.
+    static void ToMainMenu()
+    {
+        Program.Input("UI_Loginv2/UI_SelectCharacter(Clone)/content/btnCharacter0");
+        Until(() => UnityEngine.Object.FindObjectOfType<MainMenuModule>() != null);
+        Program.Run(30);
+    }
+
+    public void Dispose()
+    {
+        // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
+        Application.LoadLevel("Empty");
+        Program.Run(1);
+        Host.Reset();
+        foreach (object name in events.Keys.Cast<object>().ToList())
+        {
+            var list = (IList)events[name];
+            foreach (object sub in list.Cast<object>().ToList())
+                if (!before.ContainsKey(name) || !before[name].Contains(sub)) list.Remove(sub);
+        }
+    }
+
+    // Opens a page of the main menu's card panel.
+    static void OpenCardPage(string button)
+    {
+        Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnMyCard");
+        Program.Input("UI_MainMenu/MyCardPanel/Cyclist/" + button);
+        Until(() => GameObject.Find("/UI_MyCard") != null);
+        Program.Run(10);
+    }
+
+    // A press on the grid's cell of item idx.
+    static void Press(GridView grid, int idx)
+    {
+        GridViewItem cell = grid.GetComponentsInChildren<GridViewItem>().First(c => c.idx == idx);
+        cell.OnPointerDown(new PointerEventData(EventSystem.current));
+        cell.OnPointerUp(new PointerEventData(EventSystem.current));
+        Program.Run(2);
+    }
+
+    static void PressCard(string uid)
+    {
+        Press(MyCardGUIModule.getInstance.gridView, Enumerable.Range(0, 50).First(i => ((CardEntity)MyCardGUIModule.getInstance.getItem(i)).Id == uid));
+    }
+
+    [Fact]
+    public void MyCards_ListShowsThePlayersCardsAndALockReachesTheServer()
+    {
+        ToMainMenu();
+        OpenCardPage("CardsPreviewBtn");
+        Assert.Equal(player.Cards.Count, MyCardGUIModule.getInstance.numberOfItems(MyCardGUIModule.getInstance.gridView));
+        Assert.All(player.Cards, c => Assert.Contains(Enumerable.Range(0, player.Cards.Count), i => ((CardEntity)MyCardGUIModule.getInstance.getItem(i)).Id == c.Uid));
+        PressCard(player.Cards[2].Uid);
+        Program.Input("UI_MyCard/Card_Relevant(Clone)/LockupBtn");
+        Until(() => CardManager.shareManager.getCardByID(player.Cards[2].Uid).IsLock);
+
+        Assert.True(player.Cards[2].Lock);
+    }
+
+    [Fact]
+    public void Upgrade_MaterialGoesAndTheTargetGainsTheServersExp()
+    {
+        ToMainMenu();
+        string target = player.Cards[0].Uid, material = player.Cards[3].Uid;
+        int gold = player.Gold;
+        OpenCardPage("EnhanceBtn");
+        PressCard(target);
+        Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn");
+        PressCard(material);
+        Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn");
+        Program.Input("UI_MyCard/Upgrade(Clone)/upgrade/alertGroup/bgAlert/btnYES");
+        Until(() => !CardManager.shareManager.containsCardByID(material));
+
+        Assert.Null(player.FindCard(material));
+        Assert.Equal(100, player.FindCard(target).Exp);
+        Assert.Equal(100, Profile.sharedProfile.PlayerInfoData.getCardByID(target).Exp);
+        Assert.Equal(gold - 100, player.Gold);
+        Until(() => Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+    }
+
+    [Fact]
+    public void Sell_CardGoesAndTheServerPays()
+    {
+        ToMainMenu();
+        string card = player.Cards[3].Uid;
+        int gold = player.Gold;
+        OpenCardPage("SaleBtn");
+        PressCard(card);
+        Program.Input("UI_MyCard/Sell(Clone)/SellBtn");
+        Program.Input("UI_MyCard/Sell(Clone)/SellAlert/alertGroup/bgAlert/btnYES");
+        Until(() => !CardManager.shareManager.containsCardByID(card));
+
+        Assert.Null(player.FindCard(card));
+        Assert.Equal(gold + 100, player.Gold);
+        Until(() => Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+    }
+
+    [Fact]
+    public void Repair_DamagedCardIsMendedForARepairPoint()
+    {
+        ToMainMenu();
+        // A card damaged in battle, on both sides.
+        GameServer.Card card = player.Cards[1];
+        card.Damage = 30;
+        Profile.sharedProfile.PlayerInfoData.getCardByID(card.Uid).Damage = 30;
+        int points = player.Repair;
+        OpenCardPage("RepairBtn");
+        PressCard(card.Uid);
+        Program.Input("UI_MyCard/Repair(Clone)/RepairBtn");
+        Program.Input("UI_MyCard/Repair(Clone)/alertRepair/alertGroup/bgAlert/btnYES");
+        Until(() => Profile.sharedProfile.PlayerInfoData.getCardByID(card.Uid).Damage == 0);
+
+        Assert.Equal(0, card.Damage);
+        Assert.Equal(points - 1, player.Repair);
+        Until(() => Profile.sharedProfile.PlayerInfoData.Repair == player.Repair);
+    }
+
+    [Fact]
+    public void TeamEdit_CardPutInAPositionIsSavedOnTheServer()
+    {
+        ToMainMenu();
+        string card = player.Cards[3].Uid;
+        Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnTeam");
+        Until(() => TeamEditModule.instance != null);
+        Program.Run(10);
+        Program.Input("UI_TeamEdit/Content/TeamsGroup/Item3");
+        TeamEditGUIMobile page = TeamEditModule.instance.GetComponent<TeamEditGUIMobile>();
+        var cards = (List<CardEntity>)typeof(TeamEditGUIMobile).GetField("curDataSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+        Press(page.gridView, cards.FindIndex(c => c.Id == card) + 1);
+        Assert.Equal(card, TeamManager.shareManager.getTeamByIndex(0).getIDByPosition(3));
+        Program.Input("UI_TeamEdit/BackBtn");
+        Until(() => player.Teams.Count == 5);
+
+        Assert.Contains(new KeyValuePair<string, int>(card, 3), player.Teams[0]);
+        Assert.Equal(player.Cards[0].Uid, player.Leader);
+    }
+
+    [Fact]
+    public void Evolution_MaxLevelCardBecomesItsEvolutionAndTheMaterialsGo()
+    {
+        // A player some way in: the team leader (card 1) at its max level, two spare card 1s, money for the price.
+        GameServer.Card main = player.Cards[0];
+        CardStaticData data = StaticDataManager.shareManager.getCardStaticDataByID(main.CardId);
+        main.Exp = StaticDataManager.getTotalExpByLevel(data.MaxLevel, data.MaxLevel, data.MaxExp);
+        player.AddCard(main.CardId);
+        player.Money = StaticDataManager.shareManager.getEvolStaticDataByID(main.CardId).EvolPrice;
+        ToMainMenu();
+        OpenCardPage("EnhanceBtn");
+        Program.Input("UI_MyCard/Upgrade(Clone)/UpgradeWindow/gotoEvolutionBtn");
+        Program.Run(5);
+        PressCard(main.Uid);
+        Program.Input("UI_MyCard/Evolution(Clone)/EvoWindow/Confirm/Button");
+        Program.Input("UI_MyCard/Evolution(Clone)/CheckEvolution/alertGroup/bgAlert/btnYES");
+        Until(() => Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).CardId != data.cardID);
+
+        int evolved = StaticDataManager.shareManager.getEvolStaticDataByID(data.cardID).EvolID;
+        Assert.Equal(evolved, main.CardId);
+        Assert.Equal(evolved, Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).CardId);
+        Assert.DoesNotContain(player.Cards, c => c.CardId == data.cardID);
+        Until(() => GameObject.Find("/UI_Evolution") != null);
+        Until(() => GameObject.Find("/UI_Evolution") == null && GameObject.Find("/UI_MyCard/Evolution(Clone)") != null);
+    }
+}

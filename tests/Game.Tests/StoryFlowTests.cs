@@ -1,0 +1,137 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// A story mission from the main menu through the start's own set-up: story page, chapter, mission,
+/// battle preparation with a helper (6003/6004), the opening cut scene, 6001/6002 and the 8015 push,
+/// the fight on the Battle scene, 8017/8018, the check-out 8019/8010 with 4011/4012 and 8011,
+/// the award pages and back to the main menu with the mission cleared.
+/// </summary>
+[Collection("Host")]
+public class StoryFlowTests
+{
+    static void Until(Func<bool> done)
+    {
+        for (int i = 0; i < 600 && !done(); i++) Program.Run(1);
+        Assert.True(done());
+    }
+
+    static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
+
+    // A tap on the grid cell showing that item (cells take presses, not clicks).
+    static void Press(string grid, int idx)
+    {
+        GridViewItem cell = GameObject.Find(grid).GetComponentsInChildren<GridViewItem>().Single(c => c.idx == idx);
+        cell.OnPointerDown(null);
+        cell.OnPointerUp(null);
+    }
+
+    // A new player on a server where another player (the helper) exists, at the main menu.
+    static GameServer.Player Login(GameServer.Server server)
+    {
+        server.World.Create("Helper", "pw", "other device");
+        Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
+        Program.Input("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+        Until(() => UnityEngine.Object.FindObjectOfType<PlayNowPageMobile>() != null && XORSecurity.privateKey != -1);
+        Program.Input("UI_Loginv2/UI_PlayNow(Clone)/content/PlayNowBtn");
+        Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
+        Program.Input("UI_Loginv2/UI_SelectCharacter(Clone)/content/btnCharacter0");
+        Until(() => On("UI_MainMenu"));
+        Program.Run(30);
+        return server.World.Accounts.Values.Single(a => a.Name != "Helper").Player;
+    }
+
+    [Fact]
+    public void Story_FirstMissionIsFoughtWonAndClearedBackToTheMainMenu()
+    {
+        Host.Reset();
+        Profile.sharedProfile.deleteAllProfile();
+        Profile.sharedProfile.PlayerInfoData = null;
+        XORSecurity.privateKey = -1;
+        var events = (IDictionary)typeof(EventManager).GetField("subscribers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        var before = events.Keys.Cast<object>().ToDictionary(k => k, k => ((IList)events[k]).Cast<object>().ToList());
+        string waiting = null;
+        int result = 0;
+        // The first commit has no battle screen script: the test does its part, a tap on a rival when one
+        // of the player's fighters waits (105), and 8017 once the fight is over (as the treasure map does).
+        FightEventCenter.FightBehaviourTrigger screen = (type, content) =>
+        {
+            if (type == FightEventCenter.TRIGGER_LET_SELF_SIDE_CONTROL) waiting = ((FightEventCenter.SelfActionPlayer)content).side;
+            if (type == FightEventCenter.TRIGGER_TASK_SUCCESS || type == FightEventCenter.TRIGGER_TASK_FAILED) result = type;
+        };
+        FightEventCenter.OnFightTrigger += screen;
+        try
+        {
+            GameServer.Player player = Login(Program.Start(0));
+
+            Program.Input("UI_MainMenu/ScrollView/0");
+            Until(() => On("UI_Story"));
+            Program.Run(30);
+            GridView chapters = GameObject.Find("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView").GetComponent<GridView>();
+            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(-405, 0) };
+            chapters.OnBeginDrag(swipe); chapters.OnDrag(swipe); chapters.OnEndDrag(swipe);
+            Program.Run(30);
+            Press("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView", 1);
+            Program.Run(10);
+            Press("ScenarioSelectChapter/Content/ChapterList/UI_GridView", 0);
+            Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
+            Press("UI_BattlePrepare/listPos/FriendList/UI_GridView", 0);
+            Assert.True(BattlePrepareManager.shareManager.getPrepareTeam().Single(c => c.IsFriend).Position == 4);
+            Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
+            Until(() => On("UI_StoryCutScene"));
+            Program.Input("UI_StoryCutScene/btnSkip");
+            Until(() => On("Battle") && waiting != null);
+            Assert.Equal(4, FightModel.getInstance().getSelfTeam().Count);
+
+            for (int i = 0; i < 20000 && result == 0; i++)
+            {
+                Host.Run(1);
+                if (waiting == null) continue;
+                FightEventCenter.AttackRivalContent tap = new FightEventCenter.AttackRivalContent();
+                tap.f = waiting;
+                tap.t = FightController.GetKey(FightModel.getInstance().getRivalTeam().First(r => r.CurrentHp > 0));
+                tap.at = AttackType.NORMAL;
+                waiting = null;
+                FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION, tap);
+            }
+            Assert.Equal(FightEventCenter.TRIGGER_TASK_SUCCESS, result);
+            FightDataReceiver fight = FightDataReceiver.getInstance();
+            NetSender.Instance.sendLittleBattleRequest((int)MissionManager.shareManager.SelectedMissionMode, 1, fight.battleId,
+                fight.battleSuccess, fight.battleId + 1, fight.playerMoney, new List<LittleBattleItem>());
+
+            Until(() => On("UI_Award"));
+            foreach (string page in AwardController.AwardContentPref)
+            {
+                Program.Run(60);
+                Program.Input("UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn");
+            }
+            Program.Run(30);
+            Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+            Until(() => On("UI_Story"));
+            Program.Run(30);
+            Program.Input("UI_Story/UI_Story/TopBar/btnBack");
+            Until(() => On("UI_MainMenu"));
+
+            Assert.Equal(1, player.StoryClear);
+            Assert.True(MissionManager.shareManager.getAllMissionByType(MissionManager.MissionType.MISSION_STORY)[0].Missions[0].cleared);
+            Assert.Equal(player.Exp, Profile.sharedProfile.PlayerInfoData.Exp);
+        }
+        finally
+        {
+            FightEventCenter.OnFightTrigger -= screen;
+            Host.Reset();
+            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            foreach (object name in events.Keys.Cast<object>().ToList())
+            {
+                var list = (IList)events[name];
+                foreach (object sub in list.Cast<object>().ToList())
+                    if (!before.ContainsKey(name) || !before[name].Contains(sub)) list.Remove(sub);
+            }
+        }
+    }
+}
