@@ -42,12 +42,21 @@ public static class Program
         Host.Scenes["UI_Friend"] = typeof(FriendGUIMobile);
         Host.Scenes["UI_CasinoMainPage"] = typeof(CasinoMainPage);
         Host.Scenes["UI_PVP"] = typeof(PVPGUIMobile);
+        Host.Scenes["UI_PVPTeamEdit"] = typeof(PVPTeamEditUI);
+        Host.Prefabs["SelectCard"] = typeof(CasinoSelectCard);
+        for (int i = 0; i < 5; i++)
+            Host.Parts["UI_PVPTeamEdit/TeamsGroup/Item" + i] = typeof(PVPTeamBase);
         Host.Parts["UI_MainMenu/SettingUI"] = typeof(SettingUI);
         Host.Parts["UI_MainMenu/SettingUI/btnMenu/noticeBg/noticeCount"] = null;
         Host.Parts["UI_MainMenu/SettingUI/btnPurchase"] = null;
         Host.Parts["UI_MainMenu/SettingUI/btnMail"] = null;
         Host.Parts["UI_MainMenu/SettingUI/btnFd"] = null;
         Host.Parts["UI_MainMenu/SettingUI/btnSetting"] = null;
+        for (int i = 0; i < 3; i++)
+        {
+            Host.Parts["UI_Shop/Bg/Content/Tabs/tab" + i] = typeof(Toggle);
+            Host.Parts["UI_Shop/Bg/TopBar/Elements/icons/icon" + i] = typeof(WarIcon);
+        }
         foreach (string mode in new[] { "0", "1", "2", "3", "101" })
             Host.Parts["UI_MainMenu/ScrollView/" + mode] = typeof(Button);
         Host.Scenes["UI_MyCard"] = typeof(MyCardGUIModule);
@@ -133,7 +142,14 @@ public static class Program
         else if (eq >= 0)
             go.GetComponent<InputField>().text = line.Substring(eq + 1);
         else
+        {
+            // A tap, as Unity's input module gives it: press, release, click.
+            foreach (IPointerDownHandler h in go.GetComponents<IPointerDownHandler>())
+                h.OnPointerDown(new PointerEventData(EventSystem.current));
+            foreach (IPointerUpHandler h in go.GetComponents<IPointerUpHandler>())
+                h.OnPointerUp(new PointerEventData(EventSystem.current));
             foreach (IPointerClickHandler h in go.GetComponents<IPointerClickHandler>())
                 h.OnPointerClick(new PointerEventData(EventSystem.current));
+        }
     }
 }

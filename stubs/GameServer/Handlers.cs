@@ -215,7 +215,7 @@ namespace GameServer
             PushRemoved(cards);
         }
 
-        /// <summary>Each material adds 100 exp to the main card and costs 100 gold.</summary>
+        /// <summary>Each material adds 100 exp to the main card and costs 100 money (the coins the upgrade page counts).</summary>
         private void Upgrade(Reader r)
         {
             Card main = P.FindCard(r.Str());
@@ -223,13 +223,13 @@ namespace GameServer
             if (main == null) { Reply(4002, Writer.Fail(ErrNoCard)); return; }
             List<Card> mats = Materials(r, count, main.Uid, 4002);
             if (mats == null) return;
-            if (P.Gold < 100 * mats.Count) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
-            P.Gold -= 100 * mats.Count;
+            if (P.Money < 100 * mats.Count) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= 100 * mats.Count;
             main.Exp += 100 * mats.Count;
             Reply(4002, Writer.Ok().Int(main.Exp).Int(100));
             RemoveCards(mats);
             PushCards(4, new List<Card> { main });
-            PushProps(1, P.Gold);
+            PushProps(4, P.Money);
         }
 
         private void Refit(string mainUid, string subUid)
@@ -271,17 +271,17 @@ namespace GameServer
             PushProps(3, P.Repair);
         }
 
-        /// <summary>Each card sold pays 100 gold; locked cards are refused.</summary>
+        /// <summary>Each card sold pays 100 money (the card pages' coins; gold is the shop's); locked cards are refused.</summary>
         private void Sell(Reader r)
         {
             r.Short();
             int packet = r.Short(), count = r.Short();
             List<Card> cards = Materials(r, count, null, 4010);
             if (cards == null) return;
-            P.Gold += 100 * cards.Count;
+            P.Money += 100 * cards.Count;
             Reply(4010, Writer.Ok().Int(packet));
             RemoveCards(cards);
-            PushProps(1, P.Gold);
+            PushProps(4, P.Money);
         }
 
         private void UpdateLeader(string uid)
@@ -781,9 +781,10 @@ namespace GameServer
         /// </summary>
         private void Gacha(int type, int fee)
         {
-            int[] coupons = { 7, 8, 6 };
+            // Tiers as the client's GachaType and Card_Draw_price: 0 bronze (money), 1 silver (honor), 2 gold (gold).
+            int[] coupons = { 6, 7, 8 }, prices = { 100, 50, 10 }, fivePrices = { 450, 225, 45 };
             type = Math.Max(0, Math.Min(2, type));
-            int draws = fee == 1 ? 5 : 1, cost = fee == 1 ? 450 : 100;
+            int draws = fee == 1 ? 5 : 1, cost = fee == 1 ? fivePrices[type] : prices[type];
             if (fee == 2)
             {
                 if (P.ItemCount(coupons[type]) < 1) { Reply(9002, Writer.Fail(ErrNotEnough)); return; }
@@ -791,9 +792,9 @@ namespace GameServer
             }
             else
             {
-                int have = type == 0 ? P.Honor : type == 1 ? P.Gold : P.Money;
+                int have = type == 0 ? P.Money : type == 1 ? P.Honor : P.Gold;
                 if (have < cost) { Reply(9002, Writer.Fail(ErrNotEnough)); return; }
-                if (type == 0) P.Honor -= cost; else if (type == 1) P.Gold -= cost; else P.Money -= cost;
+                if (type == 0) P.Money -= cost; else if (type == 1) P.Honor -= cost; else P.Gold -= cost;
             }
             List<Card> drawn = new List<Card>();
             Writer w = Writer.Ok().Int(draws);
@@ -806,9 +807,9 @@ namespace GameServer
             Reply(9002, w);
             PushCards(1, drawn);
             if (fee == 2) PushItems(coupons[type]);
-            else if (type == 0) PushProps(2, P.Honor);
-            else if (type == 1) PushProps(1, P.Gold);
-            else PushProps(4, P.Money);
+            else if (type == 0) PushProps(4, P.Money);
+            else if (type == 1) PushProps(2, P.Honor);
+            else PushProps(1, P.Gold);
         }
 
         /// <summary>Trades the amount of an item for one card.</summary>

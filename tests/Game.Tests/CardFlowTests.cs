@@ -57,6 +57,7 @@ public class CardFlowTests : IDisposable
         Application.LoadLevel("Empty");
         Program.Run(1);
         Host.Reset();
+        CardManager.shareManager.CardList = new List<CardEntity>();
         foreach (object name in events.Keys.Cast<object>().ToList())
         {
             var list = (IList)events[name];
@@ -107,7 +108,7 @@ public class CardFlowTests : IDisposable
     {
         ToMainMenu();
         string target = player.Cards[0].Uid, material = player.Cards[3].Uid;
-        int gold = player.Gold;
+        int money = player.Money;
         OpenCardPage("EnhanceBtn");
         PressCard(target);
         Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn");
@@ -119,8 +120,8 @@ public class CardFlowTests : IDisposable
         Assert.Null(player.FindCard(material));
         Assert.Equal(100, player.FindCard(target).Exp);
         Assert.Equal(100, Profile.sharedProfile.PlayerInfoData.getCardByID(target).Exp);
-        Assert.Equal(gold - 100, player.Gold);
-        Until(() => Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+        Assert.Equal(money - 100, player.Money);
+        Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money);
     }
 
     [Fact]
@@ -128,7 +129,7 @@ public class CardFlowTests : IDisposable
     {
         ToMainMenu();
         string card = player.Cards[3].Uid;
-        int gold = player.Gold;
+        int money = player.Money;
         OpenCardPage("SaleBtn");
         PressCard(card);
         Program.Input("UI_MyCard/Sell(Clone)/SellBtn");
@@ -136,8 +137,8 @@ public class CardFlowTests : IDisposable
         Until(() => !CardManager.shareManager.containsCardByID(card));
 
         Assert.Null(player.FindCard(card));
-        Assert.Equal(gold + 100, player.Gold);
-        Until(() => Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+        Assert.Equal(money + 100, player.Money);
+        Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money);
     }
 
     [Fact]

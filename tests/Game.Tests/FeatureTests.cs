@@ -108,9 +108,8 @@ public class FeatureTests
     public void StoryChaptersFollowClearedMissions()
     {
         LoadTables();
+        typeof(MissionManager).GetField("mMissionManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         MissionManager missions = MissionManager.shareManager;
-        if (missions.getAllMissionByType(MissionManager.MissionType.MISSION_STORY).Count == 0)
-            missions.reloadData();
         missions.setStoryMissionClear(4);
         missions.setStoryMissionUnLocked(5);
         List<MissionGroup> chapters = missions.getAllMissionByType(MissionManager.MissionType.MISSION_STORY);
