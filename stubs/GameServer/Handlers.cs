@@ -776,8 +776,8 @@ namespace GameServer
         // ---- shop and gacha ----
 
         /// <summary>
-        /// Type 0, 1, 2 pays honor, gold, money (or coupon item 7, 8, 6); fee 0 is one card for 100,
-        /// fee 1 five for 450, fee 2 one for a coupon.
+        /// Type 0, 1, 2 pays money, honor, gold (or coupon item 6, 7, 8); fee 0 is one card (100, 50, 10),
+        /// fee 1 five (450, 225, 45), fee 2 one for a coupon.
         /// </summary>
         private void Gacha(int type, int fee)
         {
