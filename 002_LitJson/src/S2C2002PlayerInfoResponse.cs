@@ -71,21 +71,6 @@ public class S2C2002PlayerInfoResponse : IReceivePacket
 			bytes.ReadBool(out info.clear);
 			completeWeeklyMissionList.Add(info);
 		}
-		int itemsCount;
-		bytes.ReadInt(out itemsCount);
-		for (int i = 0; i < itemsCount; i++)
-		{
-			Item item = new Item();
-			string uid;
-			int itemID;
-			int itemCount;
-			bytes.ReadString(out uid);
-			bytes.ReadInt(out itemID);
-			bytes.ReadInt(out itemCount);
-			item.UID = uid;
-			item.ItemID = itemID;
-			item.ItemCount = itemCount;
-			items.Add(item);
-		}
+		items = S2C4013ItemListPush.ReadItems(bytes);
 	}
 }

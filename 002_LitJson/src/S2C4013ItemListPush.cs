@@ -10,21 +10,24 @@ public class S2C4013ItemListPush : IReceivePacket
 
 	public void Parse(ByteArray bytes)
 	{
-		int dropDownListCount;
-		bytes.ReadInt(out dropDownListCount);
-		for (int i = 0; i < dropDownListCount; i++)
+		dropDownList = ReadItems(bytes);
+	}
+
+	/// <summary>A count, then each item's uid, id and count (also the item lists of 2002 and 2006).</summary>
+	public static List<Item> ReadItems(ByteArray bytes)
+	{
+		List<Item> list = new List<Item>();
+		int count;
+		bytes.ReadInt(out count);
+		for (int i = 0; i < count; i++)
 		{
-			Item item = new Item();
 			string uid;
-			int itemID;
-			int itemCount;
+			int itemID, itemCount;
 			bytes.ReadString(out uid);
 			bytes.ReadInt(out itemID);
 			bytes.ReadInt(out itemCount);
-			item.UID = uid;
-			item.ItemID = itemID;
-			item.ItemCount = itemCount;
-			dropDownList.Add(item);
+			list.Add(new Item { UID = uid, ItemID = itemID, ItemCount = itemCount });
 		}
+		return list;
 	}
 }
