@@ -43,6 +43,10 @@ public static class Program
         Host.Scenes["UI_CasinoMainPage"] = typeof(CasinoMainPage);
         Host.Scenes["UI_PVP"] = typeof(PVPGUIMobile);
         Host.Scenes["UI_PVPTeamEdit"] = typeof(PVPTeamEditUI);
+        Host.Scenes["UI_PVPResult"] = typeof(PVPResultGUI);
+        Host.Scenes["UI_CasinoMiniGameOne"] = typeof(CasinoMiniGame01Display);
+        for (int i = 0; i < 3; i++)
+            Host.Parts["UI_CasinoMiniGameOne/Result/FinalReward/Title/item" + i] = null;
         Host.Prefabs["SelectCard"] = typeof(CasinoSelectCard);
         for (int i = 0; i < 5; i++)
             Host.Parts["UI_PVPTeamEdit/TeamsGroup/Item" + i] = typeof(PVPTeamBase);

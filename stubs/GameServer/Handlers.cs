@@ -482,9 +482,9 @@ namespace GameServer
             Writer w = Writer.Ok().Int(0).Int(10);
             for (int i = 0; i < 10; i++) CasinoCard(w, World.StarterCards[i % World.StarterCards.Length], 1 + i % 5);
             w.Int(casinoHand.Count);
-            foreach (Card c in casinoHand) CasinoCard(w, c.CardId, 1);
-            w.Int(4);
-            for (int i = 0; i < 4; i++) CasinoCard(w, World.StarterCards[world.Random.Next(World.StarterCards.Length)], 1 + i);
+            for (int i = 0; i < casinoHand.Count; i++) CasinoCard(w, casinoHand[i].CardId, HandLevel(i));
+            w.Int(5);
+            for (int i = 0; i < 5; i++) CasinoCard(w, World.StarterCards[world.Random.Next(World.StarterCards.Length)], 1 + i);
             Reply(3012, w);
             PushProps(14, 0);
         }
@@ -494,11 +494,42 @@ namespace GameServer
             w.Int(cardId).Int(lv).Int(1);
         }
 
-        /// <summary>The duel is a coin toss; a win pays one item 6.</summary>
+        /// <summary>The level of the hand's card i (0-based): 1 to 5 in turn; the CPU's card of round i is i + 1.</summary>
+        private static int HandLevel(int i)
+        {
+            return 1 + i % 5;
+        }
+
+        /// <summary>
+        /// The played order (deal positions from 1), round by round against the CPU's card: the higher level
+        /// takes the round. Even rounds are a draw (two cards for the tie-break, 3015); else the end push follows.
+        /// </summary>
+        private void MiniGameFinish(Reader r)
+        {
+            int n = r.Int(), points = 0;
+            for (int i = 0; i < n; i++) points += Math.Sign(HandLevel(r.Int() - 1) - (i + 1));
+            if (points == 0)
+            {
+                Writer draw = Writer.Ok().Bool(true).Int(2);
+                CasinoCard(draw, World.StarterCards[0], 1);
+                CasinoCard(draw, World.StarterCards[1], 1);
+                Reply(3014, draw);
+                return;
+            }
+            Reply(3014, Writer.Ok().Bool(false).Int(0));
+            MiniGameEnd(points > 0);
+        }
+
+        /// <summary>The duel is a coin toss.</summary>
         private void MiniGameFinal(int selected)
         {
-            bool win = world.Random.Next(2) == 0;
             Reply(3016, Writer.Ok());
+            MiniGameEnd(world.Random.Next(2) == 0);
+        }
+
+        /// <summary>The end push 3017: a win pays one item 6.</summary>
+        private void MiniGameEnd(bool win)
+        {
             Writer push = new Writer().Bool(win).Int(0).Int(win ? 1 : 0);
             if (win)
             {

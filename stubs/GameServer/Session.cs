@@ -94,7 +94,7 @@ namespace GameServer
                 case 3003: RefillPlayCount(r.Int()); return;
                 case 3005: Reply(3006, Writer.Ok()); return;
                 case 3011: MiniGameStart(r); return;
-                case 3013: Reply(3014, Writer.Ok().Bool(false).Int(0)); return;
+                case 3013: MiniGameFinish(r); return;
                 case 3015: MiniGameFinal(r.Int()); return;
                 case 3018: Reply(3019, Writer.Ok().Int(r.Int())); return;
                 case 4001: Upgrade(r); return;

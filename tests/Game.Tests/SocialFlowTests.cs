@@ -162,6 +162,56 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
+    public void Casino_APlayOfGameOneIsDealtPlayedAndEnded()
+    {
+        Login(p =>
+        {
+            p.StoryClear = 1;
+            while (p.Cards.Count < 10) p.AddCard(1);
+        });
+        Click("UI_MainMenu/ScrollView/2");
+        Click("UI_CasinoMainPage/GameSelection/btnGame01");
+        Click("UI_CasinoMainPage/StartGame/Game01(Clone)/StartPage/btnStart");
+        Click("UI_CasinoMainPage/StartGame/Game01(Clone)/LevelSelect/Easy/btnStart");
+        Until(() => CasinoSelectCard.getInstance != null);
+        Program.Run(10);
+        // the ten cards, tapped in the card grid, swiped up as the rows run out
+        GridView grid = MyCardGUIModule.getInstance.gridView;
+        for (int i = 0; i < 10; i++)
+        {
+            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(0, 40) };
+            for (int k = 0; k < 20 && !grid.GetComponentsInChildren<GridViewItem>().Any(c => c.idx == i && c.gameObject.activeSelf); k++) { grid.OnBeginDrag(swipe); grid.OnDrag(swipe); grid.OnEndDrag(swipe); }
+            GridViewItem cell = grid.GetComponentsInChildren<GridViewItem>().First(c => c.idx == i && c.gameObject.activeSelf);
+            cell.OnPointerDown(null);
+            cell.OnPointerUp(null);
+            Program.Run(2);
+        }
+        Click("UI_MyCard/SelectCard(Clone)/btnConfirm");
+        Click("UI_MyCard/SelectCard(Clone)/CasinoSelectCardConfirm/alertGroup/bgAlert/btnYES");
+        Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "UI_CasinoMiniGameOne");
+        Assert.Equal(2, player.Casino[1]);
+        // Five rounds, a card tapped twice (raised, then played, a second apart) when the round waits for it. The server deals
+        // the hand levels 1..5 and the CPU 1..5: the cards of level 2..5 win rounds 1..4, the level 1 loses the 5th.
+        CasinoMiniGame01Module game = CasinoMiniGame01Module.getInstance();
+        CasinoMiniGame01Display table = UnityEngine.Object.FindObjectOfType<CasinoMiniGame01Display>();
+        int coupons = player.ItemCount(6);
+        foreach (int round in new[] { 1, 2, 3, 4, 5 })
+        {
+            Until(() => game.gameProcedure == CasinoMiniGame01Module.GameProcedure.ROUND_START && game.roundCount == round);
+            CasinoGame01CardObj card = table.GetPlayerCardOnTable()[round % 5];
+            var tap = new UnityEngine.EventSystems.PointerEventData(null) { pointerEnter = card.gameObject };
+            for (int t = 0; t < 2; t++) { card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30); }
+        }
+        // 3013 (the played order) -> 3014 no draw -> the end push 3017: won, one coupon
+        Until(() => game.GetRewardItem() != null);
+        Assert.Equal(new[] { 4, 1 }, new[] { game.playerScore, game.cpuScore });
+        Assert.Equal(CasinoMiniGame01Module.GameProcedure.SHOW_RESULT, game.gameProcedure);
+        Assert.Equal(6, game.GetRewardItem().Single().ID);
+        Assert.Equal(coupons + 1, player.ItemCount(6));
+        Until(() => Profile.sharedProfile.PlayerInfoData.getItemCount(6) == coupons + 1);
+    }
+
+    [Fact]
     public void PVP_InfoShowsTheRankAndARivalLeadsToTheAttackTeam()
     {
         Login(p => { p.StoryClear = 1; p.Rank = 42; p.Win = 3; });
@@ -172,5 +222,64 @@ public class SocialFlowTests : IDisposable
         // the rival picked, the attack team is edited next
         Click("UI_PVP/Content/nextBtn");
         Until(() => UnityEngine.Object.FindObjectOfType<PVPTeamEditUI>() != null);
+    }
+
+    // A tap on a grid cell (cells take pointer down/up, not clicks; they all carry the prefab's name).
+    static void Press(string grid, int idx)
+    {
+        GridViewItem cell = GameObject.Find(grid).GetComponentsInChildren<GridViewItem>().First(c => c.idx == idx);
+        cell.OnPointerDown(null);
+        cell.OnPointerUp(null);
+        Program.Run(2);
+    }
+
+    [Fact]
+    public void PVP_AttackTeamFightsTheRivalAndTheRankIsSettled()
+    {
+        Login(p => { p.StoryClear = 1; p.Rank = 42; });
+        int result = 0;
+        FightEventCenter.FightBehaviourTrigger screen = (type, content) =>
+        {
+            if (type == FightEventCenter.TRIGGER_TASK_SUCCESS || type == FightEventCenter.TRIGGER_TASK_FAILED) result = type;
+        };
+        FightEventCenter.OnFightTrigger += screen;
+        try
+        {
+            Click("UI_MainMenu/ScrollView/3");
+            Click("UI_PVP/Content/SubBg/PVPBattleList/UI_GridView/Containner/PVPBattleItem(Clone)");
+            Click("UI_PVP/Content/nextBtn");
+            Until(() => Shown("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body"));
+            Program.Run(10);
+            // the attack team: the player's two fighting cards (card i in cell i + 1) into slots 0 and 1
+            Press("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body", 1);
+            Press("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body", 2);
+            Assert.Equal(2, PVPManager.sharedManager.getTeam(1).getMembers().Count);
+            Program.Input("UI_PVPTeamEdit/nextBtn");
+            Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "Battle");
+            Assert.Equal(GameServer.World.MaxPvpCount - 1, player.PvpCount);
+            // both sides fight by themselves in PVP
+            for (int i = 0; i < 20000 && result == 0; i++) Host.Run(1);
+            Assert.NotEqual(0, result);
+            bool win = result == FightEventCenter.TRIGGER_TASK_SUCCESS;
+            Assert.Equal(win, FightDataReceiver.getInstance().battleSuccess);
+
+            // Nothing in the first commit sends 6123: the test does, through the code's own chunked sender
+            // (PacketManager.splitPacket: the win flag, a rank text, a history text; the server reads the flag).
+            PVPRecord record = new PVPRecord();
+            record.RivalPlayerInfo = FightDataReceiver.getInstance().GetPvpRankProfile();
+            PacketManager.instance.sendPacket(PacketManager.splitPacket(PacketProtocol.C2SPVPFinishRequest, win,
+                record.RivalPlayerInfo.profileToString(), record.getAttackTeamString + "/" + record.getDefenseTeamString));
+            Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "UI_PVPResult");
+            Assert.Equal(win ? 32 : 52, player.Rank);
+            Assert.Equal(win, player.History.Single().Win);
+            Assert.Equal(player.Rank + "", GameObject.Find("UI_PVPResult/Content/Diaglog/MainContent/CurrentRank/Rank/Text").GetComponent<Text>().text);
+            Click("UI_PVPResult/Content/Btn_next");
+            Until(() => PVPManager.sharedManager.PVPProfile.RankIndex == player.Rank && PVPManager.sharedManager.PVPProfile.History.Records.Count == 1);
+        }
+        finally
+        {
+            FightEventCenter.OnFightTrigger -= screen;
+            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
     }
 }
