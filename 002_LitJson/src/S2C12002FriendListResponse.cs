@@ -26,23 +26,8 @@ public class S2C12002FriendListResponse : IReceivePacket
 		}
 		bytes.ReadInt(out friendType);
 		bytes.ReadInt(out nextIndex);
-		int fdListCount;
-		bytes.ReadInt(out fdListCount);
-		for (int i = 0; i < fdListCount; i++)
-		{
-			fdList.Add(S2C12010SearchFriendResponse.ReadProfile(bytes));
-		}
-		int suggestFdListCount;
-		bytes.ReadInt(out suggestFdListCount);
-		for (int i = 0; i < suggestFdListCount; i++)
-		{
-			suggestFdList.Add(S2C12010SearchFriendResponse.ReadProfile(bytes));
-		}
-		int requestFdListCount;
-		bytes.ReadInt(out requestFdListCount);
-		for (int i = 0; i < requestFdListCount; i++)
-		{
-			requestFdList.Add(S2C12010SearchFriendResponse.ReadProfile(bytes));
-		}
+		fdList = S2C12010SearchFriendResponse.ReadProfiles(bytes);
+		suggestFdList = S2C12010SearchFriendResponse.ReadProfiles(bytes);
+		requestFdList = S2C12010SearchFriendResponse.ReadProfiles(bytes);
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityNetwork;
 
 /// <summary>
@@ -39,5 +40,18 @@ public class S2C12010SearchFriendResponse : IReceivePacket
 		bytes.ReadInt(out p.leaderCardPassiveSkillID);
 		bytes.ReadInt(out p.leaderCardRefitID);
 		return p;
+	}
+
+	/// <summary>A count, then that many profiles (the lists of 2012 and 6004).</summary>
+	public static List<FriendProfile> ReadProfiles(ByteArray bytes)
+	{
+		List<FriendProfile> list = new List<FriendProfile>();
+		int count;
+		bytes.ReadInt(out count);
+		for (int i = 0; i < count; i++)
+		{
+			list.Add(ReadProfile(bytes));
+		}
+		return list;
 	}
 }

@@ -53,24 +53,8 @@ public class S2C2002PlayerInfoResponse : IReceivePacket
 		bytes.ReadInt(out dailyBonusDayCount);
 		bytes.ReadInt(out totalHonorGain);
 		bytes.ReadInt(out completeMissionID);
-		int completeTreasureMissionListCount;
-		bytes.ReadInt(out completeTreasureMissionListCount);
-		for (int i = 0; i < completeTreasureMissionListCount; i++)
-		{
-			missionClearInfo info = new missionClearInfo();
-			bytes.ReadInt(out info.id);
-			bytes.ReadBool(out info.clear);
-			completeTreasureMissionList.Add(info);
-		}
-		int completeWeeklyMissionListCount;
-		bytes.ReadInt(out completeWeeklyMissionListCount);
-		for (int i = 0; i < completeWeeklyMissionListCount; i++)
-		{
-			missionClearInfo info = new missionClearInfo();
-			bytes.ReadInt(out info.id);
-			bytes.ReadBool(out info.clear);
-			completeWeeklyMissionList.Add(info);
-		}
+		completeTreasureMissionList = S2C4012UpdatePlayerPropertyResponse.ReadMissionClears(bytes);
+		completeWeeklyMissionList = S2C4012UpdatePlayerPropertyResponse.ReadMissionClears(bytes);
 		items = S2C4013ItemListPush.ReadItems(bytes);
 	}
 }

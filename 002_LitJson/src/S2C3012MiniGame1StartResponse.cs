@@ -23,35 +23,25 @@ public class S2C3012MiniGame1StartResponse : IReceivePacket
 			return;
 		}
 		bytes.ReadInt(out packagaNo);
-		int cardPoolCount;
-		bytes.ReadInt(out cardPoolCount);
-		for (int i = 0; i < cardPoolCount; i++)
+		cardPool = ReadCards(bytes);
+		playerCardList = ReadCards(bytes);
+		cpuCardList = ReadCards(bytes);
+	}
+
+	/// <summary>A count, then each card's id, level and star (also the draw cards of 3014).</summary>
+	public static List<CasinoCardData> ReadCards(ByteArray bytes)
+	{
+		List<CasinoCardData> list = new List<CasinoCardData>();
+		int count;
+		bytes.ReadInt(out count);
+		for (int i = 0; i < count; i++)
 		{
 			CasinoCardData card = new CasinoCardData();
 			bytes.ReadInt(out card.cardID);
 			bytes.ReadInt(out card.lv);
 			bytes.ReadInt(out card.star);
-			cardPool.Add(card);
+			list.Add(card);
 		}
-		int playerCardListCount;
-		bytes.ReadInt(out playerCardListCount);
-		for (int i = 0; i < playerCardListCount; i++)
-		{
-			CasinoCardData card = new CasinoCardData();
-			bytes.ReadInt(out card.cardID);
-			bytes.ReadInt(out card.lv);
-			bytes.ReadInt(out card.star);
-			playerCardList.Add(card);
-		}
-		int cpuCardListCount;
-		bytes.ReadInt(out cpuCardListCount);
-		for (int i = 0; i < cpuCardListCount; i++)
-		{
-			CasinoCardData card = new CasinoCardData();
-			bytes.ReadInt(out card.cardID);
-			bytes.ReadInt(out card.lv);
-			bytes.ReadInt(out card.star);
-			cpuCardList.Add(card);
-		}
+		return list;
 	}
 }

@@ -21,15 +21,6 @@ public class S2C3014MiniGame1FinishResponse : IReceivePacket
 			return;
 		}
 		bytes.ReadBool(out isDraw);
-		int drawCardListCount;
-		bytes.ReadInt(out drawCardListCount);
-		for (int i = 0; i < drawCardListCount; i++)
-		{
-			CasinoCardData card = new CasinoCardData();
-			bytes.ReadInt(out card.cardID);
-			bytes.ReadInt(out card.lv);
-			bytes.ReadInt(out card.star);
-			drawCardList.Add(card);
-		}
+		drawCardList = S2C3012MiniGame1StartResponse.ReadCards(bytes);
 	}
 }

@@ -43,25 +43,25 @@ public class S2C4012UpdatePlayerPropertyResponse : IReceivePacket
 			commands.Add(cmd);
 		}
 		bytes.ReadInt(out completeMissionID);
-		int completeWeeklyMissionListCount;
-		bytes.ReadInt(out completeWeeklyMissionListCount);
-		for (int i = 0; i < completeWeeklyMissionListCount; i++)
-		{
-			missionClearInfo info = new missionClearInfo();
-			bytes.ReadInt(out info.id);
-			bytes.ReadBool(out info.clear);
-			completeWeeklyMissionList.Add(info);
-		}
-		int completeTreasureMissionListCount;
-		bytes.ReadInt(out completeTreasureMissionListCount);
-		for (int i = 0; i < completeTreasureMissionListCount; i++)
-		{
-			missionClearInfo info = new missionClearInfo();
-			bytes.ReadInt(out info.id);
-			bytes.ReadBool(out info.clear);
-			completeTreasureMissionList.Add(info);
-		}
+		completeWeeklyMissionList = ReadMissionClears(bytes);
+		completeTreasureMissionList = ReadMissionClears(bytes);
 		bytes.ReadInt(out casinoGameId);
 		bytes.ReadInt(out casinoGamePlayCount);
+	}
+
+	/// <summary>A count, then each mission's id and clear flag (also the clear lists of 2002).</summary>
+	public static List<missionClearInfo> ReadMissionClears(ByteArray bytes)
+	{
+		List<missionClearInfo> list = new List<missionClearInfo>();
+		int count;
+		bytes.ReadInt(out count);
+		for (int i = 0; i < count; i++)
+		{
+			missionClearInfo info = new missionClearInfo();
+			bytes.ReadInt(out info.id);
+			bytes.ReadBool(out info.clear);
+			list.Add(info);
+		}
+		return list;
 	}
 }

@@ -21,11 +21,6 @@ public class S2C6004BattlePrepareFriendResponse : IReceivePacket
 			return;
 		}
 		bytes.ReadInt(out lastPackageSeq);
-		int fdListCount;
-		bytes.ReadInt(out fdListCount);
-		for (int i = 0; i < fdListCount; i++)
-		{
-			fdList.Add(S2C12010SearchFriendResponse.ReadProfile(bytes));
-		}
+		fdList = S2C12010SearchFriendResponse.ReadProfiles(bytes);
 	}
 }

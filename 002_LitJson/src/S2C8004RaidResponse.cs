@@ -21,21 +21,6 @@ public class S2C8004RaidResponse : IReceivePacket
 			return;
 		}
 		bytes.ReadInt(out playerExp);
-		int dropItemListCount;
-		bytes.ReadInt(out dropItemListCount);
-		for (int i = 0; i < dropItemListCount; i++)
-		{
-			AwardDropItemData drop = new AwardDropItemData();
-			int id;
-			int type;
-			int count;
-			bytes.ReadInt(out id);
-			bytes.ReadInt(out type);
-			bytes.ReadInt(out count);
-			drop.ID = id;
-			drop.type = type;
-			drop.count = count;
-			dropItemList.Add(drop);
-		}
+		dropItemList = S2C8011EndMissionPush.ReadDropItems(bytes);
 	}
 }

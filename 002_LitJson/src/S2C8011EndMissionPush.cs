@@ -32,9 +32,16 @@ public class S2C8011EndMissionPush : IReceivePacket
 			damage.toDamage = toDamage;
 			cardDamage.Add(damage);
 		}
-		int dropItemCount;
-		bytes.ReadInt(out dropItemCount);
-		for (int i = 0; i < dropItemCount; i++)
+		dropItem = ReadDropItems(bytes);
+	}
+
+	/// <summary>A count, then each dropped item's id, type and count (also the drops of 8004).</summary>
+	public static List<AwardDropItemData> ReadDropItems(ByteArray bytes)
+	{
+		List<AwardDropItemData> list = new List<AwardDropItemData>();
+		int dropCount;
+		bytes.ReadInt(out dropCount);
+		for (int i = 0; i < dropCount; i++)
 		{
 			AwardDropItemData drop = new AwardDropItemData();
 			int id;
@@ -46,7 +53,8 @@ public class S2C8011EndMissionPush : IReceivePacket
 			drop.ID = id;
 			drop.type = type;
 			drop.count = count;
-			dropItem.Add(drop);
+			list.Add(drop);
 		}
+		return list;
 	}
 }

@@ -34,14 +34,22 @@ public class S2C8015StartBattlePush : IReceivePacket
 			card.originalPosition = position;
 			self.Add(card);
 		}
-		int rivalCount;
-		bytes.ReadInt(out rivalCount);
-		for (int i = 0; i < rivalCount; i++)
+		rival = ReadRivals(bytes);
+	}
+
+	/// <summary>A count, then each rival's enemy id and position (also the rivals of 8018).</summary>
+	public static List<StartBattleRivalStruct> ReadRivals(ByteArray bytes)
+	{
+		List<StartBattleRivalStruct> list = new List<StartBattleRivalStruct>();
+		int count;
+		bytes.ReadInt(out count);
+		for (int i = 0; i < count; i++)
 		{
 			StartBattleRivalStruct enemy = new StartBattleRivalStruct();
 			bytes.ReadInt(out enemy.cardUID);
 			bytes.ReadInt(out enemy.originalPosition);
-			rival.Add(enemy);
+			list.Add(enemy);
 		}
+		return list;
 	}
 }

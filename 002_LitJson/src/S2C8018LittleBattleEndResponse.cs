@@ -23,14 +23,6 @@ public class S2C8018LittleBattleEndResponse : IReceivePacket
 		uint seed;
 		bytes.ReadUInt(out seed);
 		randomSeed = seed;
-		int rivalListCount;
-		bytes.ReadInt(out rivalListCount);
-		for (int i = 0; i < rivalListCount; i++)
-		{
-			StartBattleRivalStruct enemy = new StartBattleRivalStruct();
-			bytes.ReadInt(out enemy.cardUID);
-			bytes.ReadInt(out enemy.originalPosition);
-			rivalList.Add(enemy);
-		}
+		rivalList = S2C8015StartBattlePush.ReadRivals(bytes);
 	}
 }

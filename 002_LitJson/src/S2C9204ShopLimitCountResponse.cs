@@ -19,15 +19,23 @@ public class S2C9204ShopLimitCountResponse : IReceivePacket
 			bytes.ReadInt(out failedReason);
 			return;
 		}
-		int itemsCount;
-		bytes.ReadInt(out itemsCount);
-		for (int i = 0; i < itemsCount; i++)
+		items = ReadStock(bytes);
+	}
+
+	/// <summary>A count, then each limited shop item's id and stock left (also the reply 9206).</summary>
+	public static List<PurchaseItem> ReadStock(ByteArray bytes)
+	{
+		List<PurchaseItem> list = new List<PurchaseItem>();
+		int count;
+		bytes.ReadInt(out count);
+		for (int i = 0; i < count; i++)
 		{
 			int shopItemID;
 			int stockLimit;
 			bytes.ReadInt(out shopItemID);
 			bytes.ReadInt(out stockLimit);
-			items.Add(new PurchaseItem(shopItemID, 0, 0, 0, 0, 0, stockLimit, string.Empty));
+			list.Add(new PurchaseItem(shopItemID, 0, 0, 0, 0, 0, stockLimit, string.Empty));
 		}
+		return list;
 	}
 }

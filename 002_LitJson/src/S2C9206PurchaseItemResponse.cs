@@ -19,15 +19,6 @@ public class S2C9206PurchaseItemResponse : IReceivePacket
 			bytes.ReadInt(out failedReason);
 			return;
 		}
-		int itemsCount;
-		bytes.ReadInt(out itemsCount);
-		for (int i = 0; i < itemsCount; i++)
-		{
-			int shopItemID;
-			int stockLimit;
-			bytes.ReadInt(out shopItemID);
-			bytes.ReadInt(out stockLimit);
-			items.Add(new PurchaseItem(shopItemID, 0, 0, 0, 0, 0, stockLimit, string.Empty));
-		}
+		items = S2C9204ShopLimitCountResponse.ReadStock(bytes);
 	}
 }

@@ -6,8 +6,6 @@ namespace GameServer
 {
     public partial class Session
     {
-        private readonly Dictionary<short, int> pagedNext = new Dictionary<short, int>();
-
         // ---- login ----
 
         private void LoggedIn(Account a, bool isNew)
@@ -349,8 +347,7 @@ namespace GameServer
         private void Profile(Writer w, Player p)
         {
             Card leader = p.FindCard(p.Leader) ?? (p.Cards.Count > 0 ? p.Cards[0] : new Card { Uid = string.Empty });
-            long last = (long)(p.LastLogin - new DateTime(1970, 1, 1)).TotalMilliseconds;
-            w.Str(p.Uuid).Int(p.Level).Str(p.Name).Str(last.ToString()).Str(leader.Uid).Int(leader.CardId).Int(1)
+            w.Str(p.Uuid).Int(p.Level).Str(p.Name).Str(World.Millis(p.LastLogin)).Str(leader.Uid).Int(leader.CardId).Int(1)
                 .Int(leader.AttackSkill).Int(leader.PassiveSkill).Int(leader.AttachSkill);
         }
 
@@ -759,7 +756,7 @@ namespace GameServer
         private void Chunk(short reply, int seq, Func<byte[]> build)
         {
             int awaited;
-            if (!paged.ContainsKey(reply) || !pagedNext.TryGetValue(reply, out awaited) || awaited != seq)
+            if (!pagedNext.TryGetValue(reply, out awaited) || awaited != seq)
             {
                 byte[] data = build();
                 if (data == null) { Reply(reply, Writer.Fail(ErrNoPlayer)); return; }

@@ -23,6 +23,7 @@ namespace GameServer
         public int Key = -1;
         private Account account;
         private readonly Dictionary<short, byte[]> paged = new Dictionary<short, byte[]>();
+        private readonly Dictionary<short, int> pagedNext = new Dictionary<short, int>();
         private readonly List<byte> pvpUpload = new List<byte>();
         private List<Card> casinoHand = new List<Card>();
         private int casinoGame = 1;

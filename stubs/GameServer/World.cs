@@ -116,7 +116,13 @@ namespace GameServer
 
         public static string Now()
         {
-            return ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalMilliseconds).ToString();
+            return Millis(DateTime.UtcNow);
+        }
+
+        /// <summary>A UTC time as milliseconds since 1970, the way the client reads dates.</summary>
+        public static string Millis(DateTime utc)
+        {
+            return ((long)(utc - new DateTime(1970, 1, 1)).TotalMilliseconds).ToString();
         }
     }
 }
