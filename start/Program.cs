@@ -51,11 +51,8 @@ public static class Program
         for (int i = 0; i < 5; i++)
             Host.Parts["UI_PVPTeamEdit/TeamsGroup/Item" + i] = typeof(PVPTeamBase);
         Host.Parts["UI_MainMenu/SettingUI"] = typeof(SettingUI);
-        Host.Parts["UI_MainMenu/SettingUI/btnMenu/noticeBg/noticeCount"] = null;
-        Host.Parts["UI_MainMenu/SettingUI/btnPurchase"] = null;
-        Host.Parts["UI_MainMenu/SettingUI/btnMail"] = null;
-        Host.Parts["UI_MainMenu/SettingUI/btnFd"] = null;
-        Host.Parts["UI_MainMenu/SettingUI/btnSetting"] = null;
+        foreach (string part in new[] { "btnMenu/noticeBg/noticeCount", "btnPurchase", "btnMail", "btnFd", "btnSetting" })
+            Host.Parts["UI_MainMenu/SettingUI/" + part] = null;
         for (int i = 0; i < 3; i++)
         {
             Host.Parts["UI_Shop/Bg/Content/Tabs/tab" + i] = typeof(Toggle);

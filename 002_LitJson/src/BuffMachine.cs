@@ -109,18 +109,19 @@ public class BuffMachine
     private void RunBuff(Faculty faculty, int buffId)
     {
         BuffStaticData data = SkillManager.Instance.GetBuffStaticDataById(buffId);
-        List<object[]> inputs = new List<object[]>();
-        inputs.Add(new object[] { data.input1_Type, data.input1_Abs, data.input1_Per });
-        inputs.Add(new object[] { data.input2_Type, data.input2_Abs, data.input2_Per });
-        inputs.Add(new object[] { data.input3_Type, data.input3_Abs, data.input3_Per });
-        inputs = inputs.Where(a => (int)a[0] != (int)BuffUpdateProperty.NONE).ToList();
+        List<(int type, int abs, float per)> inputs = new[]
+        {
+            (data.input1_Type, data.input1_Abs, data.input1_Per),
+            (data.input2_Type, data.input2_Abs, data.input2_Per),
+            (data.input3_Type, data.input3_Abs, data.input3_Per),
+        }.Where(a => a.Item1 != (int)BuffUpdateProperty.NONE).ToList();
         if (inputs.Count == 0)
         {
-            inputs.Add(new object[] { (int)BuffUpdateProperty.NONE, 0, 0f });
+            inputs.Add(((int)BuffUpdateProperty.NONE, 0, 0f));
         }
         for (int i = 0; i < inputs.Count; i++)
         {
-            faculty.UpdatePropertyByTypeAndValue((BuffUpdateProperty)(int)inputs[i][0], (int)inputs[i][1], (float)inputs[i][2],
+            faculty.UpdatePropertyByTypeAndValue((BuffUpdateProperty)inputs[i].type, inputs[i].abs, inputs[i].per,
                 data.durationType, buffId, data.duration, FightController.GetKey(faculty), true, inputs.Count - 1 - i);
         }
     }

@@ -26,6 +26,7 @@ public class FightController : IFightController
     public MissionManager.MissionType BattleType;
 
     private QueuePriorityMaker queueMaker;
+    private BattleGameConfigData config;
     private EnenmyAI enemyAI = new EnenmyAI();
     private List<string> deadList = new List<string>();
     private string waitingKey;
@@ -84,6 +85,7 @@ public class FightController : IFightController
         FightEventCenter.OnFightTrigger += OnFightTrigger;
         FightRecorder.getInstance().Init();
         queueMaker = new QueuePriorityMaker();
+        config = BattleDataManager.getInstance.getBattleGameConfigDataByID(CONFIG_DATA_ID);
         deadList.Clear();
         waitingKey = null;
         round = 1;
@@ -171,7 +173,6 @@ public class FightController : IFightController
     private void DoAction(Faculty actor, EnenmyAI.EnemyBehaviourContent behaviour)
     {
         string key = GetKey(actor);
-        BattleGameConfigData config = BattleDataManager.getInstance.getBattleGameConfigDataByID(CONFIG_DATA_ID);
         List<Faculty> targets = behaviour.attackTarget ?? new List<Faculty>();
         if (behaviour.attackType == AttackType.NORMAL)
         {
@@ -304,7 +305,6 @@ public class FightController : IFightController
             target.CurrentHp = target.CurrentHp - value;
             if (target is SelfFaculty && !target.CardID.Equals("-1") && BattleType != MissionManager.MissionType.MISSION_PVP)
             {
-                BattleGameConfigData config = BattleDataManager.getInstance.getBattleGameConfigDataByID(CONFIG_DATA_ID);
                 FightDataReceiver.getInstance().AddStaticCardDamage(target.CardID, mode == PassiveSufferMode.NORMAL_ATTACKED ? config.damageOnNormalAtk : mode == PassiveSufferMode.SKILL_ATTACKED ? config.damageOnSkill : config.damageOnLinkAtk);
             }
         }
@@ -342,9 +342,10 @@ public class FightController : IFightController
             content.f = faculty;
             FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.TRIGGER_CARD_DEATH, content);
         }
-        if (FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0 || FightModel.getInstance().GetCurrentSelfTeamAliveNum() == 0)
+        bool rivalsDown = FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0;
+        if (rivalsDown || FightModel.getInstance().GetCurrentSelfTeamAliveNum() == 0)
         {
-            EndFight(FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0);
+            EndFight(rivalsDown);
             return;
         }
         queueMaker.ReCalculateActionPoint(new List<string> { GetKey(actor) }, FightModel.getInstance().getSelfTeam(), FightModel.getInstance().getRivalTeam());
