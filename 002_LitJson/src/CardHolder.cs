@@ -44,18 +44,10 @@ public class CardHolder : FensalixBaseObject, IGridViewDataSourceDelegate, IGrid
 
 	public GridViewItem gridViewDidCreateItem(GridView gridview, int idx)
 	{
-		GridViewItem cell = gridview.dequeGridItem();
-		if (cell == null) {
-			GameObject go = (GameObject)Instantiate(Resources.Load("common/UI_TeamWarItem"));
-			cell = go.GetComponent<WarGridViewItem>();
-		}
-		WarGridViewItem item = (WarGridViewItem)cell;
-		item.reset();
+		WarGridViewItem item = WarGridViewItem.dequeOrCreate(gridview);
 		if (idx < curDataSource.Count) {
 			CardEntity c = curDataSource[idx];
-			CardStaticData card = StaticDataManager.shareManager.getCardStaticDataByID(c.CardId);
-			item.setFrameBorder((Sprite)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(card.ArmyType1, card.ArmyType2)), typeof(Sprite)));
-			item.setContentImage(Utils.TextureToSprite(CardBundleManager.instance.getCardTexture(string.Format("{0}", c.CardId), GameDefine.CARD_ICON)));
+			item.setCard(c.CardId);
 			item.setStar(c.StarLevel);
 			item.showLock(c.IsLock);
 			item.setDamage(c.Damage);

@@ -54,18 +54,10 @@ public class ExchangeCardGUI : FensalixBaseObject, IGridViewDataSourceDelegate, 
 
 	public GridViewItem gridViewDidCreateItem(GridView gridview, int idx)
 	{
-		GridViewItem cell = gridview.dequeGridItem();
-		if (cell == null) {
-			GameObject go = (GameObject)Instantiate(Resources.Load("common/UI_TeamWarItem"));
-			cell = go.GetComponent<WarGridViewItem>();
-		}
-		WarGridViewItem item = (WarGridViewItem)cell;
-		item.reset();
+		WarGridViewItem item = WarGridViewItem.dequeOrCreate(gridview);
 		if (idx < curDataSource.Count) {
 			ExchangeableItem e = curDataSource[idx];
-			CardStaticData card = StaticDataManager.shareManager.getCardStaticDataByID(e.cardId);
-			item.setFrameBorder((Sprite)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(card.ArmyType1, card.ArmyType2)), typeof(Sprite)));
-			item.setContentImage(Utils.TextureToSprite(CardBundleManager.instance.getCardTexture(string.Format("{0}", e.cardId), GameDefine.CARD_ICON)));
+			item.setCard(e.cardId);
 			item.setText(string.Format("x{0}", e.ItemCount));
 			item.setTextVisible(true, TextAnchor.LowerCenter);
 			item.setEnable(canPay(e));

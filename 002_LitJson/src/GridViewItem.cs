@@ -7,7 +7,7 @@ using UnityEngine.EventSystems;
 /// LONG_PRESS_TIME seconds as a long press. Buttons inside the cell report through
 /// gridViewItemInsideClickHandler with the button's key.
 /// </summary>
-public class GridViewItem : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
+public class GridViewItem : FensalixBaseObject, IPointerDownHandler, IPointerUpHandler
 {
 	public delegate void IGridViewItemClickHandler(GridViewItem item, string key);
 
@@ -26,8 +26,9 @@ public class GridViewItem : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
 	/// </summary>
 	private float pressTime = -1f;
 
-	public virtual void Awake()
+	public override void Awake()
 	{
+		base.Awake();
 		pressTime = -1f;
 	}
 
@@ -45,15 +46,6 @@ public class GridViewItem : MonoBehaviour, IPointerDownHandler, IPointerUpHandle
 	/// </summary>
 	public virtual void UpdateTime(float time)
 	{
-	}
-
-	public T GetComp<T>(string path) where T : Component
-	{
-		Transform t = transform.Find(path);
-		if (t == null) {
-			return null;
-		}
-		return t.GetComponent<T>();
 	}
 
 	public void OnPointerDown(PointerEventData eventData)

@@ -49,6 +49,30 @@ public class WarGridViewItem : GridViewItem
 		base.reset();
 	}
 
+	/// <summary>
+	/// A pooled cell of the grid or a new "common/UI_TeamWarItem", reset either way.
+	/// </summary>
+	public static WarGridViewItem dequeOrCreate(GridView gridview)
+	{
+		GridViewItem cell = gridview.dequeGridItem();
+		if (cell == null) {
+			cell = ((GameObject)Instantiate(Resources.Load("common/UI_TeamWarItem"))).GetComponent<WarGridViewItem>();
+		}
+		WarGridViewItem item = (WarGridViewItem)cell;
+		item.reset();
+		return item;
+	}
+
+	/// <summary>
+	/// Shows the card's icon in the frame of its army types.
+	/// </summary>
+	public void setCard(int cardId)
+	{
+		CardStaticData card = StaticDataManager.shareManager.getCardStaticDataByID(cardId);
+		setFrameBorder((Sprite)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(card.ArmyType1, card.ArmyType2)), typeof(Sprite)));
+		setContentImage(Utils.TextureToSprite(CardBundleManager.instance.getCardTexture(string.Format("{0}", cardId), GameDefine.CARD_ICON)));
+	}
+
 	public void setContentImage(Sprite sprite)
 	{
 		imgContent.sprite = sprite;
