@@ -4,5 +4,5 @@
 /// </summary>
 public enum Bundle
 {
-	user_resource = 0,
+	user_resource = (int)WraupList.COMMON,
 }

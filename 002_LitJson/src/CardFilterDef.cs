@@ -9,7 +9,7 @@ public class CardFilterDef
 	/// </summary>
 	public enum CardSortType
 	{
-		EXP = 1,
+		EXP = (int)GameDefine.SortType.SORT_LEVEL,
 		HP,
 		ATTACK,
 		CD,

@@ -3,5 +3,5 @@
 /// </summary>
 public enum GuiModuleDefine_Brasanix
 {
-	BGM = 12,
+	BGM = (int)WraupList.Sound,
 }

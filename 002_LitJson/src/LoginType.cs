@@ -4,6 +4,6 @@
 /// </summary>
 public enum LoginType
 {
-	FACEBOOK = 1,
-	DEVICE = 2,
+	FACEBOOK = (int)GameDefine.LoginType.LOGINTYPE_FACEBOOK,
+	DEVICE = (int)GameDefine.LoginType.LOGINTYPE_QUICTPLAY,
 }

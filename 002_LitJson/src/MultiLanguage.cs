@@ -69,8 +69,9 @@ public class MultiLanguage
 	{
 		string text = key;
 		string[] texts;
-		if (key != null && languagePack.TryGetValue(key, out texts) && !string.IsNullOrEmpty(texts[(int)getCurrentLanguage]))
-			text = texts[(int)getCurrentLanguage];
+		int lang = (int)getCurrentLanguage;
+		if (key != null && languagePack.TryGetValue(key, out texts) && !string.IsNullOrEmpty(texts[lang]))
+			text = texts[lang];
 		return args.Length > 0 ? string.Format(text, args) : text;
 	}
 

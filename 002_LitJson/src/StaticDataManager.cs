@@ -78,8 +78,9 @@ public class StaticDataManager
 	{
 		Dictionary<int, string> texts = new Dictionary<int, string>();
 		Dictionary<int, ArrayList> table = load(fileName);
+		int column = 1 + (int)MultiLanguage.getCurrentLanguage;
 		foreach (int id in table.Keys)
-			texts.Add(id, (string)table[id][1 + (int)MultiLanguage.getCurrentLanguage]);
+			texts.Add(id, (string)table[id][column]);
 		return texts;
 	}
 
