@@ -142,13 +142,7 @@ namespace UnityEngine
                 foreach (var part in Parts)
                     if (part.Key.StartsWith(name + "/"))
                     {
-                        var t = root.transform;
-                        foreach (var n in part.Key.Substring(name.Length + 1).Split('/'))
-                        {
-                            var c = t.Find(n);
-                            if (c == null) { c = new GameObject(n).transform; c.SetParent(t, false); }
-                            t = c;
-                        }
+                        var t = root.transform.Find(part.Key.Substring(name.Length + 1), true);
                         if (part.Value != null) t.gameObject.AddComponent(part.Value);
                     }
                 if (asset) root.MakeAsset();

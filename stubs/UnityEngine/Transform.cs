@@ -46,7 +46,9 @@ namespace UnityEngine
         public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentValue) if (t == p) return true; return false; }
 
         /// <summary>Finds a child by name, or by path ("a/b/c"), active or not.</summary>
-        public Transform Find(string n)
+        public Transform Find(string n) { return Find(n, Host.building == 0 && gameObject.InBlank); }
+        /// <summary>Where make is set, a missing part is made as an empty child (a blank tree's lookups, Host.Blank's parts).</summary>
+        internal Transform Find(string n, bool make)
         {
             var t = this;
             foreach (var part in n.Split('/'))
@@ -54,7 +56,7 @@ namespace UnityEngine
                 if (part.Length == 0) continue;
                 Transform next = null;
                 foreach (var c in t.children) if (c.alive && c.name == part) { next = c; break; }
-                if (next == null && gameObject.InBlank && Host.building == 0) { var g = new GameObject(part); g.transform.SetParent(t, false); next = g.transform; }
+                if (next == null && make) { var g = new GameObject(part); g.transform.SetParent(t, false); next = g.transform; }
                 if (next == null) return null;
                 t = next;
             }
