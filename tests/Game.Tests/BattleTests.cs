@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 
@@ -12,20 +10,6 @@ using Xunit;
 [Collection("Host")]
 public class BattleTests
 {
-	static void LoadTables([CallerFilePath] string here = "")
-	{
-		if (Globals.Instance != null && Globals.Instance.BundleManager != null && Globals.Instance.BundleManager.m_mBundle.ContainsKey("ClientProto"))
-			return;
-		var boot = new GameObject("PreLoad");
-		boot.AddComponent<MWGUIManagerMobile>();
-		boot.AddComponent<PreLoad>();
-		var bundles = new GameObject("BundleManager").AddComponent<BundleManager>();
-		string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../002_LitJson/data/ClientProto.assetbundle"));
-		bundles.m_mBundle["ClientProto"] = new WWW(new System.Uri(data).AbsoluteUri).assetBundle;
-		new GameObject("Globals").AddComponent<Globals>();
-		StaticDataManager.shareManager.reloadDataAndResource();
-	}
-
 	// A team built as FightStarter builds a PvP team: level-scaled stats, positions from 1.
 	static List<T> Team<T>(params int[] cards) where T : Faculty, new()
 	{
@@ -55,7 +39,7 @@ public class BattleTests
 	// Plays a PvP fight to its end; the result is its outcome, every fighter's HP and figures.
 	static string Fight(ulong seed)
 	{
-		LoadTables();
+		Drive.LoadTables();
 		self = Team<SelfFaculty>(1, 2, 4);
 		rival = Team<RivalFaculty>(4, 2, 1);
 		FightController.getInstance().Init(MissionManager.MissionType.MISSION_PVP);
@@ -105,7 +89,7 @@ public class BattleTests
 	[Fact]
 	public void OutsidePvpThePlayersFighterActsOnThePlayersDecision()
 	{
-		LoadTables();
+		Drive.LoadTables();
 		var control = new List<string>();
 		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
 		{
@@ -134,7 +118,7 @@ public class BattleTests
 	[Fact]
 	public void ABuffEndsWhenItsRoundsRunOut()
 	{
-		LoadTables();
+		Drive.LoadTables();
 		var ended = new List<int>();
 		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
 		{

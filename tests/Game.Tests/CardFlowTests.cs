@@ -1,11 +1,10 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Xunit;
+using static Drive;
 
 /// <summary>
 /// The card pages from the main menu, driven through the start's input lines (grid cells pressed as a
@@ -15,30 +14,17 @@ using Xunit;
 [Collection("Host")]
 public class CardFlowTests : IDisposable
 {
-    readonly IDictionary events = (IDictionary)typeof(EventManager).GetField("subscribers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-    readonly Dictionary<object, List<object>> before;
+    readonly Action dropEvents;
     readonly GameServer.Player player;
-
-    static void Until(Func<bool> done)
-    {
-        for (int i = 0; i < 600 && !done(); i++) Program.Run(1);
-        Assert.True(done());
-    }
 
     // A new player on a fresh start, at the select-character page (the server holds the account).
     public CardFlowTests()
     {
-        Host.Reset();
-        Profile.sharedProfile.deleteAllProfile();
-        Profile.sharedProfile.PlayerInfoData = null;
+        Fresh();
         CardManager.shareManager.CardList = new List<CardEntity>();
-        XORSecurity.privateKey = -1;
-        before = events.Keys.Cast<object>().ToDictionary(k => k, k => ((IList)events[k]).Cast<object>().ToList());
+        dropEvents = KeepEvents();
         GameServer.Server server = Program.Start(0);
-        Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
-        Program.Input("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
-        Until(() => UnityEngine.Object.FindObjectOfType<PlayNowPageMobile>() != null && XORSecurity.privateKey != -1);
-        Program.Input("UI_Loginv2/UI_PlayNow(Clone)/content/PlayNowBtn");
+        LogIn();
         Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
         player = server.World.Accounts.Values.Single().Player;
     }
@@ -46,9 +32,8 @@ public class CardFlowTests : IDisposable
     // The player's card taken, the card list loaded: the main menu.
     static void ToMainMenu()
     {
-        Program.Input("UI_Loginv2/UI_SelectCharacter(Clone)/content/btnCharacter0");
-        Until(() => UnityEngine.Object.FindObjectOfType<MainMenuModule>() != null);
-        Program.Run(30);
+        PickCharacter();
+        WaitMainMenu();
     }
 
     public void Dispose()
@@ -58,12 +43,7 @@ public class CardFlowTests : IDisposable
         Program.Run(1);
         Host.Reset();
         CardManager.shareManager.CardList = new List<CardEntity>();
-        foreach (object name in events.Keys.Cast<object>().ToList())
-        {
-            var list = (IList)events[name];
-            foreach (object sub in list.Cast<object>().ToList())
-                if (!before.ContainsKey(name) || !before[name].Contains(sub)) list.Remove(sub);
-        }
+        dropEvents();
     }
 
     // Opens a page of the main menu's card panel.
@@ -73,15 +53,6 @@ public class CardFlowTests : IDisposable
         Program.Input("UI_MainMenu/MyCardPanel/Cyclist/" + button);
         Until(() => GameObject.Find("/UI_MyCard") != null);
         Program.Run(10);
-    }
-
-    // A press on the grid's cell of item idx.
-    static void Press(GridView grid, int idx)
-    {
-        GridViewItem cell = grid.GetComponentsInChildren<GridViewItem>().First(c => c.idx == idx);
-        cell.OnPointerDown(new PointerEventData(EventSystem.current));
-        cell.OnPointerUp(new PointerEventData(EventSystem.current));
-        Program.Run(2);
     }
 
     static void PressCard(string uid)

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
-using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityNetwork;
 using Xunit;
@@ -14,21 +12,6 @@ using Xunit;
 [Collection("Host")]
 public class FeatureTests
 {
-    // The tables as the game reads them: Globals' BundleManager holding the ClientProto bundle (the data folder).
-    static void LoadTables([CallerFilePath] string here = "")
-    {
-        if (Globals.Instance != null && Globals.Instance.BundleManager != null && Globals.Instance.BundleManager.m_mBundle.ContainsKey("ClientProto"))
-            return;
-        var boot = new GameObject("PreLoad");
-        boot.AddComponent<MWGUIManagerMobile>();
-        boot.AddComponent<PreLoad>();
-        var bundles = new GameObject("BundleManager").AddComponent<BundleManager>();
-        string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../002_LitJson/data/ClientProto.assetbundle"));
-        bundles.m_mBundle["ClientProto"] = new WWW(new System.Uri(data).AbsoluteUri).assetBundle;
-        new GameObject("Globals").AddComponent<Globals>();
-        StaticDataManager.shareManager.reloadDataAndResource();
-    }
-
     static S2C5002TeamInfoResponse TeamInfo(params string[][] teams)
     {
         var recv = new S2C5002TeamInfoResponse { readSuccess = true, totalTeam = teams.Length };
@@ -107,7 +90,7 @@ public class FeatureTests
     [Fact]
     public void StoryChaptersFollowClearedMissions()
     {
-        LoadTables();
+        Drive.LoadTables();
         typeof(MissionManager).GetField("mMissionManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         MissionManager missions = MissionManager.shareManager;
         missions.setStoryMissionClear(4);
@@ -164,7 +147,7 @@ public class FeatureTests
     [Fact]
     public void PVPHistoryKeptOverRestart()
     {
-        LoadTables();
+        Drive.LoadTables();
         if (AlertMgr.getInstance == null)
             new GameObject("AlertMgr").AddComponent<AlertMgr>();
         PVPManager pvp = PVPManager.sharedManager;

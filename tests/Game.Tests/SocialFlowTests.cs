@@ -1,11 +1,11 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Drive;
 
 /// <summary>
 /// The main menu's social and shop jobs, run through the start's own set-up (Program.Start) by its input
@@ -15,29 +15,15 @@ using Xunit;
 [Collection("Host")]
 public class SocialFlowTests : IDisposable
 {
-    readonly IDictionary events = (IDictionary)typeof(EventManager).GetField("subscribers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-    readonly Dictionary<object, List<object>> before;
+    readonly Action dropEvents = KeepEvents();
     GameServer.Player player;
-
-    public SocialFlowTests()
-    {
-        before = events.Keys.Cast<object>().ToDictionary(k => k, k => ((IList)events[k]).Cast<object>().ToList());
-    }
 
     // The run's pages keep their event subscriptions: they go after the test, with the scene.
     public void Dispose()
     {
         Host.Reset();
         CardManager.shareManager.CardList = new List<CardEntity>();
-        foreach (object name in events.Keys.Cast<object>().ToList())
-            foreach (object sub in ((IList)events[name]).Cast<object>().ToList())
-                if (!before.ContainsKey(name) || !before[name].Contains(sub)) ((IList)events[name]).Remove(sub);
-    }
-
-    static void Until(Func<bool> done)
-    {
-        for (int i = 0; i < 600 && !done(); i++) Program.Run(1);
-        Assert.True(done());
+        dropEvents();
     }
 
     static bool Shown(string path) { return GameObject.Find(path) != null; }
@@ -53,20 +39,13 @@ public class SocialFlowTests : IDisposable
     // Connect, quick login of this device's account (set up first), main menu.
     GameServer.World Login(Action<GameServer.Player> setup)
     {
-        Host.Reset();
-        Profile.sharedProfile.deleteAllProfile();
-        Profile.sharedProfile.PlayerInfoData = null;
-        XORSecurity.privateKey = -1;
+        Fresh();
         MailManager.shareMgr.cleanMailList();
         GameServer.Server server = Program.Start(0);
         player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
         setup(player);
-        Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
-        Program.Input("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
-        Until(() => UnityEngine.Object.FindObjectOfType<PlayNowPageMobile>() != null && XORSecurity.privateKey != -1);
-        Program.Input("UI_Loginv2/UI_PlayNow(Clone)/content/PlayNowBtn");
-        Until(() => UnityEngine.Object.FindObjectOfType<MainMenuModule>() != null);
-        Program.Run(30);
+        LogIn();
+        WaitMainMenu();
         return server.World;
     }
 
@@ -212,31 +191,9 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
-    public void PVP_InfoShowsTheRankAndARivalLeadsToTheAttackTeam()
-    {
-        Login(p => { p.StoryClear = 1; p.Rank = 42; p.Win = 3; });
-        Click("UI_MainMenu/ScrollView/3");
-        Click("UI_PVP/Content/SubBg/PVPBattleList/UI_GridView/Containner/PVPBattleItem(Clone)");
-        Assert.Equal(42, PVPManager.sharedManager.PVPProfile.RankIndex);
-        Assert.Equal(3, PVPManager.sharedManager.PVPProfile.TotalWin);
-        // the rival picked, the attack team is edited next
-        Click("UI_PVP/Content/nextBtn");
-        Until(() => UnityEngine.Object.FindObjectOfType<PVPTeamEditUI>() != null);
-    }
-
-    // A tap on a grid cell (cells take pointer down/up, not clicks; they all carry the prefab's name).
-    static void Press(string grid, int idx)
-    {
-        GridViewItem cell = GameObject.Find(grid).GetComponentsInChildren<GridViewItem>().First(c => c.idx == idx);
-        cell.OnPointerDown(null);
-        cell.OnPointerUp(null);
-        Program.Run(2);
-    }
-
-    [Fact]
     public void PVP_AttackTeamFightsTheRivalAndTheRankIsSettled()
     {
-        Login(p => { p.StoryClear = 1; p.Rank = 42; });
+        Login(p => { p.StoryClear = 1; p.Rank = 42; p.Win = 3; });
         int result = 0;
         FightEventCenter.FightBehaviourTrigger screen = (type, content) =>
         {
@@ -247,7 +204,11 @@ public class SocialFlowTests : IDisposable
         {
             Click("UI_MainMenu/ScrollView/3");
             Click("UI_PVP/Content/SubBg/PVPBattleList/UI_GridView/Containner/PVPBattleItem(Clone)");
+            Assert.Equal(42, PVPManager.sharedManager.PVPProfile.RankIndex);
+            Assert.Equal(3, PVPManager.sharedManager.PVPProfile.TotalWin);
+            // the rival picked, the attack team is edited next
             Click("UI_PVP/Content/nextBtn");
+            Until(() => UnityEngine.Object.FindObjectOfType<PVPTeamEditUI>() != null);
             Until(() => Shown("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body"));
             Program.Run(10);
             // the attack team: the player's two fighting cards (card i in cell i + 1) into slots 0 and 1

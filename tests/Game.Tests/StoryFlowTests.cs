@@ -1,10 +1,10 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
+using static Drive;
 
 /// <summary>
 /// A story mission from the main menu through the start's own set-up: story page, chapter, mission,
@@ -15,32 +15,14 @@ using Xunit;
 [Collection("Host")]
 public class StoryFlowTests
 {
-    static void Until(Func<bool> done)
-    {
-        for (int i = 0; i < 600 && !done(); i++) Program.Run(1);
-        Assert.True(done());
-    }
-
     static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
-
-    // A tap on the grid cell showing that item (cells take presses, not clicks).
-    static void Press(string grid, int idx)
-    {
-        GridViewItem cell = GameObject.Find(grid).GetComponentsInChildren<GridViewItem>().Single(c => c.idx == idx);
-        cell.OnPointerDown(null);
-        cell.OnPointerUp(null);
-    }
 
     // A new player on a server where another player (the helper) exists, at the main menu.
     static GameServer.Player Login(GameServer.Server server)
     {
         server.World.Create("Helper", "pw", "other device");
-        Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
-        Program.Input("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
-        Until(() => UnityEngine.Object.FindObjectOfType<PlayNowPageMobile>() != null && XORSecurity.privateKey != -1);
-        Program.Input("UI_Loginv2/UI_PlayNow(Clone)/content/PlayNowBtn");
-        Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
-        Program.Input("UI_Loginv2/UI_SelectCharacter(Clone)/content/btnCharacter0");
+        LogIn();
+        PickCharacter();
         Until(() => On("UI_MainMenu"));
         Program.Run(30);
         return server.World.Accounts.Values.Single(a => a.Name != "Helper").Player;
@@ -49,12 +31,8 @@ public class StoryFlowTests
     [Fact]
     public void Story_FirstMissionIsFoughtWonAndClearedBackToTheMainMenu()
     {
-        Host.Reset();
-        Profile.sharedProfile.deleteAllProfile();
-        Profile.sharedProfile.PlayerInfoData = null;
-        XORSecurity.privateKey = -1;
-        var events = (IDictionary)typeof(EventManager).GetField("subscribers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        var before = events.Keys.Cast<object>().ToDictionary(k => k, k => ((IList)events[k]).Cast<object>().ToList());
+        Fresh();
+        Action dropEvents = KeepEvents();
         string waiting = null;
         int result = 0;
         // The first commit has no battle screen script: the test does its part, a tap on a rival when one
@@ -126,12 +104,7 @@ public class StoryFlowTests
             FightEventCenter.OnFightTrigger -= screen;
             Host.Reset();
             typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            foreach (object name in events.Keys.Cast<object>().ToList())
-            {
-                var list = (IList)events[name];
-                foreach (object sub in list.Cast<object>().ToList())
-                    if (!before.ContainsKey(name) || !before[name].Contains(sub)) list.Remove(sub);
-            }
+            dropEvents();
         }
     }
 }
