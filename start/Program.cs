@@ -60,6 +60,8 @@ public static class Program
         }
         foreach (string mode in new[] { "0", "1", "2", "3", "101" })
             Host.Parts["UI_MainMenu/ScrollView/" + mode] = typeof(Button);
+        Host.Scenes["UI_Setting"] = typeof(SettingGUIMobile);
+        Host.Parts["UI_Setting/Popup/Bg/Setting/RightPanel/LanguagePanel"] = typeof(SettingLang);
         Host.Scenes["UI_MyCard"] = typeof(MyCardGUIModule);
         Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule) };
         Host.Scenes["UI_Evolution"] = typeof(EvolProgressGUI);

@@ -4,6 +4,7 @@ public class TeamEditModule : BaseModule
 {
     private TeamEditGUIMobile teamEditGui;
     public static TeamEditModule mModule;
+    private ISubscriber teamEditSuccess;
 
     public static TeamEditModule instance
     {
@@ -29,6 +30,8 @@ public class TeamEditModule : BaseModule
     {
         // Removed again in OnDestroy so the destroyed module isn't called back.
         CardManager.shareManager.UpdateCallbackListener += new DoUpdateCallback(CardPropertyUpdateCallBack);
+        teamEditSuccess = EventManager.Subscribe(BundleManager.WRAPUP_MODULES[4] + ":onTeamEditSuccess");
+        teamEditSuccess.Handler = onTeamEditSuccess;
         // A default team is selected before refresh, which reads the selected team index.
         TeamManager.shareManager.defaultSelectTeam();
         teamEditGui.refresh();
@@ -59,6 +62,7 @@ public class TeamEditModule : BaseModule
     private void onTeamEditSuccess(object[] objs)
     {
         Debug.Log("onTeamEditSuccess");
+        Globals.Instance.GUIManagerMobile.CreateUI("UI_MainMenu", Utils.dictionaryWithKeyValues("SubUI", TeamManager.shareManager.getBackPage()));
     }
 
     private void onTeamEditFailure(object[] objs)
@@ -69,6 +73,7 @@ public class TeamEditModule : BaseModule
     public void OnDestroy()
     {
         CardManager.shareManager.UpdateCallbackListener -= new DoUpdateCallback(CardPropertyUpdateCallBack);
+        teamEditSuccess.Unsubscribe();
     }
 
 }

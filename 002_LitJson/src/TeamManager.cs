@@ -137,4 +137,9 @@ public class TeamManager
 	{
 		backPage = page;
 	}
+
+	public string getBackPage()
+	{
+		return backPage;
+	}
 }

@@ -150,6 +150,7 @@ public class CardFlowTests : IDisposable
 
         Assert.Contains(new KeyValuePair<string, int>(card, 3), player.Teams[0]);
         Assert.Equal(player.Cards[0].Uid, player.Leader);
+        Until(() => UnityEngine.Object.FindObjectOfType<MainMenuModule>() != null);
     }
 
     [Fact]
