@@ -43,6 +43,8 @@ public static class Program
         Host.Scenes["UI_CasinoMainPage"] = typeof(CasinoMainPage);
         Host.Scenes["UI_PVP"] = typeof(PVPGUIMobile);
         Host.Scenes["UI_PVPTeamEdit"] = typeof(PVPTeamEditUI);
+        Host.Prefabs["PVP/PVPRecordGUI"] = typeof(PVPHistoryGUIMobile);
+        Host.Prefabs["PVP/PVPHistoryItem"] = typeof(PVPHistoryGridViewItem);
         Host.Scenes["UI_PVPResult"] = typeof(PVPResultGUI);
         Host.Scenes["UI_CasinoMiniGameOne"] = typeof(CasinoMiniGame01Display);
         for (int i = 0; i < 3; i++)
@@ -63,7 +65,7 @@ public static class Program
         Host.Scenes["UI_Setting"] = typeof(SettingGUIMobile);
         Host.Parts["UI_Setting/Popup/Bg/Setting/RightPanel/LanguagePanel"] = typeof(SettingLang);
         Host.Scenes["UI_MyCard"] = typeof(MyCardGUIModule);
-        Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule) };
+        Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule), typeof(RefitModule) };
         Host.Scenes["UI_Evolution"] = typeof(EvolProgressGUI);
         Host.Scenes["UI_TeamEdit"] = typeof(TeamEditGUIMobile);
         Host.SceneScripts["UI_TeamEdit"] = new[] { typeof(TeamEditModule) };
@@ -85,6 +87,8 @@ public static class Program
         Host.Prefabs["Upgrade"] = typeof(UpgradeGUI);
         Host.Prefabs["Sell"] = typeof(SellGUIModule);
         Host.Prefabs["Repair"] = typeof(RepairGUIModule);
+        Host.Prefabs["Refit"] = typeof(RefitGUI);
+        Host.Prefabs["Skill"] = typeof(SkillGUI);
         Host.Prefabs["Card_Relevant"] = typeof(CardRelevantGUI);
         Host.Prefabs["Evolution"] = typeof(EvolutionGUI);
         for (int i = 0; i < 3; i++)

@@ -235,7 +235,7 @@ namespace GameServer
             Card main = P.FindCard(mainUid), sub = P.FindCard(subUid);
             if (main == null || sub == null || sub == main) { Reply(4004, Writer.Fail(ErrNoCard)); return; }
             if (sub.Lock) { Reply(4004, Writer.Fail(ErrCardLocked)); return; }
-            main.AttachSkill = sub.CardId;
+            main.AttachSkill = Tables.Int(Tables.Row("Card_data_Refit_Effect", "card_id", sub.CardId), "id");
             Reply(4004, Writer.Ok());
             RemoveCards(new List<Card> { sub });
             PushCards(4, new List<Card> { main });

@@ -47,7 +47,7 @@ public class CardFlowTests : IDisposable
     }
 
     // Opens a page of the main menu's card panel.
-    static void OpenCardPage(string button)
+    internal static void OpenCardPage(string button)
     {
         Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnMyCard");
         Program.Input("UI_MainMenu/MyCardPanel/Cyclist/" + button);
@@ -55,7 +55,7 @@ public class CardFlowTests : IDisposable
         Program.Run(10);
     }
 
-    static void PressCard(string uid)
+    internal static void PressCard(string uid)
     {
         Press(MyCardGUIModule.getInstance.gridView, Enumerable.Range(0, 50).First(i => ((CardEntity)MyCardGUIModule.getInstance.getItem(i)).Id == uid));
     }

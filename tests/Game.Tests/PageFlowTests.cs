@@ -35,16 +35,19 @@ public class PageFlowTests : IDisposable
         Program.Run(30);
     }
 
-    // A new player on a fresh start, at the main menu.
-    static GameServer.Player NewPlayer()
+    // A new player on a fresh start (set up on the server before the player info is asked for), at the main menu.
+    static GameServer.Player NewPlayer(Action<GameServer.Player> setup = null)
     {
         Fresh();
         CardManager.shareManager.CardList = new List<CardEntity>();
         GameServer.Server server = Program.Start(0);
         LogIn();
+        Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
+        GameServer.Player player = server.World.Accounts.Values.Single().Player;
+        if (setup != null) setup(player);
         PickCharacter();
         WaitMainMenu();
-        return server.World.Accounts.Values.Single().Player;
+        return player;
     }
 
     [Fact]
@@ -71,5 +74,61 @@ public class PageFlowTests : IDisposable
         Click("UI_Setting/Popup/Bg/Setting/RightPanel/LanguagePanel/ToggleZH");
         Assert.Equal(MWlanguage.Tz, MultiLanguage.getCurrentLanguage);
         Assert.Equal("遊戲設定", Label("UI_Setting/content/BtnSetting/Text"));
+    }
+
+    [Fact]
+    public void Refit_TheDonorsSkillGoesToTheMainCard()
+    {
+        GameServer.Player player = NewPlayer(p => p.Money = 5000);
+        GameServer.Card main = player.Cards[0], donor = player.Cards.First(c => c.CardId == 3);
+        CardFlowTests.OpenCardPage("DIYBtn");
+        CardFlowTests.PressCard(main.Uid);
+        Program.Input("UI_MyCard/Refit(Clone)/ConfirmBG/Button");
+        CardFlowTests.PressCard(donor.Uid);
+        Program.Input("UI_MyCard/Refit(Clone)/ConfirmBG/Button");
+        Click("UI_MyCard/Refit(Clone)/refit/alertGroup/bgAlert/btnYES");
+        Until(() => !CardManager.shareManager.containsCardByID(donor.Uid));
+
+        Assert.Null(player.FindCard(donor.Uid));
+        Until(() => Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).AttachSkill == 1);
+        // the main card picked again shows its new skill: the donor's
+        Click("UI_MyCard/UI_Congratulation(Clone)");
+        CardFlowTests.PressCard(main.Uid);
+        Assert.Equal(StaticDataManager.shareManager.getCardStaticDataByID(3).CardName, Label("UI_MyCard/Refit(Clone)/CardName"));
+    }
+
+    [Fact]
+    public void SkillRenew_TheServersDrawIsShownOnTheCard()
+    {
+        GameServer.Player player = NewPlayer();
+        GameServer.Card card = player.Cards[0];
+        int gold = player.Gold;
+        CardFlowTests.OpenCardPage("SkillsBtn");
+        CardFlowTests.PressCard(card.Uid);
+        Program.Input("UI_MyCard/Skill(Clone)/DetailBtn");
+        Program.Input("UI_MyCard/Skill(Clone)/SkillDetail/Notify/Confirm");
+        Click("UI_MyCard/Skill(Clone)/Skill/alertGroup/bgAlert/btnYES");
+        Until(() => player.Gold < gold);
+
+        CardEntity shown = Profile.sharedProfile.PlayerInfoData.getCardByID(card.Uid);
+        Until(() => shown.AttackSkillEnable == card.AttackSkill && shown.PassiveSkillEnable == card.PassiveSkill);
+    }
+
+    [Fact]
+    public void PVPHistory_TheServersRecordsAreListed()
+    {
+        NewPlayer(p =>
+        {
+            p.StoryClear = 1;
+            p.History.Add(new GameServer.PvpRecord { Id = "1", Time = GameServer.World.Now(), RivalUuid = "NPC1", Win = true });
+        });
+        Click("UI_MainMenu/ScrollView/3");
+        Until(() => PVPManager.sharedManager.PVPProfile.History.Records.Count == 1);
+        Click("UI_PVP/Content/Buttons/Btn_viewPVPRecord");
+
+        PVPHistoryGUIMobile page = UnityEngine.Object.FindObjectOfType<PVPHistoryGUIMobile>();
+        Assert.Equal("NPC", page.GetComponentInChildren<PVPHistoryGridViewItem>().transform.Find("Name").GetComponent<Text>().text);
+        Click("UI_PVP/PVPRecordGUI(Clone)");
+        Until(() => UnityEngine.Object.FindObjectOfType<PVPHistoryGUIMobile>() == null);
     }
 }
