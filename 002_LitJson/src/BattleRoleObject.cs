@@ -2,12 +2,14 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.EventSystems;
 
 /// <summary>
 /// A fighter's object on the stage: it knows its fighter and side and shows the floating damage
-/// and heal numbers.
+/// and heal numbers. A tap on a living rival while one of the player's fighters waits is that
+/// fighter's attack on it.
 /// </summary>
-public class BattleRoleObject : MonoBehaviour
+public class BattleRoleObject : MonoBehaviour, IPointerClickHandler
 {
     private const float FIGURE_TIME = 1f;
     private Faculty faculty;
@@ -27,6 +29,20 @@ public class BattleRoleObject : MonoBehaviour
     public Faculty getFaculty()
     {
         return faculty;
+    }
+
+    public void OnPointerClick(PointerEventData eventData)
+    {
+        if (side != FightController.RIVAL_SIDE || faculty.CurrentHp <= 0 || FightStageDirector.waitingSide == null)
+        {
+            return;
+        }
+        FightEventCenter.AttackRivalContent content = new FightEventCenter.AttackRivalContent();
+        content.f = FightStageDirector.waitingSide;
+        content.t = FightController.GetKey(faculty);
+        content.at = AttackType.NORMAL;
+        FightStageDirector.waitingSide = null;
+        FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION, content);
     }
 
     /// <summary>

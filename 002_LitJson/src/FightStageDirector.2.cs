@@ -12,6 +12,10 @@ public class FightStageDirector : MonoBehaviour
     private const float ACTION_TIME = 1f;
     private static List<RectTransform> selfTeam = new List<RectTransform>();
     private static List<RectTransform> rivalTeam = new List<RectTransform>();
+    /// <summary>
+    /// The key of the player's fighter waiting for the player's decision, or null.
+    /// </summary>
+    public static string waitingSide;
 
     public static List<RectTransform> GetSelfTeamOrRivalTeam(int side)
     {
@@ -44,6 +48,9 @@ public class FightStageDirector : MonoBehaviour
         rivalTeam.ForEach(a => Destroy(a.gameObject));
         selfTeam.Clear();
         rivalTeam.Clear();
+        waitingSide = null;
+        FightEventCenter.OnFightTrigger -= OnFightTrigger;
+        FightEventCenter.OnFightTrigger += OnFightTrigger;
         GameObject battle = GameObject.Find("Battle");
         if (battle != null)
         {
@@ -66,6 +73,37 @@ public class FightStageDirector : MonoBehaviour
         while (FightController.getInstance().NextAction())
         {
             yield return new WaitForSeconds(ACTION_TIME);
+        }
+        Finish();
+    }
+
+    private static void OnFightTrigger(int triggerType, object triggerContent)
+    {
+        if (triggerType == FightEventCenter.TRIGGER_LET_SELF_SIDE_CONTROL)
+        {
+            waitingSide = ((FightEventCenter.SelfActionPlayer)triggerContent).side;
+        }
+    }
+
+    /// <summary>
+    /// After the fight: PVP sends its result (6123); story and weekly missions ask for the
+    /// mission's next fight (8017).
+    /// </summary>
+    private static void Finish()
+    {
+        FightDataReceiver fight = FightDataReceiver.getInstance();
+        MissionManager.MissionType mode = MissionManager.shareManager.SelectedMissionMode;
+        if (mode == MissionManager.MissionType.MISSION_PVP)
+        {
+            PVPRecord record = new PVPRecord();
+            record.RivalPlayerInfo = fight.GetPvpRankProfile();
+            PacketManager.instance.sendPacket(PacketManager.splitPacket(PacketProtocol.C2SPVPFinishRequest, fight.battleSuccess,
+                record.RivalPlayerInfo.profileToString(), record.getAttackTeamString + "/" + record.getDefenseTeamString));
+        }
+        else
+        {
+            NetSender.Instance.sendLittleBattleRequest((int)mode, MissionManager.shareManager.getSelectedMission().ID, fight.battleId,
+                fight.battleSuccess, fight.battleId + 1, fight.playerMoney, fight.getLastBattleItemList());
         }
     }
 

@@ -194,12 +194,6 @@ public class SocialFlowTests : IDisposable
     public void PVP_AttackTeamFightsTheRivalAndTheRankIsSettled()
     {
         Login(p => { p.StoryClear = 1; p.Rank = 42; p.Win = 3; });
-        int result = 0;
-        FightEventCenter.FightBehaviourTrigger screen = (type, content) =>
-        {
-            if (type == FightEventCenter.TRIGGER_TASK_SUCCESS || type == FightEventCenter.TRIGGER_TASK_FAILED) result = type;
-        };
-        FightEventCenter.OnFightTrigger += screen;
         try
         {
             Click("UI_MainMenu/ScrollView/3");
@@ -218,18 +212,9 @@ public class SocialFlowTests : IDisposable
             Program.Input("UI_PVPTeamEdit/nextBtn");
             Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "Battle");
             Assert.Equal(GameServer.World.MaxPvpCount - 1, player.PvpCount);
-            // both sides fight by themselves in PVP
-            for (int i = 0; i < 20000 && result == 0; i++) Host.Run(1);
-            Assert.NotEqual(0, result);
-            bool win = result == FightEventCenter.TRIGGER_TASK_SUCCESS;
-            Assert.Equal(win, FightDataReceiver.getInstance().battleSuccess);
-
-            // Nothing in the first commit sends 6123: the test does, through the code's own chunked sender
-            // (PacketManager.splitPacket: the win flag, a rank text, a history text; the server reads the flag).
-            PVPRecord record = new PVPRecord();
-            record.RivalPlayerInfo = FightDataReceiver.getInstance().GetPvpRankProfile();
-            PacketManager.instance.sendPacket(PacketManager.splitPacket(PacketProtocol.C2SPVPFinishRequest, win,
-                record.RivalPlayerInfo.profileToString(), record.getAttackTeamString + "/" + record.getDefenseTeamString));
+            // both sides fight by themselves in PVP; the fight's end sends 6123
+            for (int i = 0; i < 20000 && Globals.Instance.GUIManagerMobile.CurrentModule != "UI_PVPResult"; i++) Host.Run(1);
+            bool win = FightDataReceiver.getInstance().battleSuccess;
             Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "UI_PVPResult");
             Assert.Equal(win ? 32 : 52, player.Rank);
             Assert.Equal(win, player.History.Single().Win);
@@ -239,7 +224,6 @@ public class SocialFlowTests : IDisposable
         }
         finally
         {
-            FightEventCenter.OnFightTrigger -= screen;
             typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }

@@ -33,16 +33,6 @@ public class StoryFlowTests
     {
         Fresh();
         Action dropEvents = KeepEvents();
-        string waiting = null;
-        int result = 0;
-        // The first commit has no battle screen script: the test does its part, a tap on a rival when one
-        // of the player's fighters waits (105), and 8017 once the fight is over (as the treasure map does).
-        FightEventCenter.FightBehaviourTrigger screen = (type, content) =>
-        {
-            if (type == FightEventCenter.TRIGGER_LET_SELF_SIDE_CONTROL) waiting = ((FightEventCenter.SelfActionPlayer)content).side;
-            if (type == FightEventCenter.TRIGGER_TASK_SUCCESS || type == FightEventCenter.TRIGGER_TASK_FAILED) result = type;
-        };
-        FightEventCenter.OnFightTrigger += screen;
         try
         {
             GameServer.Player player = Login(Program.Start(0));
@@ -63,25 +53,17 @@ public class StoryFlowTests
             Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
             Until(() => On("UI_StoryCutScene"));
             Program.Input("UI_StoryCutScene/btnSkip");
-            Until(() => On("Battle") && waiting != null);
+            Until(() => On("Battle") && FightStageDirector.waitingSide != null);
             Assert.Equal(4, FightModel.getInstance().getSelfTeam().Count);
 
-            for (int i = 0; i < 20000 && result == 0; i++)
+            // the player's turns: a tap on the first living rival, until the fight's end asks for the next (8017)
+            for (int i = 0; i < 200 && !On("UI_Award"); i++)
             {
-                Host.Run(1);
-                if (waiting == null) continue;
-                FightEventCenter.AttackRivalContent tap = new FightEventCenter.AttackRivalContent();
-                tap.f = waiting;
-                tap.t = FightController.GetKey(FightModel.getInstance().getRivalTeam().First(r => r.CurrentHp > 0));
-                tap.at = AttackType.NORMAL;
-                waiting = null;
-                FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION, tap);
+                RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
+                if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
+                Program.Run(30);
             }
-            Assert.Equal(FightEventCenter.TRIGGER_TASK_SUCCESS, result);
-            FightDataReceiver fight = FightDataReceiver.getInstance();
-            NetSender.Instance.sendLittleBattleRequest((int)MissionManager.shareManager.SelectedMissionMode, 1, fight.battleId,
-                fight.battleSuccess, fight.battleId + 1, fight.playerMoney, new List<LittleBattleItem>());
-
+            Assert.True(FightDataReceiver.getInstance().battleSuccess);
             Until(() => On("UI_Award"));
             foreach (string page in AwardController.AwardContentPref)
             {
@@ -101,7 +83,6 @@ public class StoryFlowTests
         }
         finally
         {
-            FightEventCenter.OnFightTrigger -= screen;
             Host.Reset();
             typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             dropEvents();
