@@ -7,7 +7,7 @@ using Xunit;
 using static Drive;
 
 /// <summary>
-/// A story mission from the main menu through the start's own set-up: story page, chapter, mission,
+/// A story mission, then a weekly one, from the main menu through the start's own set-up: story page, chapter, mission,
 /// battle preparation with a helper (6003/6004), the opening cut scene, 6001/6002 and the 8015 push,
 /// the fight on the Battle scene, 8017/8018, the check-out 8019/8010 with 4011/4012 and 8011,
 /// the award pages and back to the main menu with the mission cleared.
@@ -29,7 +29,7 @@ public class StoryFlowTests
     }
 
     [Fact]
-    public void Story_FirstMissionIsFoughtWonAndClearedBackToTheMainMenu()
+    public void StoryThenWeekly_MissionsAreFoughtByTapsWonAndClearedBackToTheMainMenu()
     {
         Fresh();
         Action dropEvents = KeepEvents();
@@ -37,48 +37,56 @@ public class StoryFlowTests
         {
             GameServer.Player player = Login(Program.Start(0));
 
-            Program.Input("UI_MainMenu/ScrollView/0");
-            Until(() => On("UI_Story"));
-            Program.Run(30);
-            GridView chapters = GameObject.Find("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView").GetComponent<GridView>();
-            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(-405, 0) };
-            chapters.OnBeginDrag(swipe); chapters.OnDrag(swipe); chapters.OnEndDrag(swipe);
-            Program.Run(30);
-            Press("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView", 1);
-            Program.Run(10);
-            Press("ScenarioSelectChapter/Content/ChapterList/UI_GridView", 0);
-            Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
-            Press("UI_BattlePrepare/listPos/FriendList/UI_GridView", 0);
-            Assert.True(BattlePrepareManager.shareManager.getPrepareTeam().Single(c => c.IsFriend).Position == 4);
-            Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
-            Until(() => On("UI_StoryCutScene"));
-            Program.Input("UI_StoryCutScene/btnSkip");
-            Until(() => On("Battle") && FightStageDirector.waitingSide != null);
-            Assert.Equal(4, FightModel.getInstance().getSelfTeam().Count);
-
-            // the player's turns: a tap on the first living rival, until the fight's end asks for the next (8017)
-            for (int i = 0; i < 200 && !On("UI_Award"); i++)
+            // a mission of the mode's first chapter: the fight played by taps, to the award and back to the main menu
+            Action<string> mission = mode =>
             {
-                RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
-                if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
+                Program.Input("UI_MainMenu/ScrollView/" + mode);
+                Until(() => On("UI_Story"));
                 Program.Run(30);
-            }
-            Assert.True(FightDataReceiver.getInstance().battleSuccess);
-            Until(() => On("UI_Award"));
-            foreach (string page in AwardController.AwardContentPref)
-            {
-                Program.Run(60);
-                Program.Input("UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn");
-            }
-            Program.Run(30);
-            Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
-            Until(() => On("UI_Story"));
-            Program.Run(30);
-            Program.Input("UI_Story/UI_Story/TopBar/btnBack");
-            Until(() => On("UI_MainMenu"));
+                GridView chapters = GameObject.Find("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView").GetComponent<GridView>();
+                var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(-405, 0) };
+                chapters.OnBeginDrag(swipe); chapters.OnDrag(swipe); chapters.OnEndDrag(swipe);
+                Program.Run(30);
+                Press("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView", 1);
+                Program.Run(10);
+                Press("ScenarioSelectChapter/Content/ChapterList/UI_GridView", 0);
+                Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
+                Press("UI_BattlePrepare/listPos/FriendList/UI_GridView", 0);
+                Assert.True(BattlePrepareManager.shareManager.getPrepareTeam().Single(c => c.IsFriend).Position == 4);
+                Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
+                Until(() => On("UI_StoryCutScene") || On("Battle"));
+                if (On("UI_StoryCutScene")) Program.Input("UI_StoryCutScene/btnSkip");
+                Until(() => On("Battle") && FightStageDirector.waitingSide != null);
+                Assert.Equal(4, FightModel.getInstance().getSelfTeam().Count);
 
+                // the player's turns: a tap on the first living rival, until the fight's end asks for the next (8017)
+                for (int i = 0; i < 200 && !On("UI_Award"); i++)
+                {
+                    RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
+                    if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
+                    Program.Run(30);
+                }
+                Assert.True(FightDataReceiver.getInstance().battleSuccess);
+                Until(() => On("UI_Award"));
+                foreach (string page in AwardController.AwardContentPref)
+                {
+                    Program.Run(60);
+                    Program.Input("UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn");
+                }
+                Program.Run(30);
+                Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+                Until(() => On("UI_Story"));
+                Program.Run(30);
+                Program.Input("UI_Story/UI_Story/TopBar/btnBack");
+                Until(() => On("UI_MainMenu"));
+            };
+            mission("0");
             Assert.Equal(1, player.StoryClear);
             Assert.True(MissionManager.shareManager.getAllMissionByType(MissionManager.MissionType.MISSION_STORY)[0].Missions[0].cleared);
+            Assert.Equal(player.Exp, Profile.sharedProfile.PlayerInfoData.Exp);
+
+            mission("1");
+            Assert.Equal(new[] { 104 }, player.WeeklyClears);
             Assert.Equal(player.Exp, Profile.sharedProfile.PlayerInfoData.Exp);
         }
         finally
