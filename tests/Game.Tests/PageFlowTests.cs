@@ -117,17 +117,20 @@ public class PageFlowTests : IDisposable
     [Fact]
     public void PVPHistory_TheServersRecordsAreListed()
     {
+        string time = GameServer.World.Now();
+        PVPManager.sharedManager.PVPProfile.History = new PVPHistory();   // none known on this device yet
         NewPlayer(p =>
         {
             p.StoryClear = 1;
-            p.History.Add(new GameServer.PvpRecord { Id = "1", Time = GameServer.World.Now(), RivalUuid = "NPC1", Win = true });
+            p.History.Add(new GameServer.PvpRecord { Id = "1", Time = time, RivalUuid = "NPC1", Win = true });
         });
         Click("UI_MainMenu/ScrollView/3");
-        Until(() => PVPManager.sharedManager.PVPProfile.History.Records.Count == 1);
+        Until(() => PVPManager.sharedManager.PVPProfile.History.Records.Any(r => r.BattleTime == time));
         Click("UI_PVP/Content/Buttons/Btn_viewPVPRecord");
 
-        PVPHistoryGUIMobile page = UnityEngine.Object.FindObjectOfType<PVPHistoryGUIMobile>();
-        Assert.Equal("NPC", page.GetComponentInChildren<PVPHistoryGridViewItem>().transform.Find("Name").GetComponent<Text>().text);
+        Transform row = UnityEngine.Object.FindObjectOfType<PVPHistoryGUIMobile>().GetComponentsInChildren<PVPHistoryGridViewItem>()
+            .Select(c => c.transform).Single(c => c.Find("Time").GetComponent<Text>().text == time);
+        Assert.Equal("NPC", row.Find("Name").GetComponent<Text>().text);
         Click("UI_PVP/PVPRecordGUI(Clone)");
         Until(() => UnityEngine.Object.FindObjectOfType<PVPHistoryGUIMobile>() == null);
     }
