@@ -547,6 +547,7 @@ namespace GameServer
             {
                 battleMission = r.Short();
                 battleType = r.Byte();
+                if (battleType == 0 && battleMission > P.StoryClear + 1) { Reply(6002, Writer.Fail(ErrMissionLocked)); return; }
                 battleSelf.Clear();
                 battleUids.Clear();
                 battleGuest = string.Empty;
@@ -577,32 +578,94 @@ namespace GameServer
             Writer w = new Writer().Str(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Int(world.Random.Next()).Int(battleSelf.Count);
             for (int i = 0; i < battleSelf.Count; i++)
                 w.Str(battleUids[i]).Int(battleSelf[i][0]).Int(battleSelf[i][1]).Int(battleSelf[i][2] + 1);
-            Reply(8015, Rivals(w));
+            Reply(8015, Rivals(w, 1));
         }
 
-        private static Writer Rivals(Writer w)
+        private static readonly string[] Plans = { "storymode_stage_enemy_plan", "weekly_mission_enemy_plan", "TreasureMode_enemy_plan" };
+        private static readonly string[] Stages = { "storymode_stage_info", "weekly_mission_stage_info", "TreasureMode_stage_info" };
+
+        /// <summary>The rivals of that battle of the mission: its enemy plan's enemy id at each filled position.</summary>
+        private Writer Rivals(Writer w, int battle)
         {
-            w.Int(World.Enemies.Length);
-            for (int i = 0; i < World.Enemies.Length; i++) w.Int(World.Enemies[i]).Int(i + 1);
+            Dictionary<string, string> plan = Tables.Rows(Plans[battleType]).Find(row =>
+                Tables.Int(row, "mission_id") == battleMission && Tables.Int(row, "battle_no") == battle);
+            List<int> positions = new List<int>();
+            for (int pos = 1; pos <= 5; pos++)
+                if (Tables.Int(plan, "pos" + pos) != 0) positions.Add(pos);
+            w.Int(positions.Count);
+            foreach (int pos in positions) w.Int(Tables.Int(plan, "pos" + pos)).Int(pos);
             return w;
         }
 
-        /// <summary>A story mission at most one past the last cleared can be raided for 10 exp.</summary>
+        /// <summary>8017: a fight of the mission is over; the rivals of the battle the client goes on to.</summary>
+        private void LittleBattle(Reader r)
+        {
+            battleType = r.Int();
+            battleMission = r.Int();
+            r.Int();
+            r.Bool();
+            Reply(8018, Rivals(Writer.Ok().Int(world.Random.Next()), r.Int()));
+        }
+
+        /// <summary>Gives count of a reward item (rewarding_items_list): type 1..5 gold, money, supplies, honor,
+        /// repair points, other types the item itself. Adds the item's id, type and count to drops.</summary>
+        private void Give(Writer drops, List<int> items, int id, int count)
+        {
+            int type = Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type");
+            if (type == 1) P.Gold += count;
+            else if (type == 2) P.Money += count;
+            else if (type == 3) P.Supplies += count;
+            else if (type == 4) P.Honor += count;
+            else if (type == 5) P.Repair += count;
+            else { P.Items[id] = P.ItemCount(id) + count; items.Add(id); }
+            drops.Int(id).Int(type).Int(count);
+        }
+
+        /// <summary>Gives the row's rewards (kind + "id" + i, kind + "qty" + i for i up to n); returns how many.</summary>
+        private int GiveAll(Writer drops, List<int> items, Dictionary<string, string> row, string kind, int n)
+        {
+            int given = 0;
+            for (int i = 1; i <= n; i++)
+                if (Tables.Int(row, kind + "id" + i) > 0) { Give(drops, items, Tables.Int(row, kind + "id" + i), Tables.Int(row, kind + "qty" + i)); given++; }
+            return given;
+        }
+
+        private void PushPaid(List<int> items, params object[] more)
+        {
+            List<object> props = new List<object> { 1, P.Gold, 2, P.Honor, 3, P.Repair, 4, P.Money, 5, P.Supplies, 6, P.Exp };
+            props.AddRange(more);
+            PushProps(props.ToArray());
+            if (items.Count > 0) PushItems(items.ToArray());
+        }
+
+        /// <summary>A cleared story mission can be raided: the mission's exp, its raid money and, by their rates, its raid items.</summary>
         private void Raid(int mission, int type)
         {
             if (type == 0 && mission > P.StoryClear) { Reply(8004, Writer.Fail(ErrMissionLocked)); return; }
-            P.Exp += 10;
-            Reply(8004, Writer.Ok().Int(10).Int(0));
-            PushProps(6, P.Exp);
+            Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
+            int exp = Tables.Int(Tables.Row(Stages[type], "id", mission), "gain_exp");
+            P.Exp += exp;
+            List<int> items = new List<int>();
+            Writer drops = new Writer();
+            int n = 0;
+            if (Tables.Int(pay, "raid_money_id") > 0) { Give(drops, items, Tables.Int(pay, "raid_money_id"), Tables.Int(pay, "raid_money_qty")); n++; }
+            for (int i = 1; i <= 2; i++)
+                if (Tables.Int(pay, "raid_id" + i) > 0 && world.Random.Next(100) < Tables.Int(pay, "raid_rate" + i))
+                { Give(drops, items, Tables.Int(pay, "raid_id" + i), Tables.Int(pay, "raid_qty" + i)); n++; }
+            Reply(8004, Writer.Ok().Int(exp).Int(n).Bytes(drops.ToArray()));
+            PushPaid(items);
         }
 
-        /// <summary>Applies the damage, clears the mission on a win and pays 20 player and 50 card exp.</summary>
+        /// <summary>Applies the damage; a win clears the mission and pays its row's player exp, card exp to the cards that fought and,
+        /// for a story mission, its fixed rewards (and its first-clear ones the first time).</summary>
         private void CheckOut(Reader r)
         {
             r.Int();
             int type = r.Int(), mission = r.Int();
             r.Int();
             bool win = r.Bool();
+            Dictionary<string, string> stage = Tables.Row(Stages[type], "id", mission);
+            int exp = win ? Tables.Int(stage, "gain_exp") : 0, cardExp = win ? Tables.Int(stage, "gain_card_exp") : 0;
             int n = r.Int();
             Writer damages = new Writer().Int(n);
             List<Card> cards = new List<Card>();
@@ -616,22 +679,31 @@ namespace GameServer
                 damages.Str(uid).Int(from).Int(to);
                 if (c == null) continue;
                 c.Damage = to;
-                if (win) c.Exp += 50;
                 cards.Add(c);
             }
-            int clearKey = 0;
+            foreach (Card c in P.Cards.FindAll(c => battleUids.Contains(c.Uid)))
+            {
+                c.Exp += cardExp;
+                if (!cards.Contains(c)) cards.Add(c);
+            }
+            int clearKey = 0, paid = 0;
+            List<int> items = new List<int>();
+            Writer drops = new Writer();
             if (win)
             {
-                P.Exp += 20;
+                P.Exp += exp;
+                Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
+                if (mission > P.StoryClear) paid += GiveAll(drops, items, pay, "first_", 5);
+                paid += GiveAll(drops, items, pay, "fix_", 8);
                 if (type == 0) { P.StoryClear = Math.Max(P.StoryClear, mission); clearKey = 10; }
                 if (type == 1 && !P.WeeklyClears.Contains(mission)) { P.WeeklyClears.Add(mission); clearKey = 11; }
                 if (type == 2 && !P.TreasureClears.Contains(mission)) { P.TreasureClears.Add(mission); clearKey = 12; }
             }
             Reply(8010, Writer.Ok().Int(0));
             PushCards(4, cards);
-            if (clearKey != 0) PushProps(6, P.Exp, clearKey, mission); else PushProps(6, P.Exp);
-            Reply(8011, new Writer().Bool(win).Int(win ? 20 : 0).Int(win ? 50 : 0).Str(battleGuest)
-                .Bytes(damages.ToArray()).Int(0));
+            if (clearKey != 0) PushPaid(items, clearKey, mission); else PushPaid(items);
+            Reply(8011, new Writer().Bool(win).Int(exp).Int(cardExp).Str(battleGuest)
+                .Bytes(damages.ToArray()).Int(paid).Bytes(drops.ToArray()));
         }
 
         // ---- PVP ----

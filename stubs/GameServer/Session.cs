@@ -132,7 +132,7 @@ namespace GameServer
                 case 8003: Raid(r.Int(), r.Int()); return;
                 case 8005: Reply(8006, Writer.Ok()); return;
                 case 8007: Reply(8008, Writer.Ok()); return;
-                case 8017: Reply(8018, Rivals(Writer.Ok().Int(world.Random.Next()))); return;
+                case 8017: LittleBattle(r); return;
                 case 8019: CheckOut(r); return;
                 case 8020: Reply(8021, Writer.Ok()); return;
                 case 8022: Reply(8023, Writer.Ok().Int(6).Int(1).Int(2).Int(3).Int(4).Int(5).Int(6)); return;

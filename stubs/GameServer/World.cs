@@ -73,8 +73,6 @@ namespace GameServer
         public const int MaxPvpCount = 5;
         /// <summary>Card ids a new player is given, and the ones gacha and rivals draw from.</summary>
         public static int[] StarterCards = { 1, 2, 3 };
-        /// <summary>Enemy ids the battles put against the player, at positions 1 to 3.</summary>
-        public static int[] Enemies = { 1, 2, 3 };
 
         public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
         public readonly Random Random = new Random();

@@ -85,29 +85,24 @@ public class BattleTests
 		Assert.All(loser, a => Assert.Equal(0f, a.CurrentHp));
 	}
 
-	// Outside PvP the player's fighter waits for the player's decision, which then plays its turn.
+	// Outside PvP the player's fighter waits for the player's decision: on the battle screen a tap on
+	// one of its own side does nothing, a tap on a living rival plays its turn on that rival.
 	[Fact]
-	public void OutsidePvpThePlayersFighterActsOnThePlayersDecision()
+	public void OutsidePvpThePlayersFighterAttacksTheRivalTapped()
 	{
 		Drive.LoadTables();
-		var control = new List<string>();
-		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
-		{
-			if (type == FightEventCenter.TRIGGER_LET_SELF_SIDE_CONTROL) control.Add(((FightEventCenter.SelfActionPlayer)content).side);
-		};
+		GameObject battle = new GameObject("Battle");
 		self = Team<SelfFaculty>(1);
 		rival = Team<RivalFaculty>(1);
 		FightController.getInstance().Init(MissionManager.MissionType.MISSION_STORY);
 		FightController.getInstance().CreateFightRound(self, rival, new List<NPCFaculty>(), 3);
-		FightEventCenter.OnFightTrigger += watch;
-		FightController.getInstance().NextAction();
-		FightController.getInstance().NextAction();
-		FightEventCenter.OnFightTrigger -= watch;
-		Assert.Equal(new[] { "s1" }, control);
+		Host.Run(70);
+		Assert.Equal("s1", FightStageDirector.waitingSide);
+		Program.Input("Battle/s1");
 		Assert.False(FightRecorder.getInstance().GetCharState().ContainsKey("s1"));
 
-		var decision = new FightEventCenter.AttackRivalContent { f = "s1", t = "r1", at = AttackType.NORMAL };
-		FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION, decision);
+		Program.Input("Battle/r1");
+		Object.DestroyImmediate(battle);
 		CharState s1 = FightRecorder.getInstance().GetCharState()["s1"];
 		Assert.Equal(1, s1.attackCount);
 		Assert.Equal(rival[0].MaxHp - s1.damageDone, rival[0].CurrentHp);

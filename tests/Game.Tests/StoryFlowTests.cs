@@ -83,11 +83,16 @@ public class StoryFlowTests
             mission("0");
             Assert.Equal(1, player.StoryClear);
             Assert.True(MissionManager.shareManager.getAllMissionByType(MissionManager.MissionType.MISSION_STORY)[0].Missions[0].cleared);
-            Assert.Equal(player.Exp, Profile.sharedProfile.PlayerInfoData.Exp);
+            // mission 1's rows: 10 exp, 20 card exp, 100 money and, the first time, a coupon (item 6)
+            Assert.Equal(new[] { 10, 200, 1 }, new[] { player.Exp, player.Money, player.ItemCount(6) });
+            Assert.Equal(new[] { 10, 200, 1 }, new[] { Profile.sharedProfile.PlayerInfoData.Exp, Profile.sharedProfile.PlayerInfoData.Money, Profile.sharedProfile.PlayerInfoData.getItemCount(6) });
+            Assert.All(player.Teams[0], m => Assert.Equal(20, Profile.sharedProfile.PlayerInfoData.getCardByID(m.Key).Exp));
 
             mission("1");
+            // weekly mission 104 (the scheduled chapter, first on the list): 16 exp, 32 card exp
             Assert.Equal(new[] { 104 }, player.WeeklyClears);
-            Assert.Equal(player.Exp, Profile.sharedProfile.PlayerInfoData.Exp);
+            Assert.Equal(26, Profile.sharedProfile.PlayerInfoData.Exp);
+            Assert.All(player.Teams[0], m => Assert.Equal(52, Profile.sharedProfile.PlayerInfoData.getCardByID(m.Key).Exp));
         }
         finally
         {
