@@ -99,8 +99,10 @@ public class CasinoMainPage : MWGUIPageMobile, AlertManagerDelegate
 	
 	void OnDestroy()
 	{
-		// Pairs with addDelegate in Awake so a destroyed page gets no alert callbacks.
+		// Pairs with addDelegate and the refill subscription in Awake so a destroyed page gets no
+		// alert or refill callbacks.
 		AlertMgr.getInstance.removeDelegate(this);	
+		refillSuccess.Unsubscribe();
 	}
 	
 	void Awake()
