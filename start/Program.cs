@@ -1,9 +1,12 @@
 // The host's part of the client, what Unity's player and the boot scene do: it starts the stand-in
 // game server on 127.0.0.1, makes the boot scene's objects, names the page script of each scene and
-// login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming a button
-// by its path clicks it, "path=text" sets an input field's text, an empty line lets frames run.
+// login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming an object
+// by its path taps it, "path=text" sets an input field's text, "path>dx,dy" drags it, "pause"/"resume"
+// send the app to the background and back, an empty line lets frames run.
 using System;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -132,25 +135,63 @@ public static class Program
         }
     }
 
-    /// <summary>"path" clicks the object there; "path=text" sets the text of the input field there.</summary>
+    /// <summary>"path" taps the object there; "path=text" sets the text of the input field there; "path>dx,dy"
+    /// drags it by (dx, dy); a path step "name[n]" is the n-th active child of that name (from 0);
+    /// "pause" / "resume" send the app to the background and back.</summary>
     public static void Input(string line)
     {
-        int eq = line.IndexOf('=');
-        string path = eq < 0 ? line : line.Substring(0, eq);
-        GameObject go = GameObject.Find(path);
+        if (line == "pause" || line == "resume") { Host.Pause(line == "pause"); return; }
+        int eq = line.IndexOf('='), drag = eq < 0 ? line.LastIndexOf('>') : -1;
+        string path = eq >= 0 ? line.Substring(0, eq) : drag >= 0 ? line.Substring(0, drag) : line;
+        GameObject go = Find(path);
+        var data = new PointerEventData(EventSystem.current);
         if (go == null)
             Debug.Log("no object " + path);
         else if (eq >= 0)
-            go.GetComponent<InputField>().text = line.Substring(eq + 1);
+            Catch(() => go.GetComponent<InputField>().text = line.Substring(eq + 1));
+        else if (drag >= 0)
+        {
+            // A swipe, as Unity's input module gives it: begin drag, one drag by the whole way, end drag.
+            string[] d = line.Substring(drag + 1).Split(',');
+            data.delta = new Vector2(float.Parse(d[0], CultureInfo.InvariantCulture), float.Parse(d[1], CultureInfo.InvariantCulture));
+            Send<IBeginDragHandler>(go, h => h.OnBeginDrag(data));
+            Send<IDragHandler>(go, h => h.OnDrag(data));
+            Send<IEndDragHandler>(go, h => h.OnEndDrag(data));
+        }
         else
         {
             // A tap, as Unity's input module gives it: press, release, click.
-            foreach (IPointerDownHandler h in go.GetComponents<IPointerDownHandler>())
-                h.OnPointerDown(new PointerEventData(EventSystem.current));
-            foreach (IPointerUpHandler h in go.GetComponents<IPointerUpHandler>())
-                h.OnPointerUp(new PointerEventData(EventSystem.current));
-            foreach (IPointerClickHandler h in go.GetComponents<IPointerClickHandler>())
-                h.OnPointerClick(new PointerEventData(EventSystem.current));
+            Send<IPointerDownHandler>(go, h => h.OnPointerDown(data));
+            Send<IPointerUpHandler>(go, h => h.OnPointerUp(data));
+            Send<IPointerClickHandler>(go, h => h.OnPointerClick(data));
         }
+    }
+
+    // Each handler of the object; as in Unity's event system, one that throws is logged and the rest go on.
+    static void Send<T>(GameObject go, Action<T> call)
+    {
+        foreach (T h in go.GetComponents<T>()) Catch(() => call(h));
+    }
+    static void Catch(Action action)
+    {
+        try { action(); }
+        catch (Exception e) { Debug.LogException(e); }
+    }
+
+    // GameObject.Find up to the first "name[n]" step, then the n-th active child of that name at each step on.
+    static GameObject Find(string path)
+    {
+        string[] steps = path.Split('/');
+        int k = Array.FindIndex(steps, s => s.EndsWith("]"));
+        if (k <= 0) return GameObject.Find(path);
+        GameObject go = GameObject.Find(string.Join("/", steps, 0, k));
+        for (int i = k; i < steps.Length && go != null; i++)
+        {
+            int b = steps[i].EndsWith("]") ? steps[i].LastIndexOf('[') : steps[i].Length;
+            int n = b < steps[i].Length ? int.Parse(steps[i].Substring(b + 1, steps[i].Length - b - 2)) : 0;
+            go = go.transform.Cast<Transform>().Select(t => t.gameObject)
+                .Where(c => c.activeInHierarchy && c.name == steps[i].Substring(0, b)).ElementAtOrDefault(n);
+        }
+        return go;
     }
 }

@@ -207,9 +207,11 @@ namespace UnityEngine
     {
         readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
         string state = "";
-        public void SetTrigger(string name) { parameters[name] = true; }
+        /// <summary>No controller asset, so a triggered animation has no clip: the state after it reads as the
+        /// state asked for (any name), already over (length 0).</summary>
+        public void SetTrigger(string name) { parameters[name] = true; state = null; }
         public void SetBool(string name, bool value) { parameters[name] = value; }
-        /// <summary>No controller states: the current state is the one last played.</summary>
+        /// <summary>No controller states: the current state is the one last played (or triggered).</summary>
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return new AnimatorStateInfo(state); }
         public void Play(string stateName) { state = stateName; }
     }
@@ -218,7 +220,7 @@ namespace UnityEngine
     {
         readonly string state;
         internal AnimatorStateInfo(string state) { this.state = state; }
-        public bool IsName(string name) { return state == name; }
+        public bool IsName(string name) { return state == null || state == name; }
         public float length { get { return 0f; } }
     }
 

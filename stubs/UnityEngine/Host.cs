@@ -65,6 +65,16 @@ namespace UnityEngine
             for (int i = 0; i < frames; i++) Step(deltaTime);
         }
 
+        /// <summary>The app goes to the background (true) or comes back (false): OnApplicationPause on every live script.</summary>
+        public static void Pause(bool paused)
+        {
+            foreach (var b in Behaviours.ToArray())
+            {
+                var m = b.IsLive ? Method(b.GetType(), "OnApplicationPause") : null;
+                if (m != null && m.GetParameters().Length == 1) Invoke(b, m, new object[] { paused });
+            }
+        }
+
         /// <summary>Clears all objects, the clock and PlayerPrefs (for tests).</summary>
         public static void Reset()
         {

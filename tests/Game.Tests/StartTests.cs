@@ -54,13 +54,29 @@ internal static class Drive
         Program.Run(30);
     }
 
-    // A tap on the grid's cell of item idx (cells take pointer down/up, not clicks), then two frames.
+    // The input line of a click once the object is there and its scripts have started, then a second of frames.
+    internal static void Click(string path)
+    {
+        Until(() => GameObject.Find(path) != null);
+        Program.Run(1);
+        Program.Input(path);
+        Program.Run(30);
+    }
+
+    // A tap on the grid's cell of item idx, as the input line naming it, then two frames.
     internal static void Press(Component grid, int idx)
     {
         GridViewItem cell = grid.GetComponentsInChildren<GridViewItem>().Single(c => c.idx == idx);
-        cell.OnPointerDown(null);
-        cell.OnPointerUp(null);
+        Program.Input(PathOf(cell.transform));
         Program.Run(2);
+    }
+
+    // The input line's path of an object: its root, then at each step its place among the active children of its name.
+    static string PathOf(Transform t)
+    {
+        if (t.parent == null) return "/" + t.name;
+        int n = t.parent.Cast<Transform>().Where(c => c.gameObject.activeInHierarchy && c.name == t.name).ToList().IndexOf(t);
+        return PathOf(t.parent) + "/" + t.name + "[" + n + "]";
     }
 
     internal static void Press(string grid, int idx) { Press(GameObject.Find(grid).transform, idx); }
@@ -130,6 +146,61 @@ public class StartTests
         finally
         {
             Host.Reset();
+            dropEvents();
+        }
+    }
+    // What Unity and a user's touch do, by input lines alone: a tap whose handler throws is logged and the run goes on;
+    // pause and resume (1203) make the client read the player's info again; a five-card draw's animation ends with the
+    // confirm button back to the gacha page; the card list swiped a row up, its 10th card tapped by "[n]" and locked.
+    [Fact]
+    public void Start_InputLinesThrowingTapPauseResumeGachaDrawsSwipeAndNthCell()
+    {
+        Fresh();
+        Action dropEvents = KeepEvents();
+        try
+        {
+            GameServer.Server server = Program.Start(0);
+            LogIn();
+            PickCharacter();
+            WaitMainMenu();
+            GameServer.Player player = server.World.Accounts.Values.Single().Player;
+
+            new GameObject("Broken").AddComponent<Button>().onClick.AddListener(() => throw new InvalidOperationException("a page's fault"));
+            Program.Input("Broken");
+            player.Gold += 5;   // spent or earned elsewhere while the app was away
+            Program.Input("pause");
+            Program.Input("resume");
+            Until(() => Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+            Program.Run(30);
+
+            Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnBuyCard");
+            for (int draw = 0; draw < 2; draw++)
+            {
+                Click("UI_Conscription/Containner/ViewPager/InnerContent/SelectGacha/btnGroup/btnFive");
+                Click("UI_Conscription/Containner/confirmPurchase/alertGroup/bgAlert/btnYES");
+                Click("UI_Gacha/btnConfirm");
+            }
+            Until(() => CardManager.shareManager.CardList.Count == 14);
+            Click("UI_Conscription/Containner/TopBar/btnBack");
+            WaitMainMenu();
+            Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnMyCard");
+            Program.Input("UI_MainMenu/MyCardPanel/Cyclist/CardsPreviewBtn");
+            Until(() => GameObject.Find("/UI_MyCard") != null);
+            Program.Run(10);
+            Program.Input("UI_MyCard/ComPanel/ComWindow/UI_GridView>0,136");
+            Program.Input("UI_MyCard/ComPanel/ComWindow/UI_GridView/Containner/UI_TeamWarItem(Clone)[4]");
+            Program.Run(10);
+            Program.Input("UI_MyCard/Card_Relevant(Clone)/LockupBtn");
+            string tenth = ((CardEntity)MyCardGUIModule.getInstance.getItem(9)).Id;
+            Until(() => player.FindCard(tenth).Lock);
+            Assert.Single(player.Cards, c => c.Lock);
+        }
+        finally
+        {
+            Application.LoadLevel("Empty");
+            Program.Run(1);
+            Host.Reset();
+            CardManager.shareManager.CardList = new List<CardEntity>();
             dropEvents();
         }
     }
