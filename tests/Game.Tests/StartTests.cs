@@ -26,6 +26,7 @@ internal static class Drive
     internal static void Fresh()
     {
         Host.Reset();
+        CardManager.shareManager.CardList = new List<CardEntity>();
         Profile.sharedProfile.deleteAllProfile();
         Profile.sharedProfile.PlayerInfoData = null;
         XORSecurity.privateKey = -1;
@@ -180,7 +181,7 @@ public class StartTests
                 Click("UI_Conscription/Containner/confirmPurchase/alertGroup/bgAlert/btnYES");
                 Click("UI_Gacha/btnConfirm");
             }
-            Until(() => CardManager.shareManager.CardList.Count == 14);
+            Until(() => player.Cards.Count == 14 && CardManager.shareManager.CardList.Count == 14);
             Click("UI_Conscription/Containner/TopBar/btnBack");
             WaitMainMenu();
             Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnMyCard");
