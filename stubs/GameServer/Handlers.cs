@@ -213,7 +213,32 @@ namespace GameServer
             PushRemoved(cards);
         }
 
-        /// <summary>Each material adds 100 exp to the main card and costs 100 money (the coins the upgrade page counts).</summary>
+        /// <summary>A card's level from its exp, as the client counts it: level L starts at max_exp * 10000 * ((L - 1) / 98)^2.</summary>
+        private static int Level(Card c)
+        {
+            long max = Tables.Int(Tables.Row("Card_data", "id", c.CardId), "max_exp") * 10000L;
+            int lv = 1;
+            while (lv < 99 && max * lv * lv / (98 * 98) <= c.Exp) lv++;
+            return lv;
+        }
+
+        /// <summary>Whether an army type of card a (Card_data army_type1/2, 0 none) is one of card b's.</summary>
+        private static bool SameArmy(int a, int b)
+        {
+            Dictionary<string, string> ra = Tables.Row("Card_data", "id", a), rb = Tables.Row("Card_data", "id", b);
+            foreach (string t in new[] { "army_type1", "army_type2" })
+            {
+                int v = Tables.Int(ra, t);
+                if (v != 0 && (v == Tables.Int(rb, "army_type1") || v == Tables.Int(rb, "army_type2"))) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// As the upgrade page counts: each material adds Card_upgrade's base_exp + each_lv_exp * its level (times
+        /// SAME_TYPE_UPGRADE_MULTIPLIER / 100 when an army type meets the main card's, rounded) and costs 50 money a
+        /// level of the main card and 50 a level of the material.
+        /// </summary>
         private void Upgrade(Reader r)
         {
             Card main = P.FindCard(r.Str());
@@ -221,9 +246,17 @@ namespace GameServer
             if (main == null) { Reply(4002, Writer.Fail(ErrNoCard)); return; }
             List<Card> mats = Materials(r, count, main.Uid, 4002);
             if (mats == null) return;
-            if (P.Money < 100 * mats.Count) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
-            P.Money -= 100 * mats.Count;
-            main.Exp += 100 * mats.Count;
+            float same = Tables.Int(Tables.Row("game_setting", "name", "SAME_TYPE_UPGRADE_MULTIPLIER"), "value") / 100f;
+            int exp = 0, cost = 0;
+            foreach (Card m in mats)
+            {
+                Dictionary<string, string> up = Tables.Row("Card_upgrade", "id", m.CardId);
+                exp += (int)Math.Round((Tables.Int(up, "base_exp") + Tables.Int(up, "each_lv_exp") * Level(m)) * (SameArmy(main.CardId, m.CardId) ? same : 1));
+                cost += 50 * (Level(main) + Level(m));
+            }
+            if (P.Money < cost) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= cost;
+            main.Exp += exp;
             Reply(4002, Writer.Ok().Int(main.Exp).Int(100));
             RemoveCards(mats);
             PushCards(4, new List<Card> { main });
@@ -370,25 +403,21 @@ namespace GameServer
             return list;
         }
 
-        /// <summary>Pages friends, then suggested players, then requests, three profiles a page.</summary>
+        /// <summary>
+        /// Pages the list of the type asked (0 friends, 1 requests, 2 suggested players), three profiles a page, in its
+        /// place of the reply (friends, suggestions, requests; the other two empty).
+        /// </summary>
         private void FriendList(int type, int index)
         {
-            List<Player>[] lists = { Players(P.Friends), Others(5), Players(P.Requests) };
+            List<Player> list = type == 0 ? Players(P.Friends) : type == 1 ? Players(P.Requests) : Others(5);
             index = Math.Max(index, 1);
-            int skip = (index - 1) * ProfilesPerPage, left = ProfilesPerPage, total = 0;
-            Writer w = Writer.Ok().Int(type);
-            Writer page = new Writer();
-            foreach (List<Player> list in lists)
+            int from = Math.Min((index - 1) * ProfilesPerPage, list.Count), n = Math.Min(ProfilesPerPage, list.Count - from);
+            Writer w = Writer.Ok().Int(type).Int(from + n < list.Count ? index + 1 : -1);
+            foreach (int t in new[] { 0, 2, 1 })
             {
-                total += list.Count;
-                int from = Math.Min(skip, list.Count);
-                skip -= from;
-                int n = Math.Min(left, list.Count - from);
-                left -= n;
-                page.Int(n);
-                for (int i = from; i < from + n; i++) Profile(page, list[i]);
+                w.Int(t == type ? n : 0);
+                for (int i = from; t == type && i < from + n; i++) Profile(w, list[i]);
             }
-            w.Int(index * ProfilesPerPage < total ? index + 1 : -1).Bytes(page.ToArray());
             Reply(2012, w);
         }
 
@@ -462,11 +491,15 @@ namespace GameServer
             PushProps(1, P.Gold);
         }
 
-        /// <summary>The client sends its cards four a package; a full package asks for the next.</summary>
+        /// <summary>
+        /// The client sends its cards four a package; a full package asks for the next. Then the deal: the pool is the
+        /// cards sent (card id, level from its exp, star); the hand five of them at random; the CPU five of the level's
+        /// duel card (casino_game1_config lvN_dual_cardid), each at the level of a pool card drawn at random.
+        /// </summary>
         private void MiniGameStart(Reader r)
         {
             int seq = r.Byte();
-            if (seq == 1) { r.Int(); casinoHand = new List<Card>(); }
+            if (seq == 1) { casinoLevel = r.Int(); casinoHand = new List<Card>(); }
             int n = r.Int();
             for (int i = 0; i < n; i++)
             {
@@ -476,65 +509,124 @@ namespace GameServer
             if (n == 4) { Reply(3012, Writer.Ok().Int(seq + 1).Int(0).Int(0).Int(0)); return; }
             if (PlayCount() <= 0) { Reply(3012, Writer.Fail(ErrNotEnough)); return; }
             P.Casino[casinoGame] = PlayCount() - 1;
-            Writer w = Writer.Ok().Int(0).Int(10);
-            for (int i = 0; i < 10; i++) CasinoCard(w, World.StarterCards[i % World.StarterCards.Length], 1 + i % 5);
-            w.Int(casinoHand.Count);
-            for (int i = 0; i < casinoHand.Count; i++) CasinoCard(w, casinoHand[i].CardId, HandLevel(i));
-            w.Int(5);
-            for (int i = 0; i < 5; i++) CasinoCard(w, World.StarterCards[world.Random.Next(World.StarterCards.Length)], 1 + i);
-            Reply(3012, w);
+            casinoPool = casinoHand.ConvertAll(c => CasinoCard(c.CardId, Level(c)));
+            casinoDeal = new List<int>();
+            while (casinoDeal.Count < Math.Min(5, casinoPool.Count))
+            {
+                int i = world.Random.Next(casinoPool.Count);
+                if (!casinoDeal.Contains(i)) casinoDeal.Add(i);
+            }
+            casinoCpu = new List<int[]>();
+            for (int i = 0; i < 5; i++) casinoCpu.Add(CasinoCard(DuelCard(), casinoPool[world.Random.Next(casinoPool.Count)][1]));
+            Reply(3012, CasinoCards(CasinoCards(CasinoCards(Writer.Ok().Int(0), casinoPool), casinoDeal.ConvertAll(i => casinoPool[i])), casinoCpu));
             PushProps(14, 0);
         }
 
-        private static void CasinoCard(Writer w, int cardId, int lv)
+        private int DuelCard()
         {
-            w.Int(cardId).Int(lv).Int(1);
+            return Tables.Int(Tables.Row("casino_game1_config", "id", 1), "lv" + casinoLevel + "_dual_cardid");
         }
 
-        /// <summary>The level of the hand's card i (0-based): 1 to 5 in turn; the CPU's card of round i is i + 1.</summary>
-        private static int HandLevel(int i)
+        private static int[] CasinoCard(int cardId, int lv)
         {
-            return 1 + i % 5;
+            return new[] { cardId, lv, Tables.Int(Tables.Row("Card_data", "id", cardId), "star") };
+        }
+
+        private static Writer CasinoCards(Writer w, List<int[]> cards)
+        {
+            w.Int(cards.Count);
+            foreach (int[] c in cards) w.Int(c[0]).Int(c[1]).Int(c[2]);
+            return w;
         }
 
         /// <summary>
         /// The played order (deal positions from 1), round by round against the CPU's card: the higher level
-        /// takes the round. Even rounds are a draw (two cards for the tie-break, 3015); else the end push follows.
+        /// takes the round. Even scores are a draw: two duel cards at levels from 1 to its max_level for the
+        /// final duel (3015); else the end push follows.
         /// </summary>
         private void MiniGameFinish(Reader r)
         {
             int n = r.Int(), points = 0;
-            for (int i = 0; i < n; i++) points += Math.Sign(HandLevel(r.Int() - 1) - (i + 1));
+            casinoScore = 0;
+            for (int i = 0; i < n; i++)
+            {
+                int sign = Math.Sign(casinoPool[casinoDeal[r.Int() - 1]][1] - casinoCpu[i][1]);
+                points += sign;
+                if (sign > 0) casinoScore++;
+            }
             if (points == 0)
             {
-                Writer draw = Writer.Ok().Bool(true).Int(2);
-                CasinoCard(draw, World.StarterCards[0], 1);
-                CasinoCard(draw, World.StarterCards[1], 1);
-                Reply(3014, draw);
+                int max = Tables.Int(Tables.Row("Card_data", "id", DuelCard()), "max_level");
+                casinoDuel = new List<int[]> { CasinoCard(DuelCard(), world.Random.Next(1, max + 1)), CasinoCard(DuelCard(), world.Random.Next(1, max + 1)) };
+                Reply(3014, CasinoCards(Writer.Ok().Bool(true), casinoDuel));
                 return;
             }
             Reply(3014, Writer.Ok().Bool(false).Int(0));
             MiniGameEnd(points > 0);
         }
 
-        /// <summary>The duel is a coin toss.</summary>
+        /// <summary>The final duel as the client shows it: the left card (1) wins with the higher level, else the right (2).</summary>
         private void MiniGameFinal(int selected)
         {
             Reply(3016, Writer.Ok());
-            MiniGameEnd(world.Random.Next(2) == 0);
+            MiniGameEnd(selected == (casinoDuel[0][1] > casinoDuel[1][1] ? 1 : 2));
         }
 
-        /// <summary>The end push 3017: a win pays one item 6.</summary>
+        /// <summary>Swaps the hand's card at the deal position for a pool card not in the hand, for the table's gold.</summary>
+        private void MiniGameExchange(int pos)
+        {
+            int gold = Tables.Int(Tables.Row("casino_game1_config", "id", 1), "use_gold_exchange");
+            List<int> rest = new List<int>();
+            for (int i = 0; i < casinoPool.Count; i++) if (!casinoDeal.Contains(i)) rest.Add(i);
+            if (P.Gold < gold || rest.Count == 0) { Reply(3019, Writer.Fail(ErrNotEnough)); return; }
+            P.Gold -= gold;
+            PushProps(1, P.Gold);
+            casinoDeal[pos - 1] = rest[world.Random.Next(rest.Count)];
+            Reply(3019, Writer.Ok().Int(casinoDeal[pos - 1] + 1));
+        }
+
+        /// <summary>
+        /// The end push 3017. A win takes the bonus of casino_game1_bonus with the most points whose hand rules
+        /// all hold, and pays the casino_game1_rewarding row of the level and the rounds won plus that bonus.
+        /// </summary>
         private void MiniGameEnd(bool win)
         {
-            Writer push = new Writer().Bool(win).Int(0).Int(win ? 1 : 0);
+            Dictionary<string, string> bonus = null;
             if (win)
-            {
-                push.Int(6).Int(1);
-                P.Items[6] = P.ItemCount(6) + 1;
-            }
+                foreach (Dictionary<string, string> b in Tables.Rows("casino_game1_bonus"))
+                    if (HandMeets(b) && (bonus == null || Tables.Int(b, "gamepoint") > Tables.Int(bonus, "gamepoint"))) bonus = b;
+            Dictionary<string, string> reward = !win ? null : Tables.Rows("casino_game1_rewarding").Find(x => Tables.Int(x, "game_lv") == casinoLevel
+                && Tables.Int(x, "game_point") == casinoScore + Tables.Int(bonus, "gamepoint"));
+            List<int[]> items = new List<int[]>();
+            for (int i = 1; i <= 3; i++)
+                if (reward != null && Tables.Int(reward, "reward_item" + i + "_id") > 0)
+                    items.Add(new[] { Tables.Int(reward, "reward_item" + i + "_id"), Tables.Int(reward, "reward_item" + i + "_count") });
+            Writer push = new Writer().Bool(win).Int(Tables.Int(bonus, "id")).Int(items.Count);
+            foreach (int[] item in items) push.Int(item[0]).Int(item[1]);
             Reply(3017, push);
-            if (win) PushItems(6);
+            foreach (int[] item in items) Give(item[0], item[1]);
+        }
+
+        /// <summary>
+        /// A bonus row's hand rules, each 1 where it holds: id_pair1/2 one/two pairs of a card id, star_pair1/2 of a
+        /// star, level_pair1/2 of a level, level_straight the five levels in a row.
+        /// </summary>
+        private bool HandMeets(Dictionary<string, string> row)
+        {
+            List<int[]> hand = casinoDeal.ConvertAll(i => casinoPool[i]);
+            string[] kinds = { "id", "level", "star" };
+            for (int k = 0; k < 3; k++)
+            {
+                int pairs = 0;
+                List<int> values = hand.ConvertAll(c => c[k]);
+                foreach (int v in new HashSet<int>(values)) pairs += values.FindAll(x => x == v).Count / 2;
+                if (Tables.Int(row, kinds[k] + "_pair1") == 1 && pairs < 1) return false;
+                if (Tables.Int(row, kinds[k] + "_pair2") == 1 && pairs < 2) return false;
+            }
+            List<int> levels = hand.ConvertAll(c => c[1]);
+            levels.Sort();
+            bool straight = levels.Count == 5 && levels[4] - levels[0] == 4 && new HashSet<int>(levels).Count == 5;
+            return Tables.Int(row, "level_straight") != 1 || straight;
         }
 
         // ---- battles ----
@@ -733,10 +825,12 @@ namespace GameServer
             RankProfile(w, rec.RivalUuid);
         }
 
-        private byte[] HistoryData()
+        /// <summary>The records after the one of the client's last record id (its battle time), all when it names none.</summary>
+        private byte[] HistoryData(string last)
         {
-            Writer w = new Writer().Int(P.History.Count);
-            foreach (PvpRecord rec in P.History) Record(w, rec);
+            int from = P.History.FindIndex(x => x.Time == last) + 1;
+            Writer w = new Writer().Int(P.History.Count - from);
+            for (int i = from; i < P.History.Count; i++) Record(w, P.History[i]);
             return w.ToArray();
         }
 
@@ -791,14 +885,31 @@ namespace GameServer
             Mail m = P.Mails.Find(x => x.Id.ToString() == id);
             if (m == null) { Reply(7004, Writer.Fail(ErrNoMail)); return; }
             P.Mails.Remove(m);
-            List<int> ids = new List<int>();
-            foreach (int[] item in m.Items)
-            {
-                P.Items[item[0]] = P.ItemCount(item[0]) + item[1];
-                ids.Add(item[0]);
-            }
             Reply(7004, Writer.Ok());
-            if (ids.Count > 0) PushItems(ids.ToArray());
+            foreach (int[] item in m.Items) Give(item[0], item[1]);
+        }
+
+        /// <summary>What the player holds of an item: rewarding_items_list types 1 to 5 are the gold, money, supplies, honor, repair points.</summary>
+        private int Have(int id)
+        {
+            int[] props = { P.ItemCount(id), P.Gold, P.Money, P.Supplies, P.Honor, P.Repair };
+            int type = Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type");
+            return type >= 1 && type <= 5 ? props[type] : props[0];
+        }
+
+        /// <summary>Adds n of an item (takes, n below 0) and pushes it: a property (4012) for types 1 to 5, else the item (4013).</summary>
+        private void Give(int id, int n)
+        {
+            switch (Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type"))
+            {
+                case 1: P.Gold += n; PushProps(1, P.Gold); return;
+                case 2: P.Money += n; PushProps(4, P.Money); return;
+                case 3: P.Supplies += n; PushProps(5, P.Supplies); return;
+                case 4: P.Honor += n; PushProps(2, P.Honor); return;
+                case 5: P.Repair += n; PushProps(3, P.Repair); return;
+            }
+            P.Items[id] = P.ItemCount(id) + n;
+            PushItems(id);
         }
 
         // ---- shop and gacha ----
@@ -840,15 +951,17 @@ namespace GameServer
             else PushProps(1, P.Gold);
         }
 
-        /// <summary>Trades the amount of an item for one card.</summary>
-        private void Exchange(int itemId, int amount)
+        /// <summary>A Card_exchange row, amount times: takes its quantity of item_id and gives its card_id.</summary>
+        private void Exchange(int rowId, int amount)
         {
-            if (amount <= 0 || P.ItemCount(itemId) < amount) { Reply(9004, Writer.Fail(ErrNotEnough)); return; }
-            P.Items[itemId] -= amount;
-            Card c = P.AddCard(World.StarterCards[world.Random.Next(World.StarterCards.Length)]);
+            Dictionary<string, string> row = Tables.Row("Card_exchange", "id", rowId);
+            int item = Tables.Int(row, "item_id"), cost = Tables.Int(row, "quantity") * amount;
+            if (row == null || amount <= 0 || Have(item) < cost) { Reply(9004, Writer.Fail(ErrNotEnough)); return; }
+            List<Card> cards = new List<Card>();
+            for (int i = 0; i < amount; i++) cards.Add(P.AddCard(Tables.Int(row, "card_id")));
+            Give(item, -cost);
+            PushCards(1, cards);
             Reply(9004, Writer.Ok());
-            PushCards(1, new List<Card> { c });
-            PushItems(itemId);
         }
 
         private Writer ShopStock(Writer w)
@@ -858,18 +971,17 @@ namespace GameServer
             return w;
         }
 
-        /// <summary>A limited shop item costs 10 money and one of its stock, and gives item id = shop item id.</summary>
+        /// <summary>A shop_item_list_A row: one of its stock, its cost in its param_key item, for quantity of item_id.</summary>
         private void Purchase(int shopType, int shopItem)
         {
-            int stock;
+            Dictionary<string, string> row = Tables.Row("shop_item_list_A", "id", shopItem);
+            int stock, currency = Tables.Int(row, "param_key"), cost = Tables.Int(row, "cost");
             if (!world.ShopStock.TryGetValue(shopItem, out stock) || stock <= 0) { Reply(9206, Writer.Fail(ErrSoldOut)); return; }
-            if (P.Money < 10) { Reply(9206, Writer.Fail(ErrNotEnough)); return; }
-            P.Money -= 10;
+            if (Have(currency) < cost) { Reply(9206, Writer.Fail(ErrNotEnough)); return; }
             world.ShopStock[shopItem] = stock - 1;
-            P.Items[shopItem] = P.ItemCount(shopItem) + 1;
+            Give(currency, -cost);
+            Give(Tables.Int(row, "item_id"), Tables.Int(row, "quantity"));
             Reply(9206, ShopStock(Writer.Ok()));
-            PushItems(shopItem);
-            PushProps(4, P.Money);
         }
     }
 }

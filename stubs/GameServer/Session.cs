@@ -26,7 +26,10 @@ namespace GameServer
         private readonly Dictionary<short, int> pagedNext = new Dictionary<short, int>();
         private readonly List<byte> pvpUpload = new List<byte>();
         private List<Card> casinoHand = new List<Card>();
-        private int casinoGame = 1;
+        private int casinoGame = 1, casinoLevel = 1, casinoScore;
+        /// <summary>The mini game's pool (card id, level, star each), the hand's pool positions, the CPU's and the duel's cards.</summary>
+        private List<int[]> casinoPool = new List<int[]>(), casinoCpu = new List<int[]>(), casinoDuel = new List<int[]>();
+        private List<int> casinoDeal = new List<int>();
         private int battleMission, battleType;
         private string battleGuest = string.Empty;
         private readonly List<int[]> battleSelf = new List<int[]>();
@@ -97,7 +100,7 @@ namespace GameServer
                 case 3011: MiniGameStart(r); return;
                 case 3013: MiniGameFinish(r); return;
                 case 3015: MiniGameFinal(r.Int()); return;
-                case 3018: Reply(3019, Writer.Ok().Int(r.Int())); return;
+                case 3018: MiniGameExchange(r.Int()); return;
                 case 4001: Upgrade(r); return;
                 case 4003: Refit(r.Str(), r.Str()); return;
                 case 4005: Evolution(r); return;
@@ -119,7 +122,11 @@ namespace GameServer
                 case 6103: Chunk(6104, r.Int(), RivalData); return;
                 case 6105: PvpSetTeam(r); return;
                 case 6107: PvpRefill(); return;
-                case 6111: Chunk(6112, r.Int(), HistoryData); return;
+                case 6111:
+                    int page = r.Int();
+                    string last = r.More ? r.Str() : string.Empty;
+                    Chunk(6112, page, () => HistoryData(last));
+                    return;
                 case 6115:
                     int seq = r.Int();
                     string id = r.More ? r.Str() : string.Empty;

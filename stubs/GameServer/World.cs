@@ -78,9 +78,15 @@ namespace GameServer
 
         public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
         public readonly Random Random = new Random();
-        /// <summary>Limited shop item id to the stock left.</summary>
-        public readonly Dictionary<int, int> ShopStock = new Dictionary<int, int> { { 1, 5 }, { 2, 5 }, { 3, 5 } };
+        /// <summary>Limited shop item id (shop_item_list_A) to the stock left, from its stock_limit.</summary>
+        public readonly Dictionary<int, int> ShopStock = new Dictionary<int, int>();
         private int nextId;
+
+        public World()
+        {
+            foreach (Dictionary<string, string> row in Tables.Rows("shop_item_list_A"))
+                ShopStock[Tables.Int(row, "id")] = Tables.Int(row, "stock_limit");
+        }
 
         public Account Find(Func<Account, bool> match)
         {
@@ -108,7 +114,10 @@ namespace GameServer
                 p.Defense.Add(c.Uid);
             }
             p.Leader = p.Cards[0].Uid;
-            p.Mails.Add(new Mail { Id = id * 100 + 1, Title = "Welcome", Content = "Welcome aboard.", Date = Now(), Items = { new[] { 6, 1 } } });
+            // A welcome mail for each item of the game (rewarding_items_list), the gacha coupons among them.
+            foreach (Dictionary<string, string> item in Tables.Rows("rewarding_items_list"))
+                p.Mails.Add(new Mail { Id = id * 100 + p.Mails.Count + 1, Title = "Welcome " + (p.Mails.Count + 1), Content = "A gift to start with.",
+                    Date = Now(), Items = { new[] { Tables.Int(item, "id"), 1 } } });
             a.Player = p;
             Accounts[a.Uuid] = a;
             return a;
