@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using static Drive;
 
@@ -75,23 +76,30 @@ public class CardFlowTests : IDisposable
     }
 
     [Fact]
-    public void Upgrade_MaterialGoesAndTheTargetGainsTheServersExp()
+    public void Upgrade_TheServerGivesTheExpAndTakesTheMoneyThePageCounted()
     {
+        // two materials above level 1, out of the teams (a uid of its own, which no PVP team of an earlier test
+        // holds): one of the target's army type (card 1), one not (card 2)
+        GameServer.Card main = player.Cards[0], same = player.AddCard(1), other = player.Cards[1];
+        player.Teams[0].RemoveAll(m => m.Key == other.Uid);
+        player.Defense.Remove(other.Uid);
+        other.Uid += "-spare";
+        same.Exp = other.Exp = 1000;
+        player.Money = 10000;
         ToMainMenu();
-        string target = player.Cards[0].Uid, material = player.Cards[3].Uid;
-        int money = player.Money;
         OpenCardPage("EnhanceBtn");
-        PressCard(target);
+        PressCard(main.Uid);
         Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn");
-        PressCard(material);
+        PressCard(same.Uid);
+        PressCard(other.Uid);
+        int exp = int.Parse(GameObject.Find("UI_MyCard/Upgrade(Clone)/UpgradeWindow/EvoGroup/EvoTxt").GetComponent<Text>().text.Split('/')[0]);
+        int money = int.Parse(GameObject.Find("UI_MyCard/Upgrade(Clone)/UpgradeWindow/MoneyLabelTxt/ValueTxt").GetComponent<Text>().text);
         Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn");
         Program.Input("UI_MyCard/Upgrade(Clone)/upgrade/alertGroup/bgAlert/btnYES");
-        Until(() => !CardManager.shareManager.containsCardByID(material));
+        Until(() => !CardManager.shareManager.containsCardByID(same.Uid) && !CardManager.shareManager.containsCardByID(other.Uid));
 
-        Assert.Null(player.FindCard(material));
-        Assert.Equal(100, player.FindCard(target).Exp);
-        Assert.Equal(100, Profile.sharedProfile.PlayerInfoData.getCardByID(target).Exp);
-        Assert.Equal(money - 100, player.Money);
+        Assert.Equal(new[] { exp, 10000 - money }, new[] { main.Exp, player.Money });
+        Assert.Equal(exp, Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).Exp);
         Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money);
     }
 

@@ -21,6 +21,9 @@ public class SocialFlowTests : IDisposable
     // The run's pages keep their event subscriptions: they go after the test, with the scene.
     public void Dispose()
     {
+        // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
+        Application.LoadLevel("Empty");
+        Program.Run(1);
         Host.Reset();
         CardManager.shareManager.CardList = new List<CardEntity>();
         dropEvents();
@@ -41,6 +44,7 @@ public class SocialFlowTests : IDisposable
     {
         Fresh();
         MailManager.shareMgr.cleanMailList();
+        FriendManager.shareFriendManager.clearData();
         GameServer.Server server = Program.Start(0);
         player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
         setup(player);
@@ -66,6 +70,23 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
+    public void Exchange_ARowTakesItsItemsAndGivesItsCard()
+    {
+        // Card_exchange row 1's items (its quantity of item_id)
+        var row = GameServer.Tables.Row("Card_exchange", "id", 1);
+        Login(p => p.Items[GameServer.Tables.Int(row, "item_id")] = GameServer.Tables.Int(row, "quantity"));
+        int cards = player.Cards.Count;
+        Click("UI_MainMenu/MenuBottomBar/menuItem/btnBuyCard");
+        Click("UI_Conscription/Containner/ViewPager/Tabs/Tg_Exchange");
+        Press("UI_Conscription/Containner/ViewPager/InnerContent/ExchangePage/UI_GridView", 0);
+        Until(() => player.Cards.Count == cards + 1 && Profile.sharedProfile.PlayerInfoData.getItemCount(GameServer.Tables.Int(row, "item_id")) == 0);
+
+        Assert.Equal(GameServer.Tables.Int(row, "card_id"), player.Cards.Last().CardId);
+        Assert.Equal(0, player.ItemCount(GameServer.Tables.Int(row, "item_id")));
+        Until(() => CardManager.shareManager.containsCardByID(player.Cards.Last().Uid));
+    }
+
+    [Fact]
     public void Shop_AGoldPurchaseIsAnsweredUnpaidAndGivesNothing()
     {
         Login(p => { });
@@ -81,16 +102,61 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
-    public void Mail_ReadingAMailGivesItsItems()
+    public void Shop_ALimitedRowSellsItsStockForItsCostThenIsSoldOut()
+    {
+        // shop_item_list_A row 1: 10 repair points for 5 gold (its param_key item), a stock of 3; gold for two
+        Login(p => p.Gold = 12);
+        int repair = player.Repair;
+        Click("UI_MainMenu/MenuBottomBar/menuItem/btnShop");
+        PurchaseItem row = ShopManager.shareShopManager.getLimitShopList()[0];
+        Action buy = () =>
+        {
+            Click("UI_Shop/Bg/Content/Pages/UI_GridView/Containner/UI_ShopItem(Clone)/InnerNode/Content/Purchase");
+            Click("UI_Shop/alertConfirm/alertGroup/bgAlert/btnYES");
+        };
+        buy();
+        buy();
+        Until(() => row.StockLimit == 1 && Profile.sharedProfile.PlayerInfoData.Repair == repair + 20);
+        Assert.Equal(new[] { 2, repair + 20 }, new[] { player.Gold, player.Repair });
+        buy();
+        Until(() => Shown("UI_Shop/ServerError1301"));
+        // gold for the last one (as from the gold shop, whose billing stand-in answers unpaid)
+        player.Gold = 5;
+        buy();
+        Until(() => row.StockLimit == 0 && player.Gold == 0);
+        buy();
+        Until(() => Shown("UI_Shop/ServerError1302"));
+        Assert.Equal(repair + 30, player.Repair);
+    }
+
+    [Fact]
+    public void Mail_ThreeMailsReadAcrossTwoPagesGiveTheirItemsAndTheCouponDraws()
     {
         Login(p => { });
-        int coupons = player.ItemCount(6);
+        int gold = player.Gold, money = player.Money, cards = player.Cards.Count, mails = player.Mails.Count;
         Click("UI_MainMenu/SettingUI/btnMail");
-        Click("UI_Mail/Bg/Content/DetailView/UI_GridView/Containner/UI_MailItem(Clone)/InnerRect/BtnRead");
-        Assert.Equal("Welcome", GameObject.Find("UI_Mail/Bg/Content/DetailView/Title").GetComponent<Text>().text);
-        Program.Input("UI_Mail/Bg/Content/DetailView/BtnGet");
-        Until(() => player.Mails.Count == 0 && Profile.sharedProfile.PlayerInfoData.getItemCount(6) == coupons + 1);
-        Assert.Empty(MailManager.shareMgr.getMailList());
+        // the mailbox, more than a page (7002 chunk), all in the list
+        Until(() => MailManager.shareMgr.getMailList().Count == mails);
+        // the first mail twice (gold, then money), then, the list swiped to its end, the last (the gold gacha coupon, item 8)
+        GridView list = GameObject.Find("UI_Mail/Bg/Content/DetailView/UI_GridView").GetComponent<GridView>();
+        for (int i = 0; i < 3; i++)
+        {
+            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(0, i < 2 ? 0 : 10000) };
+            list.OnBeginDrag(swipe); list.OnDrag(swipe); list.OnEndDrag(swipe);
+            Click("UI_Mail/Bg/Content/DetailView/UI_GridView/Containner/UI_MailItem(Clone)/InnerRect/BtnRead");
+            Click("UI_Mail/Bg/Content/DetailView/BtnGet");
+        }
+        Until(() => MailManager.shareMgr.getMailList().Count == mails - 3 && Profile.sharedProfile.PlayerInfoData.getItemCount(8) == 1);
+        Assert.Equal(new[] { gold + 1, money + 1, 1, mails - 3 }, new[] { player.Gold, player.Money, player.ItemCount(8), player.Mails.Count });
+        Assert.Equal(player.Gold, Profile.sharedProfile.PlayerInfoData.Gold);
+
+        // the coupon's draw (the gold tier, shown first)
+        Click("UI_Mail/Bg/Content/Button");
+        Click("UI_MainMenu/MenuBottomBar/menuItem/btnBuyCard");
+        Click("UI_Conscription/Containner/ViewPager/InnerContent/SelectGacha/btnGroup/btnCoupon");
+        Click("UI_Conscription/Containner/confirmPurchase/alertGroup/bgAlert/btnYES");
+        Until(() => UnityEngine.Object.FindObjectOfType<UI_GachaGUIv2>() != null);
+        Assert.Equal(new[] { cards + 1, 0 }, new[] { player.Cards.Count, player.ItemCount(8) });
     }
 
     [Fact]
@@ -108,12 +174,16 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
-    public void Friends_SearchAndRequest()
+    public void Friends_TabsListTheirTypeAndASearchedPlayerIsAsked()
     {
         GameServer.World world = Login(p => { });
         GameServer.Player bob = world.Create("bob", "pw", "bob").Player;
         Click("UI_MainMenu/SettingUI/btnFd");
+        // each tab's list comes as its own type: the suggestions once, whatever the tabs opened before
+        Click("UI_Friend/Bg/Content/Tabs/tab2/Toggle");
         Click("UI_Friend/Bg/Content/Tabs/tab3/Toggle");
+        Until(() => FriendManager.shareFriendManager.getSuggestFriendList().Count > 0);
+        Assert.Equal(new[] { bob.Uuid }, FriendManager.shareFriendManager.getSuggestFriendList().Select(f => f.uuid));
         Program.Input("UI_Friend/InputFriendNode/InputField=" + bob.Uuid);
         Program.Input("UI_Friend/InputFriendNode/btnSubmit");
         Until(() => FriendManager.shareFriendManager.getSearchFriendList().Any(f => f.uuid == bob.Uuid));
@@ -141,13 +211,16 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
-    public void Casino_APlayOfGameOneIsDealtPlayedAndEnded()
+    public void Casino_APlayIsDealtAtTheCardsLevelsAndADrawGoesToTheFinalDuel()
     {
+        // ten cards of one id and level (exp 100): the CPU's cards take levels of the pool, so every round is even
         Login(p =>
         {
             p.StoryClear = 1;
             while (p.Cards.Count < 10) p.AddCard(1);
+            foreach (GameServer.Card c in p.Cards) { c.CardId = 1; c.Exp = 100; }
         });
+        int gold = player.Gold, coupons = player.ItemCount(6);
         Click("UI_MainMenu/ScrollView/2");
         Click("UI_CasinoMainPage/GameSelection/btnGame01");
         Click("UI_CasinoMainPage/StartGame/Game01(Clone)/StartPage/btnStart");
@@ -169,25 +242,50 @@ public class SocialFlowTests : IDisposable
         Click("UI_MyCard/SelectCard(Clone)/CasinoSelectCardConfirm/alertGroup/bgAlert/btnYES");
         Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "UI_CasinoMiniGameOne");
         Assert.Equal(2, player.Casino[1]);
-        // Five rounds, a card tapped twice (raised, then played, a second apart) when the round waits for it. The server deals
-        // the hand levels 1..5 and the CPU 1..5: the cards of level 2..5 win rounds 1..4, the level 1 loses the 5th.
+        int level = CardManager.shareManager.getCardByID(player.Cards[0].Uid).Level;
+        Assert.All(CasinoDataManager.getInstance().GetPlayerCardData().Concat(CasinoDataManager.getInstance().GetCpuCardData()), c => Assert.Equal(level, c.lv));
+        // Five rounds, a card tapped twice (raised, then played, a second apart) when the round waits for it; in the
+        // first, the raised card is first exchanged for a pool card (3018/3019) for the table's gold.
         CasinoMiniGame01Module game = CasinoMiniGame01Module.getInstance();
         CasinoMiniGame01Display table = UnityEngine.Object.FindObjectOfType<CasinoMiniGame01Display>();
-        int coupons = player.ItemCount(6);
         foreach (int round in new[] { 1, 2, 3, 4, 5 })
         {
             Until(() => game.gameProcedure == CasinoMiniGame01Module.GameProcedure.ROUND_START && game.roundCount == round);
             CasinoGame01CardObj card = table.GetPlayerCardOnTable()[round % 5];
             var tap = new UnityEngine.EventSystems.PointerEventData(null) { pointerEnter = card.gameObject };
-            for (int t = 0; t < 2; t++) { card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30); }
+            card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30);
+            if (round == 1)
+            {
+                Click("UI_CasinoMiniGameOne/CardSlot/btnExchange");
+                Click("UI_CasinoMiniGameOne/CasinoExchange/alertGroup/bgAlert/btnYES");
+                Until(() => CasinoDataManager.getInstance().GetCardPool().Contains(card.cardData) && Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+                Assert.Equal(gold - 10, player.Gold);
+                card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30);
+            }
+            card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30);
         }
-        // 3013 (the played order) -> 3014 no draw -> the end push 3017: won, one coupon
-        Until(() => game.GetRewardItem() != null);
-        Assert.Equal(new[] { 4, 1 }, new[] { game.playerScore, game.cpuScore });
-        Assert.Equal(CasinoMiniGame01Module.GameProcedure.SHOW_RESULT, game.gameProcedure);
-        Assert.Equal(6, game.GetRewardItem().Single().ID);
-        Assert.Equal(coupons + 1, player.ItemCount(6));
-        Until(() => Profile.sharedProfile.PlayerInfoData.getItemCount(6) == coupons + 1);
+        // 3013 (the played order) -> 3014 a draw: the final duel's two cards, the level's duel card
+        Until(() => game.gameProcedure == CasinoMiniGame01Module.GameProcedure.DRAW_RESULT);
+        Assert.Equal(new[] { 0, 0 }, new[] { game.playerScore, game.cpuScore });
+        Assert.All(game.GetDrawCard(), c => Assert.Equal(CasinoStaticDataManager.getInctance().GetConfig_GameOne().lv1_dual_cardid, c.cardID));
+    }
+
+    [Fact]
+    public void PVP_HistoryComesFromTheClientsLastRecordOn()
+    {
+        // two battles fought before
+        Login(p =>
+        {
+            p.StoryClear = 1;
+            for (int i = 1; i <= 2; i++) p.History.Add(new GameServer.PvpRecord { Id = i + "", Time = i + "000", RivalUuid = "NPC1", Win = true });
+        });
+        // the notice counts the records the 6112 reply brings: both, then on a second visit (from the newest known) none
+        Func<Text> notice = () => UnityEngine.Object.FindObjectOfType<PVPGUIMobile>()?.transform.Find("Content/Buttons/Btn_viewPVPRecord/Notice/Text")?.GetComponent<Text>();
+        Click("UI_MainMenu/ScrollView/3");
+        Until(() => notice()?.text == "2");
+        Click("UI_PVP/TopBar/btnBack");
+        Click("UI_MainMenu/ScrollView/3");
+        Until(() => notice()?.text == "0");
     }
 
     [Fact]
