@@ -48,7 +48,7 @@ public class CardFlowTests : IDisposable
     }
 
     // Opens a page of the main menu's card panel.
-    static void OpenCardPage(string button)
+    internal static void OpenCardPage(string button)
     {
         Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnMyCard");
         Program.Input("UI_MainMenu/MyCardPanel/Cyclist/" + button);
@@ -56,7 +56,7 @@ public class CardFlowTests : IDisposable
         Program.Run(10);
     }
 
-    static void PressCard(string uid)
+    internal static void PressCard(string uid)
     {
         Press(MyCardGUIModule.getInstance.gridView, Enumerable.Range(0, 50).First(i => ((CardEntity)MyCardGUIModule.getInstance.getItem(i)).Id == uid));
     }
@@ -158,6 +158,7 @@ public class CardFlowTests : IDisposable
 
         Assert.Contains(new KeyValuePair<string, int>(card, 3), player.Teams[0]);
         Assert.Equal(player.Cards[0].Uid, player.Leader);
+        Until(() => UnityEngine.Object.FindObjectOfType<MainMenuModule>() != null);
     }
 
     [Fact]
