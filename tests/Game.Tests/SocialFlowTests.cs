@@ -138,11 +138,9 @@ public class SocialFlowTests : IDisposable
         // the mailbox, more than a page (7002 chunk), all in the list
         Until(() => MailManager.shareMgr.getMailList().Count == mails);
         // the first mail twice (gold, then money), then, the list swiped to its end, the last (the gold gacha coupon, item 8)
-        GridView list = GameObject.Find("UI_Mail/Bg/Content/DetailView/UI_GridView").GetComponent<GridView>();
         for (int i = 0; i < 3; i++)
         {
-            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(0, i < 2 ? 0 : 10000) };
-            list.OnBeginDrag(swipe); list.OnDrag(swipe); list.OnEndDrag(swipe);
+            if (i == 2) Program.Input("UI_Mail/Bg/Content/DetailView/UI_GridView>0,10000");
             Click("UI_Mail/Bg/Content/DetailView/UI_GridView/Containner/UI_MailItem(Clone)/InnerRect/BtnRead");
             Click("UI_Mail/Bg/Content/DetailView/BtnGet");
         }
