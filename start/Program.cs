@@ -1,5 +1,5 @@
 // The host's part of the client, what Unity's player and the boot scene do: it starts the stand-in
-// game server on 127.0.0.1, makes the boot scene's objects, names the page script of each scene and
+// game server on 127.0.0.1 (or uses one already running on the port), keeps PlayerPrefs in a file, makes the boot scene's objects, names the page script of each scene and
 // login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming an object
 // by its path taps it, "path=text" sets an input field's text, "path>dx,dy" drags it, "pause"/"resume"
 // send the app to the background and back, an empty line lets frames run.
@@ -7,6 +7,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -26,14 +27,21 @@ public static class Program
             if (line.Length > 0) Input(line);
             Run(30);
         }
-        server.Stop();
+        server?.Stop();
         return 0;
     }
 
-    /// <summary>The game server stand-in on that port (0: a free one), and the boot scene set to reach it.</summary>
+    /// <summary>PlayerPrefs are kept here, beside the start, between runs.</summary>
+    public static readonly string PrefsFile = Path.Combine(AppContext.BaseDirectory, "PlayerPrefs.json");
+
+    /// <summary>The game server stand-in on that port (0: a free one; null when one is already running there, which the
+    /// run then uses), the kept PlayerPrefs, and the boot scene set to reach the server.</summary>
     public static GameServer.Server Start(int port)
     {
-        GameServer.Server server = GameServer.Server.Start(port);
+        GameServer.Server server = null;
+        try { server = GameServer.Server.Start(port); }
+        catch (SocketException) { Debug.Log("a game server is on port " + port + ": this run uses it"); }
+        Host.PrefsFile = PrefsFile;
 
         Host.Scenes["UI_Loginv2"] = typeof(LoginModule);
         Host.Scenes["UI_Preloading"] = typeof(LoadingGUIMobile);
@@ -84,6 +92,7 @@ public static class Program
         Host.Scenes["UI_Award"] = typeof(AwardController);
         Host.Prefabs["UI_SelectServer"] = typeof(GameServerController);
         Host.Prefabs["UI_PlayNow"] = typeof(PlayNowPageMobile);
+        Host.Prefabs["UI_SwitchLogin"] = typeof(PlayNowPageMobile_Reinstall);
         Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);
         Host.Prefabs["UI_Login"] = typeof(LoginGUIMobile);
         Host.Prefabs["UI_SelectCharacter"] = typeof(SelectCharacterGUIMobile);
@@ -108,7 +117,7 @@ public static class Program
         WebComm web = bundles.AddComponent<WebComm>();
         web.versionUrl = web.bundleBase = new Uri(Path.Combine(AppContext.BaseDirectory, "data") + "/").AbsoluteUri;
         web.gameServer = "127.0.0.1";
-        web.gamePort = server.Port;
+        web.gamePort = server == null ? port : server.Port;
         bundles.AddComponent<BundleManager>();
         bundles.AddComponent<BundleManagerOnLine>();
 

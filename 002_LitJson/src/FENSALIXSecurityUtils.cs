@@ -38,7 +38,7 @@ public class FENSALIXSecurityUtils
         byte[] EncryptedText = System.Convert.FromBase64String(encryptedText);
         byte[] Password = new Rfc2898DeriveBytes(FensalixSecurityDef.PasswordHash, System.Text.Encoding.ASCII.GetBytes(FensalixSecurityDef.SaltKey)).GetBytes(32);
 
-        var RijndaelKey = new RijndaelManaged { Mode = CipherMode.CBC, Padding = PaddingMode.PKCS7 };
+        var RijndaelKey = new RijndaelManaged { Mode = CipherMode.CBC, Padding = PaddingMode.Zeros };
         var Decryptor = RijndaelKey.CreateDecryptor(Password, System.Text.Encoding.ASCII.GetBytes(FensalixSecurityDef.VIKey));
 
         var mStream = new MemoryStream(EncryptedText);

@@ -1,8 +1,10 @@
 // Stand-in for the Unity engine: Debug (to standard output), Application (scene loads through the
-// Host.Scenes table, log callbacks), PlayerPrefs (kept for the run), Screen, Input, SystemInfo,
+// Host.Scenes table, log callbacks), PlayerPrefs (kept in the host's file), Screen, Input, SystemInfo,
 // SceneManagement.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
 
 namespace UnityEngine
 {
@@ -48,18 +50,27 @@ namespace UnityEngine
         public static void LoadLevelAdditive(string name) { pendingLoads.Add(new KeyValuePair<string, bool>(name, true)); }
     }
 
-    /// <summary>Kept in memory for the run.</summary>
+    /// <summary>Kept in memory, and in the host's file (Host.PrefsFile) when it names one, as Unity keeps them on disk
+    /// between runs: read when the file is named, written at each change.</summary>
     public static class PlayerPrefs
     {
         static readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        public static void SetInt(string key, int value) { values[key] = value; }
-        public static void SetString(string key, string value) { values[key] = value; }
+        internal static string file;
+        public static void SetInt(string key, int value) { values[key] = value; Save(); }
+        public static void SetString(string key, string value) { values[key] = value; Save(); }
         public static int GetInt(string key, int defaultValue = 0) { object v; return values.TryGetValue(key, out v) && v is int ? (int)v : defaultValue; }
         public static string GetString(string key, string defaultValue = "") { object v; return values.TryGetValue(key, out v) && v is string ? (string)v : defaultValue; }
         public static bool HasKey(string key) { return values.ContainsKey(key); }
-        public static void DeleteKey(string key) { values.Remove(key); }
-        internal static void DeleteAll() { values.Clear(); }
-        public static void Save() { }
+        public static void DeleteKey(string key) { values.Remove(key); Save(); }
+        public static void Save() { if (file != null) File.WriteAllText(file, JsonSerializer.Serialize(values)); }
+        internal static void Load(string path)
+        {
+            file = path;
+            values.Clear();
+            if (path == null || !File.Exists(path)) return;
+            foreach (var p in JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(path)))
+                values[p.Key] = p.Value.ValueKind == JsonValueKind.Number ? (object)p.Value.GetInt32() : p.Value.GetString();
+        }
     }
 
     public static class Screen

@@ -18,6 +18,8 @@ namespace UnityEngine
         /// scene (objects the scripts find by name: the main menu's side menu SettingUI and its buttons); likewise
         /// "prefab/path" (the prefab's name, the last part of its Resources path) for a blank prefab's parts.</summary>
         public static readonly Dictionary<string, Type> Parts = new Dictionary<string, Type>();
+        /// <summary>The file PlayerPrefs are kept in (null: for the run only); setting it reads them from there.</summary>
+        public static string PrefsFile { get { return PlayerPrefs.file; } set { PlayerPrefs.Load(value); } }
         /// <summary>Set by Application.Quit.</summary>
         public static bool QuitRequested;
 
@@ -75,7 +77,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Clears all objects, the clock and PlayerPrefs (for tests).</summary>
+        /// <summary>Clears all objects, the clock and PlayerPrefs (for tests; their file is left as it is).</summary>
         public static void Reset()
         {
             foreach (var go in Objects.ToArray()) go.Kill();
@@ -88,7 +90,7 @@ namespace UnityEngine
             Resources.cache.Clear();
             QuitRequested = false;
             Time.Reset();
-            PlayerPrefs.DeleteAll();
+            PlayerPrefs.Load(null);
         }
 
         // The script's method of that name with the fewest parameters (any visibility, nearest in the class chain).

@@ -22,10 +22,11 @@ internal static class Drive
         Assert.True(done());
     }
 
-    // A first run on this device: nothing kept, no session key.
+    // A first run on this device: nothing kept (no PlayerPrefs file), no session key.
     internal static void Fresh()
     {
         Host.Reset();
+        File.Delete(Program.PrefsFile);
         CardManager.shareManager.CardList = new List<CardEntity>();
         Profile.sharedProfile.deleteAllProfile();
         Profile.sharedProfile.PlayerInfoData = null;
@@ -202,6 +203,55 @@ public class StartTests
             Program.Run(1);
             Host.Reset();
             CardManager.shareManager.CardList = new List<CardEntity>();
+            dropEvents();
+        }
+    }
+    // Two runs of the start on one device against one game server stand-in, already running: the first registers a
+    // player; the second reads the kept PlayerPrefs, so the login page is the returning one's (and the kept password is
+    // read back), where a second player registers and asks the first, found by id, to be friends.
+    [Fact]
+    public void Start_SecondRunUsesTheRunningServerAndTheKeptProfile()
+    {
+        Fresh();
+        Action dropEvents = KeepEvents();
+        GameServer.Server server = GameServer.Server.Start(0);
+        void Register(string page, string mail)
+        {
+            Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
+            Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+            Click("UI_Loginv2/" + page + "(Clone)/content/RegisterBtn");
+            Program.Input("UI_Loginv2/UI_Register(Clone)/content/Email/tf=" + mail);
+            Program.Input("UI_Loginv2/UI_Register(Clone)/content/PW/tf=secret");
+            Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
+            Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
+            Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
+            PickCharacter();
+            WaitMainMenu();
+        }
+        try
+        {
+            Assert.Null(Program.Start(server.Port));
+            Register("UI_PlayNow", "p1@example.org");
+            GameServer.Player first = server.World.Accounts.Values.Single().Player;
+
+            // The run ends; the next one is a new process: the client's profile is read from PlayerPrefs again.
+            Host.Reset();
+            typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            XORSecurity.privateKey = -1;
+            Assert.Null(Program.Start(server.Port));
+            Register("UI_SwitchLogin", "p2@example.org");
+            GameServer.Player second = server.World.Accounts.Values.Single(a => a.Player != first).Player;
+            Click("UI_MainMenu/SettingUI/btnFd");
+            Click("UI_Friend/Bg/Content/Tabs/tab3/Toggle");
+            Program.Input("UI_Friend/InputFriendNode/InputField=" + first.Uuid);
+            Click("UI_Friend/InputFriendNode/btnSubmit");
+            Click("UI_Friend/Bg/Content/UI_GridView/Containner/FriendListCell(Clone)/RightPanelBg/BtnRequest");
+            Click("UI_Friend/AddRequest/alertGroup/bgAlert/btnYES");
+            Until(() => first.Requests.Contains(second.Uuid));
+        }
+        finally
+        {
+            Host.Reset();
             dropEvents();
         }
     }
