@@ -45,6 +45,8 @@ public class SocialFlowTests : IDisposable
         Fresh();
         MailManager.shareMgr.cleanMailList();
         FriendManager.shareFriendManager.clearData();
+        // no friend page of an earlier test left behind as a delegate
+        ((System.Collections.IList)typeof(FriendManager).GetField("delegates", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(FriendManager.shareFriendManager)).Clear();
         GameServer.Server server = Program.Start(0);
         player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
         setup(player);
