@@ -60,14 +60,18 @@ public static class Program
         Host.Scenes["UI_CasinoMiniGameOne"] = typeof(CasinoMiniGame01Display);
         for (int i = 0; i < 3; i++)
             Host.Parts["UI_CasinoMiniGameOne/Result/FinalReward/Title/item" + i] = null;
+        Host.Parts["UI_CasinoMiniGameOne/Result/DrawDeal"] = null;
         Host.Prefabs["SelectCard"] = typeof(CasinoSelectCard);
         for (int i = 0; i < 5; i++)
             Host.Parts["UI_PVPTeamEdit/TeamsGroup/Item" + i] = typeof(PVPTeamBase);
         Host.Parts["UI_MainMenu/SettingUI"] = typeof(SettingUI);
         foreach (string part in new[] { "btnMenu/noticeBg/noticeCount", "btnPurchase", "btnMail", "btnFd", "btnSetting" })
             Host.Parts["UI_MainMenu/SettingUI/" + part] = null;
+        Host.Parts["UI_Shop/Bg/Content/Tabs"] = typeof(ToggleGroup);
+        Host.Parts["UI_Friend/Bg/Content/Tabs"] = typeof(ToggleGroup);
         for (int i = 0; i < 3; i++)
         {
+            Host.Parts["UI_Friend/Bg/Content/Tabs/tab" + (i + 1) + "/Toggle"] = typeof(Toggle);
             Host.Parts["UI_Shop/Bg/Content/Tabs/tab" + i] = typeof(Toggle);
             Host.Parts["UI_Shop/Bg/TopBar/Elements/icons/icon" + i] = typeof(WarIcon);
         }
@@ -85,6 +89,7 @@ public static class Program
         Host.Scenes["UI_Story"] = typeof(StoryModule);
         Host.Scenes["UI_BattlePrepare"] = typeof(BattlePrepareGUIv2);
         Host.Scenes["UI_StoryCutScene"] = typeof(UI_StoryCutScene);
+        Host.Parts["UI_StoryCutScene/Dialog/Text"] = typeof(AutoFillText);
         Host.Scenes["Battle"] = typeof(BattleModule);
         Host.SceneScripts["Battle"] = new[] { typeof(FightStarter) };
         for (int i = 1; i <= 5; i++)
@@ -159,7 +164,7 @@ public static class Program
         int eq = line.IndexOf('='), drag = eq < 0 ? line.LastIndexOf('>') : -1;
         string path = eq >= 0 ? line.Substring(0, eq) : drag >= 0 ? line.Substring(0, drag) : line;
         GameObject go = Find(path);
-        var data = new PointerEventData(EventSystem.current);
+        var data = new PointerEventData(EventSystem.current) { pointerEnter = go, pointerPress = go };
         if (go == null)
             Debug.Log("no object " + path);
         else if (eq >= 0)

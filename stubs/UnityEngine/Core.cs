@@ -104,7 +104,7 @@ namespace UnityEngine
 
         static GameObject CloneTree(GameObject src, Dictionary<Object, Object> map)
         {
-            var dst = new GameObject(src.name); dst.blank = src.blank;
+            var dst = new GameObject(src.name); dst.blank = src.blank; dst.plain = src.plain;
             dst.activeSelfValue = src.activeSelf;
             dst.tag = src.tag; dst.layer = src.layer;
             map[src] = dst; map[src.transform] = dst.transform;
@@ -169,7 +169,7 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         [NonSerialized] internal readonly List<Component> components = new List<Component>();
-        [NonSerialized] internal bool activeSelfValue = true, keepOnLoad, asset, blank;
+        [NonSerialized] internal bool activeSelfValue = true, keepOnLoad, asset, blank, plain;
         internal bool InBlank { get { for (var t = trans; t != null; t = t.parent) if (t.gameObject.blank) return true; return false; } }
         readonly Transform trans;
         public string tag = "Untagged";
@@ -231,7 +231,8 @@ namespace UnityEngine
         public Component GetComponent(Type type)
         {
             foreach (var c in components) if (c.alive && type.IsInstanceOfType(c)) return c;
-            if (Host.building == 0 && InBlank && typeof(Component).IsAssignableFrom(type) && !type.IsAbstract) return AddComponent(type);
+            if (Host.building == 0 && InBlank && typeof(Component).IsAssignableFrom(type) && !type.IsAbstract
+                && !(plain && typeof(MonoBehaviour).IsAssignableFrom(type) && type.Assembly != typeof(GameObject).Assembly)) return AddComponent(type);
             return null;
         }
         public T[] GetComponents<T>() { return Array.ConvertAll(GetComponents(typeof(T)), c => (T)(object)c); }

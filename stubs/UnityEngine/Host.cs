@@ -16,7 +16,9 @@ namespace UnityEngine
         public static readonly Dictionary<string, Type> Prefabs = new Dictionary<string, Type>();
         /// <summary>"scene/path" -> script type (null: none) of an object a scene holds under its root, made with the
         /// scene (objects the scripts find by name: the main menu's side menu SettingUI and its buttons); likewise
-        /// "prefab/path" (the prefab's name, the last part of its Resources path) for a blank prefab's parts.</summary>
+        /// "prefab/path" (the prefab's name, the last part of its Resources path) for a blank prefab's parts. A script's
+        /// unset serialized fields get blank objects (its children); a toggle under a ToggleGroup part is in its group;
+        /// an object named with null holds no script: a lookup of one there answers none.</summary>
         public static readonly Dictionary<string, Type> Parts = new Dictionary<string, Type>();
         /// <summary>The file PlayerPrefs are kept in (null: for the run only); setting it reads them from there.</summary>
         public static string PrefsFile { get { return PlayerPrefs.file; } set { PlayerPrefs.Load(value); } }
@@ -155,8 +157,12 @@ namespace UnityEngine
                     if (part.Key.StartsWith(name + "/"))
                     {
                         var t = root.transform.Find(part.Key.Substring(name.Length + 1), true);
-                        if (part.Value != null) t.gameObject.AddComponent(part.Value);
+                        if (part.Value != null) FillSerializedFields(t.gameObject.AddComponent(part.Value), t);
+                        else t.gameObject.plain = true;
                     }
+                // A toggle in a ToggleGroup part is in that group, as the scene's m_Group names it.
+                foreach (var toggle in root.GetComponentsInChildren<UI.Toggle>(true))
+                    if (toggle.transform.parent != null) toggle.group = toggle.transform.parent.gameObject.GetComponentInParent<UI.ToggleGroup>();
                 if (asset) root.MakeAsset();
                 return root;
             }
