@@ -251,6 +251,8 @@ public class StartTests
         }
         finally
         {
+            Application.LoadLevel("Empty");
+            Program.Run(1);
             Host.Reset();
             dropEvents();
         }
