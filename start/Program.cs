@@ -75,6 +75,8 @@ public static class Program
         for (int i = 1; i <= 5; i++)
             Host.Parts["UI_BattlePrepare/Content/PrepareGroup/Item" + i] = typeof(PrepareItem);
         Host.Scenes["UI_Award"] = typeof(AwardController);
+        Host.Scenes["UI_Treasure"] = typeof(TreasureGUIMobile);
+        Host.Scenes["UI_TreasureMap"] = typeof(TreasureSelectStageGUIMobile);
         Host.Prefabs["UI_SelectServer"] = typeof(GameServerController);
         Host.Prefabs["UI_PlayNow"] = typeof(PlayNowPageMobile);
         Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);

@@ -114,6 +114,12 @@ public class FightController : IFightController
         {
             return !fightOver;
         }
+        // A mission's next fight may start with one side already down (the team lost the last).
+        if (FightModel.getInstance().GetCurrentSelfTeamAliveNum() == 0 || FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0)
+        {
+            EndFight(FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0);
+            return false;
+        }
         Faculty actor = FightModel.getInstance().GetQueuePriority().OrderBy(a => a.Value)
             .Select(a => FightModel.getInstance().GetFaculty(a.Key)).First(a => a.CurrentHp > 0);
         if (actor.checkFreeze())

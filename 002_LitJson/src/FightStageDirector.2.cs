@@ -86,8 +86,9 @@ public class FightStageDirector : MonoBehaviour
     }
 
     /// <summary>
-    /// After the fight: PVP sends its result (6123); story and weekly missions ask for the
-    /// mission's next fight (8017).
+    /// After the fight: PVP sends its result (6123); a treasure mission shows its map, where the
+    /// next stage is picked, until its last fight; the other missions ask for the mission's next
+    /// fight (8017).
     /// </summary>
     private static void Finish()
     {
@@ -99,6 +100,10 @@ public class FightStageDirector : MonoBehaviour
             record.RivalPlayerInfo = fight.GetPvpRankProfile();
             PacketManager.instance.sendPacket(PacketManager.splitPacket(PacketProtocol.C2SPVPFinishRequest, fight.battleSuccess,
                 record.RivalPlayerInfo.profileToString(), record.getAttackTeamString + "/" + record.getDefenseTeamString));
+        }
+        else if (mode == MissionManager.MissionType.MISSION_TEASURE && fight.battleId < MissionManager.shareManager.getSelectedMission().BattleStage)
+        {
+            Globals.Instance.GUIManagerMobile.CreateUI(MWGUIManagerMobile.UIName_TreasureMap);
         }
         else
         {

@@ -112,6 +112,7 @@ public class TreasureGUIMobile : MWGUIPageMobile
 
 		EnemyWave ew = EnemyManager.shareManager.getTreasureEnemyWaveByID (firstMission.ID);
 		GameStageManager.shareMgr.setTarget (ew);
+		maps.setData (firstMission);
 
 		ui_chapter.gameObject.SetActive (true);
 		ui_missions.gameObject.SetActive (false);

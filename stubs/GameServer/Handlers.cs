@@ -657,7 +657,8 @@ namespace GameServer
         }
 
         /// <summary>Applies the damage; a win clears the mission and pays its row's player exp, card exp to the cards that fought and,
-        /// for a story mission, its fixed rewards (and its first-clear ones the first time).</summary>
+        /// for a story mission, its fixed rewards (and its first-clear ones the first time), for a treasure mission money in its
+        /// awarding range (and its first-clear reward the first time).</summary>
         private void CheckOut(Reader r)
         {
             r.Int();
@@ -695,6 +696,13 @@ namespace GameServer
                 Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
                 if (mission > P.StoryClear) paid += GiveAll(drops, items, pay, "first_", 5);
                 paid += GiveAll(drops, items, pay, "fix_", 8);
+                if (type == 2)
+                {
+                    string[] range = stage["awarding"].Split('-');
+                    Give(drops, items, 2, world.Random.Next(int.Parse(range[0]), int.Parse(range[1]) + 1));
+                    paid++;
+                    if (!P.TreasureClears.Contains(mission)) { Give(drops, items, Tables.Int(stage, "first_clear_reward"), 1); paid++; }
+                }
                 if (type == 0) { P.StoryClear = Math.Max(P.StoryClear, mission); clearKey = 10; }
                 if (type == 1 && !P.WeeklyClears.Contains(mission)) { P.WeeklyClears.Add(mission); clearKey = 11; }
                 if (type == 2 && !P.TreasureClears.Contains(mission)) { P.TreasureClears.Add(mission); clearKey = 12; }

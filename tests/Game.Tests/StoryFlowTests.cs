@@ -101,4 +101,61 @@ public class StoryFlowTests
             dropEvents();
         }
     }
+
+    [Fact]
+    public void Treasure_AMissionIsPlayedOverItsMapToTheAward()
+    {
+        Fresh();
+        Action dropEvents = KeepEvents();
+        try
+        {
+            GameServer.Server server = Program.Start(0);
+            server.World.Create("Helper", "pw", "other device");
+            GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
+            player.StoryClear = 1;
+            LogIn();
+            WaitMainMenu();
+            Program.Input("UI_MainMenu/ScrollView/101");
+            Until(() => On("UI_Treasure"));
+            Program.Run(30);
+            GridView missions = GameObject.Find("TreasureSelectMission/Content/HorizontalScrollview/UI_GridView").GetComponent<GridView>();
+            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(-405, 0) };
+            missions.OnBeginDrag(swipe); missions.OnDrag(swipe); missions.OnEndDrag(swipe);
+            Program.Run(30);
+            Press("TreasureSelectMission/Content/HorizontalScrollview/UI_GridView", 1);
+            Program.Run(30);
+            Program.Input("UI_Treasure/content/TreasureChapter/Content/Button");
+            Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
+            Press("UI_BattlePrepare/listPos/FriendList/UI_GridView", 0);
+            Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
+            // mission 201: four fights, each next one picked on the map (node-<stage>-0, the stage after the last)
+            for (int stage = 1; stage <= 4; stage++)
+            {
+                Until(() => On("Battle"));
+                Assert.Equal(stage, FightDataReceiver.getInstance().battleId);
+                for (int i = 0; i < 200 && On("Battle"); i++)
+                {
+                    RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
+                    if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
+                    Program.Run(30);
+                }
+                if (stage == 4) break;
+                Until(() => On("UI_TreasureMap"));
+                Program.Run(30);
+                Program.Input("UI_TreasureMap/content/TreasureTree/Map/node-" + stage + "-0/btnNodepoint");
+            }
+            // the last fight checks out (8019): a win clears the mission and pays money in its awarding range
+            Until(() => On("UI_Award"));
+            bool won = FightDataReceiver.getInstance().battleSuccess;
+            Assert.Equal(won, player.TreasureClears.Contains(201));
+            Assert.InRange(player.Money, won ? 1100 : 100, won ? 3100 : 100);
+            Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money);
+        }
+        finally
+        {
+            Host.Reset();
+            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            dropEvents();
+        }
+    }
 }
