@@ -1,9 +1,13 @@
 // The host's part of the client, what Unity's player and the boot scene do: it starts the stand-in
-// game server on 127.0.0.1, makes the boot scene's objects, names the page script of each scene and
-// login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming a button
-// by its path clicks it, "path=text" sets an input field's text, an empty line lets frames run.
+// game server on 127.0.0.1 (or uses one already running on the port), keeps PlayerPrefs in a file, makes the boot scene's objects, names the page script of each scene and
+// login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming an object
+// by its path taps it, "path=text" sets an input field's text, "path>dx,dy" drags it, "pause"/"resume"
+// send the app to the background and back, an empty line lets frames run.
 using System;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Net.Sockets;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -23,14 +27,21 @@ public static class Program
             if (line.Length > 0) Input(line);
             Run(30);
         }
-        server.Stop();
+        server?.Stop();
         return 0;
     }
 
-    /// <summary>The game server stand-in on that port (0: a free one), and the boot scene set to reach it.</summary>
+    /// <summary>PlayerPrefs are kept here, beside the start, between runs.</summary>
+    public static readonly string PrefsFile = Path.Combine(AppContext.BaseDirectory, "PlayerPrefs.json");
+
+    /// <summary>The game server stand-in on that port (0: a free one; null when one is already running there, which the
+    /// run then uses), the kept PlayerPrefs, and the boot scene set to reach the server.</summary>
     public static GameServer.Server Start(int port)
     {
-        GameServer.Server server = GameServer.Server.Start(port);
+        GameServer.Server server = null;
+        try { server = GameServer.Server.Start(port); }
+        catch (SocketException) { Debug.Log("a game server is on port " + port + ": this run uses it"); }
+        Host.PrefsFile = PrefsFile;
 
         Host.Scenes["UI_Loginv2"] = typeof(LoginModule);
         Host.Scenes["UI_Preloading"] = typeof(LoadingGUIMobile);
@@ -43,6 +54,8 @@ public static class Program
         Host.Scenes["UI_CasinoMainPage"] = typeof(CasinoMainPage);
         Host.Scenes["UI_PVP"] = typeof(PVPGUIMobile);
         Host.Scenes["UI_PVPTeamEdit"] = typeof(PVPTeamEditUI);
+        Host.Prefabs["PVP/PVPRecordGUI"] = typeof(PVPHistoryGUIMobile);
+        Host.Prefabs["PVP/PVPHistoryItem"] = typeof(PVPHistoryGridViewItem);
         Host.Scenes["UI_PVPResult"] = typeof(PVPResultGUI);
         Host.Scenes["UI_CasinoMiniGameOne"] = typeof(CasinoMiniGame01Display);
         for (int i = 0; i < 3; i++)
@@ -60,8 +73,10 @@ public static class Program
         }
         foreach (string mode in new[] { "0", "1", "2", "3", "101" })
             Host.Parts["UI_MainMenu/ScrollView/" + mode] = typeof(Button);
+        Host.Scenes["UI_Setting"] = typeof(SettingGUIMobile);
+        Host.Parts["UI_Setting/Popup/Bg/Setting/RightPanel/LanguagePanel"] = typeof(SettingLang);
         Host.Scenes["UI_MyCard"] = typeof(MyCardGUIModule);
-        Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule) };
+        Host.SceneScripts["UI_MyCard"] = new[] { typeof(SellModule), typeof(RepairModule), typeof(RefitModule) };
         Host.Scenes["UI_Evolution"] = typeof(EvolProgressGUI);
         Host.Scenes["UI_TeamEdit"] = typeof(TeamEditGUIMobile);
         Host.SceneScripts["UI_TeamEdit"] = new[] { typeof(TeamEditModule) };
@@ -79,12 +94,15 @@ public static class Program
         Host.Scenes["UI_TreasureMap"] = typeof(TreasureSelectStageGUIMobile);
         Host.Prefabs["UI_SelectServer"] = typeof(GameServerController);
         Host.Prefabs["UI_PlayNow"] = typeof(PlayNowPageMobile);
+        Host.Prefabs["UI_SwitchLogin"] = typeof(PlayNowPageMobile_Reinstall);
         Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);
         Host.Prefabs["UI_Login"] = typeof(LoginGUIMobile);
         Host.Prefabs["UI_SelectCharacter"] = typeof(SelectCharacterGUIMobile);
         Host.Prefabs["Upgrade"] = typeof(UpgradeGUI);
         Host.Prefabs["Sell"] = typeof(SellGUIModule);
         Host.Prefabs["Repair"] = typeof(RepairGUIModule);
+        Host.Prefabs["Refit"] = typeof(RefitGUI);
+        Host.Prefabs["Skill"] = typeof(SkillGUI);
         Host.Prefabs["Card_Relevant"] = typeof(CardRelevantGUI);
         Host.Prefabs["Evolution"] = typeof(EvolutionGUI);
         for (int i = 0; i < 3; i++)
@@ -101,7 +119,7 @@ public static class Program
         WebComm web = bundles.AddComponent<WebComm>();
         web.versionUrl = web.bundleBase = new Uri(Path.Combine(AppContext.BaseDirectory, "data") + "/").AbsoluteUri;
         web.gameServer = "127.0.0.1";
-        web.gamePort = server.Port;
+        web.gamePort = server == null ? port : server.Port;
         bundles.AddComponent<BundleManager>();
         bundles.AddComponent<BundleManagerOnLine>();
 
@@ -134,25 +152,63 @@ public static class Program
         }
     }
 
-    /// <summary>"path" clicks the object there; "path=text" sets the text of the input field there.</summary>
+    /// <summary>"path" taps the object there; "path=text" sets the text of the input field there; "path>dx,dy"
+    /// drags it by (dx, dy); a path step "name[n]" is the n-th active child of that name (from 0);
+    /// "pause" / "resume" send the app to the background and back.</summary>
     public static void Input(string line)
     {
-        int eq = line.IndexOf('=');
-        string path = eq < 0 ? line : line.Substring(0, eq);
-        GameObject go = GameObject.Find(path);
+        if (line == "pause" || line == "resume") { Host.Pause(line == "pause"); return; }
+        int eq = line.IndexOf('='), drag = eq < 0 ? line.LastIndexOf('>') : -1;
+        string path = eq >= 0 ? line.Substring(0, eq) : drag >= 0 ? line.Substring(0, drag) : line;
+        GameObject go = Find(path);
+        var data = new PointerEventData(EventSystem.current);
         if (go == null)
             Debug.Log("no object " + path);
         else if (eq >= 0)
-            go.GetComponent<InputField>().text = line.Substring(eq + 1);
+            Catch(() => go.GetComponent<InputField>().text = line.Substring(eq + 1));
+        else if (drag >= 0)
+        {
+            // A swipe, as Unity's input module gives it: begin drag, one drag by the whole way, end drag.
+            string[] d = line.Substring(drag + 1).Split(',');
+            data.delta = new Vector2(float.Parse(d[0], CultureInfo.InvariantCulture), float.Parse(d[1], CultureInfo.InvariantCulture));
+            Send<IBeginDragHandler>(go, h => h.OnBeginDrag(data));
+            Send<IDragHandler>(go, h => h.OnDrag(data));
+            Send<IEndDragHandler>(go, h => h.OnEndDrag(data));
+        }
         else
         {
             // A tap, as Unity's input module gives it: press, release, click.
-            foreach (IPointerDownHandler h in go.GetComponents<IPointerDownHandler>())
-                h.OnPointerDown(new PointerEventData(EventSystem.current));
-            foreach (IPointerUpHandler h in go.GetComponents<IPointerUpHandler>())
-                h.OnPointerUp(new PointerEventData(EventSystem.current));
-            foreach (IPointerClickHandler h in go.GetComponents<IPointerClickHandler>())
-                h.OnPointerClick(new PointerEventData(EventSystem.current));
+            Send<IPointerDownHandler>(go, h => h.OnPointerDown(data));
+            Send<IPointerUpHandler>(go, h => h.OnPointerUp(data));
+            Send<IPointerClickHandler>(go, h => h.OnPointerClick(data));
         }
+    }
+
+    // Each handler of the object; as in Unity's event system, one that throws is logged and the rest go on.
+    static void Send<T>(GameObject go, Action<T> call)
+    {
+        foreach (T h in go.GetComponents<T>()) Catch(() => call(h));
+    }
+    static void Catch(Action action)
+    {
+        try { action(); }
+        catch (Exception e) { Debug.LogException(e); }
+    }
+
+    // GameObject.Find up to the first "name[n]" step, then the n-th active child of that name at each step on.
+    static GameObject Find(string path)
+    {
+        string[] steps = path.Split('/');
+        int k = Array.FindIndex(steps, s => s.EndsWith("]"));
+        if (k <= 0) return GameObject.Find(path);
+        GameObject go = GameObject.Find(string.Join("/", steps, 0, k));
+        for (int i = k; i < steps.Length && go != null; i++)
+        {
+            int b = steps[i].EndsWith("]") ? steps[i].LastIndexOf('[') : steps[i].Length;
+            int n = b < steps[i].Length ? int.Parse(steps[i].Substring(b + 1, steps[i].Length - b - 2)) : 0;
+            go = go.transform.Cast<Transform>().Select(t => t.gameObject)
+                .Where(c => c.activeInHierarchy && c.name == steps[i].Substring(0, b)).ElementAtOrDefault(n);
+        }
+        return go;
     }
 }

@@ -153,6 +153,7 @@ public class StoryFlowTests
         }
         finally
         {
+            GameStageManager.shareMgr.setTarget(null);
             Host.Reset();
             typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             dropEvents();
