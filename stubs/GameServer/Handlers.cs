@@ -699,35 +699,20 @@ namespace GameServer
             Reply(8018, Rivals(Writer.Ok().Int(world.Random.Next()), r.Int()));
         }
 
-        /// <summary>Gives count of a reward item (rewarding_items_list): type 1..5 gold, money, supplies, honor,
-        /// repair points, other types the item itself. Adds the item's id, type and count to drops.</summary>
-        private void Give(Writer drops, List<int> items, int id, int count)
+        /// <summary>Gives a reward item (Give) and adds its id, type and count to the drop list.</summary>
+        private void Drop(Writer drops, int id, int count)
         {
-            int type = Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type");
-            if (type == 1) P.Gold += count;
-            else if (type == 2) P.Money += count;
-            else if (type == 3) P.Supplies += count;
-            else if (type == 4) P.Honor += count;
-            else if (type == 5) P.Repair += count;
-            else { P.Items[id] = P.ItemCount(id) + count; items.Add(id); }
-            drops.Int(id).Int(type).Int(count);
+            Give(id, count);
+            drops.Int(id).Int(Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type")).Int(count);
         }
 
-        /// <summary>Gives the row's rewards (kind + "id" + i, kind + "qty" + i for i up to n); returns how many.</summary>
-        private int GiveAll(Writer drops, List<int> items, Dictionary<string, string> row, string kind, int n)
+        /// <summary>Drops the row's rewards (kind + "id" + i, kind + "qty" + i for i up to n); returns how many.</summary>
+        private int DropAll(Writer drops, Dictionary<string, string> row, string kind, int n)
         {
             int given = 0;
             for (int i = 1; i <= n; i++)
-                if (Tables.Int(row, kind + "id" + i) > 0) { Give(drops, items, Tables.Int(row, kind + "id" + i), Tables.Int(row, kind + "qty" + i)); given++; }
+                if (Tables.Int(row, kind + "id" + i) > 0) { Drop(drops, Tables.Int(row, kind + "id" + i), Tables.Int(row, kind + "qty" + i)); given++; }
             return given;
-        }
-
-        private void PushPaid(List<int> items, params object[] more)
-        {
-            List<object> props = new List<object> { 1, P.Gold, 2, P.Honor, 3, P.Repair, 4, P.Money, 5, P.Supplies, 6, P.Exp };
-            props.AddRange(more);
-            PushProps(props.ToArray());
-            if (items.Count > 0) PushItems(items.ToArray());
         }
 
         /// <summary>A cleared story mission can be raided: the mission's exp, its raid money and, by their rates, its raid items.</summary>
@@ -737,19 +722,19 @@ namespace GameServer
             Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
             int exp = Tables.Int(Tables.Row(Stages[type], "id", mission), "gain_exp");
             P.Exp += exp;
-            List<int> items = new List<int>();
             Writer drops = new Writer();
             int n = 0;
-            if (Tables.Int(pay, "raid_money_id") > 0) { Give(drops, items, Tables.Int(pay, "raid_money_id"), Tables.Int(pay, "raid_money_qty")); n++; }
+            if (Tables.Int(pay, "raid_money_id") > 0) { Drop(drops, Tables.Int(pay, "raid_money_id"), Tables.Int(pay, "raid_money_qty")); n++; }
             for (int i = 1; i <= 2; i++)
                 if (Tables.Int(pay, "raid_id" + i) > 0 && world.Random.Next(100) < Tables.Int(pay, "raid_rate" + i))
-                { Give(drops, items, Tables.Int(pay, "raid_id" + i), Tables.Int(pay, "raid_qty" + i)); n++; }
+                { Drop(drops, Tables.Int(pay, "raid_id" + i), Tables.Int(pay, "raid_qty" + i)); n++; }
             Reply(8004, Writer.Ok().Int(exp).Int(n).Bytes(drops.ToArray()));
-            PushPaid(items);
+            PushProps(6, P.Exp);
         }
 
         /// <summary>Applies the damage; a win clears the mission and pays its row's player exp, card exp to the cards that fought and,
-        /// for a story mission, its fixed rewards (and its first-clear ones the first time).</summary>
+        /// for a story mission, its fixed rewards (and its first-clear ones the first time), for a treasure mission money in its
+        /// awarding range (and its first-clear reward the first time).</summary>
         private void CheckOut(Reader r)
         {
             r.Int();
@@ -779,21 +764,27 @@ namespace GameServer
                 if (!cards.Contains(c)) cards.Add(c);
             }
             int clearKey = 0, paid = 0;
-            List<int> items = new List<int>();
             Writer drops = new Writer();
             if (win)
             {
                 P.Exp += exp;
                 Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
-                if (mission > P.StoryClear) paid += GiveAll(drops, items, pay, "first_", 5);
-                paid += GiveAll(drops, items, pay, "fix_", 8);
+                if (mission > P.StoryClear) paid += DropAll(drops, pay, "first_", 5);
+                paid += DropAll(drops, pay, "fix_", 8);
+                if (type == 2)
+                {
+                    string[] range = stage["awarding"].Split('-');
+                    Drop(drops, 2, world.Random.Next(int.Parse(range[0]), int.Parse(range[1]) + 1));
+                    paid++;
+                    if (!P.TreasureClears.Contains(mission)) { Drop(drops, Tables.Int(stage, "first_clear_reward"), 1); paid++; }
+                }
                 if (type == 0) { P.StoryClear = Math.Max(P.StoryClear, mission); clearKey = 10; }
                 if (type == 1 && !P.WeeklyClears.Contains(mission)) { P.WeeklyClears.Add(mission); clearKey = 11; }
                 if (type == 2 && !P.TreasureClears.Contains(mission)) { P.TreasureClears.Add(mission); clearKey = 12; }
             }
             Reply(8010, Writer.Ok().Int(0));
             PushCards(4, cards);
-            if (clearKey != 0) PushPaid(items, clearKey, mission); else PushPaid(items);
+            if (clearKey != 0) PushProps(6, P.Exp, clearKey, mission); else PushProps(6, P.Exp);
             Reply(8011, new Writer().Bool(win).Int(exp).Int(cardExp).Str(battleGuest)
                 .Bytes(damages.ToArray()).Int(paid).Bytes(drops.ToArray()));
         }
