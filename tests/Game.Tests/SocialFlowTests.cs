@@ -231,12 +231,9 @@ public class SocialFlowTests : IDisposable
         GridView grid = MyCardGUIModule.getInstance.gridView;
         for (int i = 0; i < 10; i++)
         {
-            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(0, 40) };
-            for (int k = 0; k < 20 && !grid.GetComponentsInChildren<GridViewItem>().Any(c => c.idx == i && c.gameObject.activeSelf); k++) { grid.OnBeginDrag(swipe); grid.OnDrag(swipe); grid.OnEndDrag(swipe); }
-            GridViewItem cell = grid.GetComponentsInChildren<GridViewItem>().First(c => c.idx == i && c.gameObject.activeSelf);
-            cell.OnPointerDown(null);
-            cell.OnPointerUp(null);
-            Program.Run(2);
+            for (int k = 0; k < 20 && !grid.GetComponentsInChildren<GridViewItem>().Any(c => c.idx == i && c.gameObject.activeSelf); k++)
+                Program.Input("UI_MyCard/ComPanel/ComWindow/UI_GridView>0,40");
+            Press(grid, i);
         }
         Click("UI_MyCard/SelectCard(Clone)/btnConfirm");
         Click("UI_MyCard/SelectCard(Clone)/CasinoSelectCardConfirm/alertGroup/bgAlert/btnYES");
@@ -251,23 +248,28 @@ public class SocialFlowTests : IDisposable
         foreach (int round in new[] { 1, 2, 3, 4, 5 })
         {
             Until(() => game.gameProcedure == CasinoMiniGame01Module.GameProcedure.ROUND_START && game.roundCount == round);
-            CasinoGame01CardObj card = table.GetPlayerCardOnTable()[round % 5];
-            var tap = new UnityEngine.EventSystems.PointerEventData(null) { pointerEnter = card.gameObject };
-            card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30);
+            string card = "UI_CasinoMiniGameOne/table/content/BotCardArea/Cards/TopCard0" + (round % 5 + 1) + "/player" + round % 5;
+            Click(card);
             if (round == 1)
             {
                 Click("UI_CasinoMiniGameOne/CardSlot/btnExchange");
                 Click("UI_CasinoMiniGameOne/CasinoExchange/alertGroup/bgAlert/btnYES");
-                Until(() => CasinoDataManager.getInstance().GetCardPool().Contains(card.cardData) && Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+                Until(() => CasinoDataManager.getInstance().GetCardPool().Contains(table.GetPlayerCardOnTable()[1].cardData) && Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
                 Assert.Equal(gold - 10, player.Gold);
-                card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30);
+                Click(card);
             }
-            card.OnPointerDown(tap); card.OnPointerUp(tap); Program.Run(30);
+            Click(card);
         }
-        // 3013 (the played order) -> 3014 a draw: the final duel's two cards, the level's duel card
+        // 3013 (the played order) -> 3014 a draw: the final duel's two cards; the left one picked, the duel decides (3015)
         Until(() => game.gameProcedure == CasinoMiniGame01Module.GameProcedure.DRAW_RESULT);
         Assert.Equal(new[] { 0, 0 }, new[] { game.playerScore, game.cpuScore });
-        Assert.All(game.GetDrawCard(), c => Assert.Equal(CasinoStaticDataManager.getInctance().GetConfig_GameOne().lv1_dual_cardid, c.cardID));
+        Click("UI_CasinoMiniGameOne/Result/TouchPanel");
+        Click("UI_CasinoMiniGameOne/Result/DrawDeal/CardLeft");
+        Until(() => game.GetRewardItem() != null);
+        // won when the left card's level is above the right's: the reward row of 0 rounds won and the pair bonus's point
+        bool won = game.GetDrawCard()[0].lv > game.GetDrawCard()[1].lv;
+        Assert.Equal(won ? 1 : 0, game.GetRewardItem().Count);
+        Assert.Equal(won ? coupons + 1 : coupons, player.ItemCount(6));
     }
 
     [Fact]
