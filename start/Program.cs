@@ -59,6 +59,8 @@ public static class Program
         Host.Prefabs["PVP/PVPBattleItem"] = typeof(PVPRivalItem);
         Host.Prefabs["PVP/PVPRewardPopup"] = typeof(PVPRewardPopup);
         Host.Prefabs["PVP/PVPRewardItem"] = typeof(PVPRewardGridViewItem);
+        for (int i = 0; i < 3; i++)
+            Host.Parts["PVPRewardItem/Item" + i] = typeof(FENSALIXButtonBase);
         Host.Prefabs["PVP/PVPStaticPopup"] = typeof(PVPStaticsPopup);
         Host.Prefabs["PVP/PVPStatusView"] = typeof(PVPStaticsGridViewItem);
         Host.Prefabs["HonorPopup"] = typeof(FensalixHonorPopup);
