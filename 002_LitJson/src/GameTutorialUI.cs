@@ -8,7 +8,8 @@ using System.Collections.Generic;
 /// A page calls startTutorial when it loads; the current step starts once its mission is cleared
 /// (shows its text and tells startTutorialDelegate). While a step runs, the guarded touches ask
 /// onHandleTouchTutorial: only the touch the step waits for (its key, and its target unless that is
-/// empty) passes, completes the step (endTutorialDelegate) and starts the next. With no step left
+/// empty) passes, completes the step (endTutorialDelegate) and starts the next; a step with no target
+/// is also completed by a tap on its text. With no step left
 /// (or no table) every touch passes and hasFinish is true. The reached step is kept in PlayerPrefs
 /// by saveTutorial. This object is also the tutorial layer with the cursor.
 /// </summary>
@@ -59,6 +60,12 @@ public class GameTutorialUI : MonoBehaviour
 		popup = FensalixBaseObject.FindOrCreate<RectTransform>(transform, "Popup").gameObject;
 		txtPopup = FensalixBaseObject.FindOrCreate<Text>(transform, "Popup/Text");
 		cursor = FensalixBaseObject.FindOrCreate<Image>(transform, "Cursor").rectTransform;
+		// A tap on the step's text is the touch of a step that waits for no target (a text step).
+		FensalixBaseObject.FindOrCreate<Button>(transform, "Popup").onClick.AddListener(() => {
+			if (getTutorial() != null) {
+				onHandleTouchTutorial(Utils.dictionaryWithKeyValues(TRIGGER_CONDITION, getTutorial().scene));
+			}
+		});
 		popup.SetActive(false);
 		cursor.gameObject.SetActive(false);
 	}

@@ -80,8 +80,8 @@ namespace GameServer
                 case 2007: ChangeName(r.Str()); return;
                 case 2009: Reply(2010, Writer.Ok().Str(P.Uuid)); return;
                 case 2101:
-                    r.Bool();
-                    P.TutorialState++;
+                    // a part of the tutorial done moves the state on; a skip (true) ends it (state 2)
+                    P.TutorialState = r.Bool() ? 2 : P.TutorialState + 1;
                     Reply(2102, Writer.Ok().Int(P.TutorialState));
                     return;
                 case 2011: FriendList(r.Int(), r.Int()); return;

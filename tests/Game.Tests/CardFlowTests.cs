@@ -27,6 +27,7 @@ public class CardFlowTests : IDisposable
         LogIn();
         Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
         player = server.World.Accounts.Values.Single().Player;
+        player.TutorialState = GameTutorialUI.STATE_OVER;
     }
 
     // The player's card taken, the card list loaded: the main menu.

@@ -44,6 +44,7 @@ public class PageFlowTests : IDisposable
         LogIn();
         Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
         GameServer.Player player = server.World.Accounts.Values.Single().Player;
+        player.TutorialState = GameTutorialUI.STATE_OVER;
         if (setup != null) setup(player);
         PickCharacter();
         WaitMainMenu();

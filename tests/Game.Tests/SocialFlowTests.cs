@@ -9,8 +9,8 @@ using static Drive;
 
 /// <summary>
 /// The main menu's social and shop jobs, run through the start's own set-up (Program.Start) by its input
-/// lines: gacha, mail, friends, casino refill, PVP. The player is a returning one on this device, whose
-/// account the game server stand-in holds before the quick login.
+/// lines: gacha, mail, friends, a casino play, PVP (the casino refill: TutorialFlowTests). The player is a
+/// returning one on this device, past the tutorial, whose account the game server stand-in holds before the quick login.
 /// </summary>
 [Collection("Host")]
 public class SocialFlowTests : IDisposable
@@ -43,6 +43,7 @@ public class SocialFlowTests : IDisposable
         MailManager.shareMgr.cleanMailList();
         GameServer.Server server = Program.Start(0);
         player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
+        player.TutorialState = GameTutorialUI.STATE_OVER;
         setup(player);
         LogIn();
         WaitMainMenu();
@@ -120,24 +121,6 @@ public class SocialFlowTests : IDisposable
         Click("UI_Friend/Bg/Content/UI_GridView/Containner/FriendListCell(Clone)/RightPanelBg/BtnRequest");
         Click("UI_Friend/AddRequest/alertGroup/bgAlert/btnYES");
         Until(() => bob.Requests.Contains(player.Uuid));
-    }
-
-    [Fact]
-    public void Casino_RefillGivesPlaysForGold()
-    {
-        Login(p =>
-        {
-            p.StoryClear = 1;
-            while (p.Cards.Count < 10) p.AddCard(1);
-            p.Casino[1] = 0;
-        });
-        int gold = player.Gold;
-        Click("UI_MainMenu/ScrollView/2");
-        Click("UI_CasinoMainPage/GameSelection/btnGame01");
-        Click("UI_CasinoMainPage/StartGame/Game01(Clone)/StartPage/btnStart");
-        Click("UI_CasinoMainPage/RefillPlayCount/alertGroup/bgAlert/btnYES");
-        Until(() => CasinoDataManager.getInstance().GetGamePlayCount(1) == 3 && Profile.sharedProfile.PlayerInfoData.Gold == gold - 10);
-        Assert.Equal(gold - 10, player.Gold);
     }
 
     [Fact]

@@ -48,6 +48,14 @@ internal static class Drive
         Program.Input("UI_Loginv2/UI_SelectCharacter(Clone)/content/btnCharacter0");
     }
 
+    // As above, for a player who has done the tutorial (the server's tutorial state), when the job lies past it.
+    internal static void PickCharacter(GameServer.Server pastTutorial)
+    {
+        Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
+        foreach (GameServer.Account a in pastTutorial.World.Accounts.Values) a.Player.TutorialState = GameTutorialUI.STATE_OVER;
+        PickCharacter();
+    }
+
     // The main menu, then a second of frames.
     internal static void WaitMainMenu()
     {
@@ -162,7 +170,7 @@ public class StartTests
         {
             GameServer.Server server = Program.Start(0);
             LogIn();
-            PickCharacter();
+            PickCharacter(server);
             WaitMainMenu();
             GameServer.Player player = server.World.Accounts.Values.Single().Player;
 

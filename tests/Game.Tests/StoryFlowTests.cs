@@ -22,7 +22,7 @@ public class StoryFlowTests
     {
         server.World.Create("Helper", "pw", "other device");
         LogIn();
-        PickCharacter();
+        PickCharacter(server);
         Until(() => On("UI_MainMenu"));
         Program.Run(30);
         return server.World.Accounts.Values.Single(a => a.Name != "Helper").Player;

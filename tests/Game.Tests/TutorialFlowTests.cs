@@ -8,7 +8,7 @@ using static Drive;
 
 /// <summary>
 /// Through the start's input lines: a new player's tutorial to its gift (2101/2102), two casino refills
-/// on two visits of the casino page, the register page's alerts in words.
+/// (3003/3004) on two visits of the casino page, the register page's alerts in words.
 /// </summary>
 [Collection("Host")]
 public class TutorialFlowTests : IDisposable
@@ -32,12 +32,83 @@ public class TutorialFlowTests : IDisposable
         dropEvents();
     }
 
-    // As an input line of the start: the click, then a second of frames.
-    static void Click(string path)
+    static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
+
+    // A step's text is shown in words, then the step's touch.
+    static void Step(string key, Action touch)
     {
-        Until(() => GameObject.Find(path) != null);
-        Program.Input(path);
+        Until(() => GameTutorialUI.Instance.getTutorial() != null && GameTutorialUI.Instance.getTutorial().scene == key && GameObject.Find("GameTutorialUI/Popup") != null);
+        Assert.Equal(MultiLanguage.Format(key), GameObject.Find("GameTutorialUI/Popup/Text").GetComponent<Text>().text);
+        Assert.NotEqual(key, MultiLanguage.Format(key));
+        touch();
         Program.Run(30);
+    }
+
+    [Fact]
+    public void Tutorial_ANewPlayerWalksItsStepsToTheGift()
+    {
+        GameServer.Server server = Program.Start(0);
+        server.World.Create("Helper", "pw", "other device");
+        LogIn();
+        PickCharacter();
+        WaitMainMenu();
+        GameServer.Player player = server.World.Accounts.Values.Single(a => a.Name != "Helper").Player;
+        Step("tutorial/mainmenu/010", () => Program.Input("GameTutorialUI/Popup"));
+        Step("tutorial/mainmenu/016", () => Program.Input("UI_MainMenu/ScrollView/0"));
+        Until(() => On("UI_Story"));
+        Program.Run(30);
+        string story = "UI_Story/UI_Story/Scenario/";
+        Program.Input(story + "ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView>-405,0");
+        Program.Run(30);
+        Step("tutorial/select_mission/001", () => Program.Input(story + "ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView/Containner/StoryMissionItem(Clone)"));
+        Step("tutorial/select_mission/002", () => Program.Input(story + "ScenarioSelectChapter/Content/ChapterList/UI_GridView/Containner/StoryChapterItem(Clone)"));
+        Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
+        Step("tutorial/battleprepare/005", () => Program.Input("UI_BattlePrepare/listPos/FriendList/UI_GridView/Containner/PrepareFriendCell(Clone)"));
+        Step("tutorial/battleprepare/012", () => Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn"));
+        Until(() => On("UI_StoryCutScene"));
+        Program.Input("UI_StoryCutScene/btnSkip");
+        Until(() => On("Battle") && FightStageDirector.waitingSide != null);
+        for (int i = 0; i < 200 && !On("UI_Award"); i++)
+        {
+            RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
+            if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
+            Program.Run(30);
+        }
+        foreach (string award in AwardController.AwardContentPref)
+        {
+            Program.Run(60);
+            Program.Input("UI_Award/Content/EXP_Box/MainContent/" + award + "(Clone)/NextBtn");
+        }
+        Program.Run(30);
+        Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+        Until(() => On("UI_MainMenu"));
+        Step("tutorial/teamedit/002", () => Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnTeam"));
+        Until(() => On("UI_TeamEdit"));
+        Program.Run(30);
+        Program.Input("UI_TeamEdit/Content/TeamsGroup/Item2");
+        // the new card (after the remove cell) in the team's third place, for the third starter card
+        TeamEditGUIMobile page = TeamEditModule.instance.GetComponent<TeamEditGUIMobile>();
+        var cards = (List<CardEntity>)typeof(TeamEditGUIMobile).GetField("curDataSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page);
+        Step("tutorial/teamedit/005", () => Program.Input("UI_TeamEdit/gridView/Containner/UI_TeamWarItem(Clone)[" + (cards.FindIndex(c => c.Id == player.Cards[3].Uid) + 1) + "]"));
+        foreach (string key in new[] { "010", "011", "012", "014" })
+            Step("tutorial/teamedit/" + key, () => Program.Input("GameTutorialUI/Popup"));
+        Click("UI_TeamEdit/alertSkipTutorial/alertGroup/bgAlert/btnYES");
+        Until(() => On("UI_MainMenu") && player.TutorialState == 1);
+        Assert.Contains(new KeyValuePair<string, int>(player.Cards[3].Uid, 2), player.Teams[0]);
+        Step("tutorial/upgrade/004", () => Program.Input("UI_MainMenu/MyCardPanel/Cyclist/EnhanceBtn"));
+        Until(() => GameObject.Find("/UI_MyCard") != null);
+        Program.Run(10);
+        // the new card upgraded with the third starter card, out of the team now
+        Func<GameServer.Card, string> cell = card => "UI_MyCard/ComPanel/ComWindow/UI_GridView/Containner/UI_TeamWarItem(Clone)["
+            + Enumerable.Range(0, 4).First(i => ((CardEntity)MyCardGUIModule.getInstance.getItem(i)).Id == card.Uid) + "]";
+        Step("tutorial/upgrade/005", () => Program.Input(cell(player.Cards[3])));
+        Step("tutorial/upgrade/006", () => Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn"));
+        Step("tutorial/upgrade/007", () => Program.Input(cell(player.Cards[2])));
+        Program.Input("UI_MyCard/Upgrade(Clone)/ConfirmBG/ConfirmBtn");
+        Step("tutorial/upgrade/008", () => Program.Input("UI_MyCard/Upgrade(Clone)/upgrade/alertGroup/bgAlert/btnYES"));
+        Step("tutorial/upgrade/011", () => Program.Input("GameTutorialUI/Popup"));
+        Until(() => On("UI_MainMenu") && GameTutorialUI.Instance.hasFinish());
+        Assert.Equal(GameTutorialUI.STATE_OVER, player.TutorialState);
     }
 
     [Fact]
@@ -65,6 +136,7 @@ public class TutorialFlowTests : IDisposable
             Program.Run(30);
         }
         Assert.Equal(3, CasinoDataManager.getInstance().GetGamePlayCount(1));
+        Assert.Equal(gold - 20, player.Gold);
         Assert.DoesNotContain("The reading packet data failed", log.ToString());
     }
 
