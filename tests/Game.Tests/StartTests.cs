@@ -233,7 +233,7 @@ public class StartTests
             Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
             Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
             Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
-            PickCharacter();
+            PickCharacter(server);
             WaitMainMenu();
         }
         try

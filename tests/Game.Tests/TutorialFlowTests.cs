@@ -27,8 +27,13 @@ public class TutorialFlowTests : IDisposable
     public void Dispose()
     {
         Console.SetOut(console);
+        // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
+        Application.LoadLevel("Empty");
+        Program.Run(1);
         Host.Reset();
         CardManager.shareManager.CardList = new List<CardEntity>();
+        // the upgrade's module subscribes once, when first made: made again with the next test's events
+        typeof(UpgradeModule).GetField("mUpgradeModule", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         dropEvents();
     }
 
