@@ -56,18 +56,43 @@ public static class Program
         Host.Scenes["UI_PVPTeamEdit"] = typeof(PVPTeamEditUI);
         Host.Prefabs["PVP/PVPRecordGUI"] = typeof(PVPHistoryGUIMobile);
         Host.Prefabs["PVP/PVPHistoryItem"] = typeof(PVPHistoryGridViewItem);
+        Host.Prefabs["PVP/PVPBattleItem"] = typeof(PVPRivalItem);
+        Host.Prefabs["PVP/PVPRewardPopup"] = typeof(PVPRewardPopup);
+        Host.Prefabs["PVP/PVPRewardItem"] = typeof(PVPRewardGridViewItem);
+        Host.Prefabs["PVP/PVPStaticPopup"] = typeof(PVPStaticsPopup);
+        Host.Prefabs["PVP/PVPStatusView"] = typeof(PVPStaticsGridViewItem);
+        Host.Prefabs["HonorPopup"] = typeof(FensalixHonorPopup);
+        Host.Prefabs["common/UI_Alert"] = typeof(AlertView);
+        Host.Prefabs["UI_CharPopup"] = typeof(CharPopupGUIMobile);
+        Host.Prefabs["UI_Congratulation"] = typeof(Popup_CongrateGUI);
+        Host.Prefabs["UI_Rename"] = typeof(RenameAlert);
+        Host.Prefabs["UI_FirstLogin"] = typeof(FirstLoginPerday);
+        Host.Prefabs["common/UI_TeamWarItem"] = typeof(WarGridViewItem);
+        Host.Prefabs["common/FriendListCell"] = typeof(FriendItemGUI);
+        Host.Prefabs["common/UI_MailItem"] = typeof(MailItemGUI);
+        Host.Prefabs["common/UI_MailDetailItem"] = typeof(MailDetailItemGUI);
+        Host.Prefabs["common/BannerGricViewItem"] = typeof(GachaGridViewItem);
+        Host.Prefabs["common/UI_ShopItem"] = typeof(ShopItemGUI);
+        Host.Prefabs["UI_FilterPanel"] = typeof(CCFilterGUI);
+        Host.Prefabs["common/Elements"] = typeof(ElementsLayer);
+        Host.Prefabs["Casino_RewardPopup"] = typeof(CasinoRewardPopup);
+        Host.Prefabs["Casino_RewardItem"] = typeof(CasinoRewardPopupItem);
         Host.Scenes["UI_PVPResult"] = typeof(PVPResultGUI);
         Host.Scenes["UI_CasinoMiniGameOne"] = typeof(CasinoMiniGame01Display);
         for (int i = 0; i < 3; i++)
             Host.Parts["UI_CasinoMiniGameOne/Result/FinalReward/Title/item" + i] = null;
+        Host.Parts["UI_CasinoMiniGameOne/Result/DrawDeal"] = null;
         Host.Prefabs["SelectCard"] = typeof(CasinoSelectCard);
         for (int i = 0; i < 5; i++)
             Host.Parts["UI_PVPTeamEdit/TeamsGroup/Item" + i] = typeof(PVPTeamBase);
         Host.Parts["UI_MainMenu/SettingUI"] = typeof(SettingUI);
         foreach (string part in new[] { "btnMenu/noticeBg/noticeCount", "btnPurchase", "btnMail", "btnFd", "btnSetting" })
             Host.Parts["UI_MainMenu/SettingUI/" + part] = null;
+        Host.Parts["UI_Shop/Bg/Content/Tabs"] = typeof(ToggleGroup);
+        Host.Parts["UI_Friend/Bg/Content/Tabs"] = typeof(ToggleGroup);
         for (int i = 0; i < 3; i++)
         {
+            Host.Parts["UI_Friend/Bg/Content/Tabs/tab" + (i + 1) + "/Toggle"] = typeof(Toggle);
             Host.Parts["UI_Shop/Bg/Content/Tabs/tab" + i] = typeof(Toggle);
             Host.Parts["UI_Shop/Bg/TopBar/Elements/icons/icon" + i] = typeof(WarIcon);
         }
@@ -85,14 +110,17 @@ public static class Program
         Host.Scenes["UI_Story"] = typeof(StoryModule);
         Host.Scenes["UI_BattlePrepare"] = typeof(BattlePrepareGUIv2);
         Host.Scenes["UI_StoryCutScene"] = typeof(UI_StoryCutScene);
+        Host.Parts["UI_StoryCutScene/Dialog/Text"] = typeof(AutoFillText);
         Host.Scenes["Battle"] = typeof(BattleModule);
         Host.SceneScripts["Battle"] = new[] { typeof(FightStarter) };
         for (int i = 1; i <= 5; i++)
             Host.Parts["UI_BattlePrepare/Content/PrepareGroup/Item" + i] = typeof(PrepareItem);
         Host.Scenes["UI_Award"] = typeof(AwardController);
+        Host.Scenes["UI_Treasure"] = typeof(TreasureGUIMobile);
+        Host.Scenes["UI_TreasureMap"] = typeof(TreasureSelectStageGUIMobile);
         Host.Prefabs["UI_SelectServer"] = typeof(GameServerController);
         Host.Prefabs["UI_PlayNow"] = typeof(PlayNowPageMobile);
-        Host.Prefabs["UI_SwitchLogin"] = typeof(PlayNowPageMobile_Reinstall);
+        Host.Prefabs["UI_SwitchLogin"] = typeof(PlayNowPageMobile);
         Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);
         Host.Prefabs["UI_Login"] = typeof(LoginGUIMobile);
         Host.Prefabs["UI_SelectCharacter"] = typeof(SelectCharacterGUIMobile);
@@ -159,7 +187,7 @@ public static class Program
         int eq = line.IndexOf('='), drag = eq < 0 ? line.LastIndexOf('>') : -1;
         string path = eq >= 0 ? line.Substring(0, eq) : drag >= 0 ? line.Substring(0, drag) : line;
         GameObject go = Find(path);
-        var data = new PointerEventData(EventSystem.current);
+        var data = new PointerEventData(EventSystem.current) { pointerEnter = go, pointerPress = go };
         if (go == null)
             Debug.Log("no object " + path);
         else if (eq >= 0)

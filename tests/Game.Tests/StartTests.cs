@@ -259,6 +259,8 @@ public class StartTests
         }
         finally
         {
+            Application.LoadLevel("Empty");
+            Program.Run(1);
             Host.Reset();
             dropEvents();
         }
