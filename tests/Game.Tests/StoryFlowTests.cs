@@ -113,6 +113,7 @@ public class StoryFlowTests
             server.World.Create("Helper", "pw", "other device");
             GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
             player.StoryClear = 1;
+            player.TutorialState = GameTutorialUI.STATE_OVER;
             LogIn();
             WaitMainMenu();
             Program.Input("UI_MainMenu/ScrollView/101");
