@@ -46,6 +46,16 @@ public class BuffMachine
         public int roundDuration;
     }
 
+    /// <summary>
+    /// One input of a buff: the property type, its absolute and its percent change.
+    /// </summary>
+    private class BuffInput
+    {
+        public int type;
+        public int abs;
+        public float per;
+    }
+
     public static BuffMachine getInstance()
     {
         if (instance == null)
@@ -109,15 +119,15 @@ public class BuffMachine
     private void RunBuff(Faculty faculty, int buffId)
     {
         BuffStaticData data = SkillManager.Instance.GetBuffStaticDataById(buffId);
-        List<(int type, int abs, float per)> inputs = new[]
+        List<BuffInput> inputs = new List<BuffInput>
         {
-            (data.input1_Type, data.input1_Abs, data.input1_Per),
-            (data.input2_Type, data.input2_Abs, data.input2_Per),
-            (data.input3_Type, data.input3_Abs, data.input3_Per),
-        }.Where(a => a.Item1 != (int)BuffUpdateProperty.NONE).ToList();
+            new BuffInput { type = data.input1_Type, abs = data.input1_Abs, per = data.input1_Per },
+            new BuffInput { type = data.input2_Type, abs = data.input2_Abs, per = data.input2_Per },
+            new BuffInput { type = data.input3_Type, abs = data.input3_Abs, per = data.input3_Per },
+        }.Where(a => a.type != (int)BuffUpdateProperty.NONE).ToList();
         if (inputs.Count == 0)
         {
-            inputs.Add(((int)BuffUpdateProperty.NONE, 0, 0f));
+            inputs.Add(new BuffInput { type = (int)BuffUpdateProperty.NONE });
         }
         for (int i = 0; i < inputs.Count; i++)
         {

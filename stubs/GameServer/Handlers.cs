@@ -631,7 +631,7 @@ namespace GameServer
 
         // ---- battles ----
 
-        /// <summary>Part 1 holds the mission and the player's cards, part 2 the friend's; then the battle starts.</summary>
+        /// <summary>Part 1 holds the mission and the player's cards, part 2 the friend's; then the battle starts. The guest to befriend after it is a helper not yet a friend ("-1": none).</summary>
         private void BattlePrepare(Reader r)
         {
             int part = r.Byte();
@@ -642,7 +642,7 @@ namespace GameServer
                 if (battleType == 0 && battleMission > P.StoryClear + 1) { Reply(6002, Writer.Fail(ErrMissionLocked)); return; }
                 battleSelf.Clear();
                 battleUids.Clear();
-                battleGuest = string.Empty;
+                battleGuest = "-1";
             }
             int n = r.Byte();
             for (int i = 0; i < n; i++)

@@ -304,8 +304,10 @@ public class SocialFlowTests : IDisposable
             Until(() => Shown("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body"));
             Program.Run(10);
             // the attack team: the player's two fighting cards (card i in cell i + 1) into slots 0 and 1
-            Press("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body", 1);
-            Press("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body", 2);
+            Program.Input("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body/Containner/UI_TeamWarItem(Clone)[1]");
+            Program.Run(2);
+            Program.Input("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body/Containner/UI_TeamWarItem(Clone)[2]");
+            Program.Run(2);
             Assert.Equal(2, PVPManager.sharedManager.getTeam(1).getMembers().Count);
             Program.Input("UI_PVPTeamEdit/nextBtn");
             Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "Battle");

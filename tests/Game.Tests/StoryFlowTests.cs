@@ -43,15 +43,15 @@ public class StoryFlowTests
                 Program.Input("UI_MainMenu/ScrollView/" + mode);
                 Until(() => On("UI_Story"));
                 Program.Run(30);
-                GridView chapters = GameObject.Find("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView").GetComponent<GridView>();
-                var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(-405, 0) };
-                chapters.OnBeginDrag(swipe); chapters.OnDrag(swipe); chapters.OnEndDrag(swipe);
+                Program.Input("UI_Story/UI_Story/Scenario/ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView>-405,0");
                 Program.Run(30);
-                Press("ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView", 1);
+                Program.Input("UI_Story/UI_Story/Scenario/ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView/Containner/StoryMissionItem(Clone)[0]");
                 Program.Run(10);
-                Press("ScenarioSelectChapter/Content/ChapterList/UI_GridView", 0);
+                Program.Input("UI_Story/UI_Story/Scenario/ScenarioSelectChapter/Content/ChapterList/UI_GridView/Containner/StoryChapterItem(Clone)[0]");
                 Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
-                Press("UI_BattlePrepare/listPos/FriendList/UI_GridView", 0);
+                Program.Run(10);
+                Program.Input("UI_BattlePrepare/listPos/FriendList/UI_GridView/Containner/PrepareFriendCell(Clone)[0]");
+                Program.Run(2);
                 Assert.True(BattlePrepareManager.shareManager.getPrepareTeam().Single(c => c.IsFriend).Position == 4);
                 Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
                 Until(() => On("UI_StoryCutScene") || On("Battle"));
@@ -118,15 +118,15 @@ public class StoryFlowTests
             Program.Input("UI_MainMenu/ScrollView/101");
             Until(() => On("UI_Treasure"));
             Program.Run(30);
-            GridView missions = GameObject.Find("TreasureSelectMission/Content/HorizontalScrollview/UI_GridView").GetComponent<GridView>();
-            var swipe = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(-405, 0) };
-            missions.OnBeginDrag(swipe); missions.OnDrag(swipe); missions.OnEndDrag(swipe);
+            Program.Input("UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView>-405,0");
             Program.Run(30);
-            Press("TreasureSelectMission/Content/HorizontalScrollview/UI_GridView", 1);
+            Program.Input("UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView/Containner/TreasureChapterGridItem(Clone)[0]");
             Program.Run(30);
             Program.Input("UI_Treasure/content/TreasureChapter/Content/Button");
             Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
-            Press("UI_BattlePrepare/listPos/FriendList/UI_GridView", 0);
+            Program.Run(10);
+            Program.Input("UI_BattlePrepare/listPos/FriendList/UI_GridView/Containner/PrepareFriendCell(Clone)[0]");
+            Program.Run(2);
             Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
             // mission 201: four fights, each next one picked on the map (node-<stage>-0, the stage after the last)
             for (int stage = 1; stage <= 4; stage++)
