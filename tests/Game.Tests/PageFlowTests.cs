@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -26,14 +27,6 @@ public class PageFlowTests : IDisposable
     }
 
     static string Label(string path) { return GameObject.Find(path).GetComponent<Text>().text; }
-
-    // As an input line of the start: the click, then a second of frames.
-    static void Click(string path)
-    {
-        Until(() => GameObject.Find(path) != null);
-        Program.Input(path);
-        Program.Run(30);
-    }
 
     // A new player on a fresh start (set up on the server before the player info is asked for), at the main menu.
     static GameServer.Player NewPlayer(Action<GameServer.Player> setup = null)
@@ -133,5 +126,38 @@ public class PageFlowTests : IDisposable
         Assert.Equal("NPC", row.Find("Name").GetComponent<Text>().text);
         Click("UI_PVP/PVPRecordGUI(Clone)");
         Until(() => UnityEngine.Object.FindObjectOfType<PVPHistoryGUIMobile>() == null);
+    }
+
+    [Fact]
+    public void ReturningPlayer_TheSecondRunLogsInWithTheKeptNameAndPassword()
+    {
+        Fresh();
+        // The server stays up: the client's receive thread throws when its link closes.
+        GameServer.Server server = GameServer.Server.Start(0);
+        Program.Start(server.Port);
+        Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+        Click("UI_Loginv2/UI_PlayNow(Clone)/content/RegisterBtn");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/Email/tf=p1@example.org");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/PW/tf=secret");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
+        PickCharacter();
+        WaitMainMenu();
+        GameServer.Account account = server.World.Accounts.Values.Single();
+
+        // the next run, a new process on this device: the profile is read from the kept PlayerPrefs
+        Host.Reset();
+        typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        XORSecurity.privateKey = -1;
+        Program.Start(server.Port);
+        Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+        Until(() => XORSecurity.privateKey != -1);
+        Click("UI_Loginv2/UI_SwitchLogin(Clone)/content/PlayNowBtn");
+        WaitMainMenu();
+
+        Assert.Equal(account.Uuid, Profile.sharedProfile.getProfileByKey("KEY_PROFILE_UUID"));
+        Assert.Equal(account.Player.Name, Profile.sharedProfile.PlayerInfoData.Name);
+        Assert.Single(server.World.Accounts);
     }
 }
