@@ -9,8 +9,8 @@ using static Drive;
 
 /// <summary>
 /// The main menu's social and shop jobs, run through the start's own set-up (Program.Start) by its input
-/// lines: gacha, mail, friends, casino refill, PVP. The player is a returning one on this device, whose
-/// account the game server stand-in holds before the quick login.
+/// lines: gacha, mail, friends, a casino play, PVP (the casino refill: TutorialFlowTests). The player is a
+/// returning one on this device, past the tutorial, whose account the game server stand-in holds before the quick login.
 /// </summary>
 [Collection("Host")]
 public class SocialFlowTests : IDisposable
@@ -49,6 +49,7 @@ public class SocialFlowTests : IDisposable
         ((System.Collections.IList)typeof(FriendManager).GetField("delegates", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(FriendManager.shareFriendManager)).Clear();
         GameServer.Server server = Program.Start(0);
         player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
+        player.TutorialState = GameTutorialUI.STATE_OVER;
         setup(player);
         LogIn();
         WaitMainMenu();
@@ -193,24 +194,6 @@ public class SocialFlowTests : IDisposable
     }
 
     [Fact]
-    public void Casino_RefillGivesPlaysForGold()
-    {
-        Login(p =>
-        {
-            p.StoryClear = 1;
-            while (p.Cards.Count < 10) p.AddCard(1);
-            p.Casino[1] = 0;
-        });
-        int gold = player.Gold;
-        Click("UI_MainMenu/ScrollView/2");
-        Click("UI_CasinoMainPage/GameSelection/btnGame01");
-        Click("UI_CasinoMainPage/StartGame/Game01(Clone)/StartPage/btnStart");
-        Click("UI_CasinoMainPage/RefillPlayCount/alertGroup/bgAlert/btnYES");
-        Until(() => CasinoDataManager.getInstance().GetGamePlayCount(1) == 3 && Profile.sharedProfile.PlayerInfoData.Gold == gold - 10);
-        Assert.Equal(gold - 10, player.Gold);
-    }
-
-    [Fact]
     public void Casino_APlayIsDealtAtTheCardsLevelsAndADrawGoesToTheFinalDuel()
     {
         // ten cards of one id and level (exp 100): the CPU's cards take levels of the pool, so every round is even
@@ -306,8 +289,10 @@ public class SocialFlowTests : IDisposable
             Until(() => Shown("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body"));
             Program.Run(10);
             // the attack team: the player's two fighting cards (card i in cell i + 1) into slots 0 and 1
-            Press("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body", 1);
-            Press("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body", 2);
+            Program.Input("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body/Containner/UI_TeamWarItem(Clone)[1]");
+            Program.Run(2);
+            Program.Input("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body/Containner/UI_TeamWarItem(Clone)[2]");
+            Program.Run(2);
             Assert.Equal(2, PVPManager.sharedManager.getTeam(1).getMembers().Count);
             Program.Input("UI_PVPTeamEdit/nextBtn");
             Until(() => Globals.Instance.GUIManagerMobile.CurrentModule == "Battle");
