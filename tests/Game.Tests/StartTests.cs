@@ -152,10 +152,11 @@ public class StartTests
         }
     }
     // What Unity and a user's touch do, by input lines alone: a tap whose handler throws is logged and the run goes on;
-    // pause and resume (1203) make the client read the player's info again; a five-card draw's animation ends with the
-    // confirm button back to the gacha page; the card list swiped a row up, its 10th card tapped by "[n]" and locked.
+    // pause and resume (1203) make the client read the player's info again; the shop's tabs switch back; a five-card
+    // draw's animation ends with the confirm button back to the gacha page; the card list swiped a row up, its 10th
+    // card tapped by "[n]" and locked.
     [Fact]
-    public void Start_InputLinesThrowingTapPauseResumeGachaDrawsSwipeAndNthCell()
+    public void Start_InputLinesThrowingTapPauseResumeShopTabsGachaDrawsSwipeAndNthCell()
     {
         Fresh();
         Action dropEvents = KeepEvents();
@@ -175,6 +176,13 @@ public class StartTests
             Until(() => Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
             Program.Run(30);
 
+            // the shop's tabs are one group: back to the first with one click
+            Click("UI_MainMenu/MenuBottomBar/menuItem/btnShop");
+            Click("UI_Shop/Bg/Content/Tabs/tab1");
+            Click("UI_Shop/Bg/Content/Tabs/tab0");
+            Assert.Equal(ShopManager.ShopState.Shop_Limitation, ShopManager.shareShopManager.CurrentShopState);
+            Click("UI_Shop/Button");
+            WaitMainMenu();
             Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnBuyCard");
             for (int draw = 0; draw < 2; draw++)
             {
