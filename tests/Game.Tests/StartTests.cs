@@ -49,6 +49,14 @@ internal static class Drive
         Program.Input("UI_Loginv2/UI_SelectCharacter(Clone)/content/btnCharacter0");
     }
 
+    // As above, for a player who has done the tutorial (the server's tutorial state), when the job lies past it.
+    internal static void PickCharacter(GameServer.Server pastTutorial)
+    {
+        Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);
+        foreach (GameServer.Account a in pastTutorial.World.Accounts.Values) a.Player.TutorialState = GameTutorialUI.STATE_OVER;
+        PickCharacter();
+    }
+
     // The main menu, then a second of frames.
     internal static void WaitMainMenu()
     {
@@ -164,7 +172,7 @@ public class StartTests
         {
             GameServer.Server server = Program.Start(0);
             LogIn();
-            PickCharacter();
+            PickCharacter(server);
             WaitMainMenu();
             GameServer.Player player = server.World.Accounts.Values.Single().Player;
 
@@ -233,7 +241,7 @@ public class StartTests
             Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
             Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
             Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
-            PickCharacter();
+            PickCharacter(server);
             WaitMainMenu();
         }
         try
