@@ -1,6 +1,7 @@
 // The host's part of the client, what Unity's player and the boot scene do: it starts the stand-in
-// game server on 127.0.0.1 (or uses one already running on the port), keeps PlayerPrefs in a file, makes the boot scene's objects, names the page script of each scene and
-// login-module prefab, and runs the frame loop. Standard input drives the UI: a line naming an object
+// game server on 127.0.0.1 (or uses one already running on the port), keeps PlayerPrefs in a file,
+// makes the boot scene's objects, names the page script of each scene and login-module prefab, and
+// runs the frame loop. Standard input drives the UI: a line naming an object
 // by its path taps it, "path=text" sets an input field's text, "path>dx,dy" drags it, "pause"/"resume"
 // send the app to the background and back, an empty line lets frames run.
 using System;
