@@ -268,10 +268,19 @@ namespace GameServer
             Card main = P.FindCard(mainUid), sub = P.FindCard(subUid);
             if (main == null || sub == null || sub == main) { Reply(4004, Writer.Fail(ErrNoCard)); return; }
             if (sub.Lock) { Reply(4004, Writer.Fail(ErrCardLocked)); return; }
+            int cost = Level(main) * 40 * Stars(main) + Stars(sub) * 1000;
+            if (P.Money < cost) { Reply(4004, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= cost;
             main.AttachSkill = Tables.Int(Tables.Row("Card_data_Refit_Effect", "card_id", sub.CardId), "id");
             Reply(4004, Writer.Ok());
             RemoveCards(new List<Card> { sub });
             PushCards(4, new List<Card> { main });
+            PushProps(4, P.Money);
+        }
+
+        private static int Stars(Card c)
+        {
+            return Tables.Int(Tables.Row("Card_data", "id", c.CardId), "star");
         }
 
         private void Evolution(Reader r)
@@ -322,18 +331,19 @@ namespace GameServer
             Reply(4016, Writer.Ok());
         }
 
-        /// <summary>Draws the card's skill slots anew for 1000 gold.</summary>
+        /// <summary>Draws the card's skill slots anew for the money the skill page asks: level * 100 * stars.</summary>
         private void RenewSkill(string uid)
         {
             Card c = P.FindCard(uid);
             if (c == null) { Reply(4018, Writer.Fail(ErrNoCard)); return; }
-            if (P.Gold < 1000) { Reply(4018, Writer.Fail(ErrNotEnough)); return; }
-            P.Gold -= 1000;
+            int cost = Level(c) * 100 * Stars(c);
+            if (P.Money < cost) { Reply(4018, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= cost;
             c.AttackSkill = world.Random.Next(1, 3);
             c.PassiveSkill = world.Random.Next(1, 3);
             Reply(4018, Writer.Ok().Int(c.AttackSkill).Int(c.PassiveSkill).Bool(true));
             PushCards(4, new List<Card> { c });
-            PushProps(1, P.Gold);
+            PushProps(4, P.Money);
         }
 
         /// <summary>The client has no 4022 handler, so the lock is answered by the card update it reads.</summary>

@@ -84,6 +84,7 @@ public class PageFlowTests : IDisposable
         Until(() => !CardManager.shareManager.containsCardByID(donor.Uid));
 
         Assert.Null(player.FindCard(donor.Uid));
+        Assert.Equal(5000 - 1040, player.Money);   // level 1 * 40 * one star + the donor's one star * 1000
         Until(() => Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).AttachSkill == 1);
         // the main card picked again shows its new skill: the donor's
         Click("UI_MyCard/UI_Congratulation(Clone)");
@@ -96,13 +97,12 @@ public class PageFlowTests : IDisposable
     {
         GameServer.Player player = NewPlayer();
         GameServer.Card card = player.Cards[0];
-        int gold = player.Gold;
         CardFlowTests.OpenCardPage("SkillsBtn");
         CardFlowTests.PressCard(card.Uid);
         Program.Input("UI_MyCard/Skill(Clone)/DetailBtn");
         Program.Input("UI_MyCard/Skill(Clone)/SkillDetail/Notify/Confirm");
         Click("UI_MyCard/Skill(Clone)/Skill/alertGroup/bgAlert/btnYES");
-        Until(() => player.Gold < gold);
+        Until(() => player.Money == 0 && Profile.sharedProfile.PlayerInfoData.Money == 0);   // card 1, level 1, one star: 100, all a new account has
 
         CardEntity shown = Profile.sharedProfile.PlayerInfoData.getCardByID(card.Uid);
         Until(() => shown.AttackSkillEnable == card.AttackSkill && shown.PassiveSkillEnable == card.PassiveSkill);
