@@ -122,6 +122,7 @@ public class GameTutorialUI : MonoBehaviour
 		}
 		mRunning = true;
 		showTutorialPopup(true);
+		Debug.Log("tutorial step " + q.step + " " + q.scene + ": " + txtPopup.text);
 		if (startTutorialDelegate != null) {
 			startTutorialDelegate(q);
 		}
