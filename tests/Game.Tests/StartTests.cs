@@ -64,6 +64,31 @@ internal static class Drive
         Program.Run(30);
     }
 
+    internal static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
+
+    // The player's turns while the fight goes on: a tap on the first living rival, then a second of frames.
+    internal static void Fight(Func<bool> goesOn)
+    {
+        for (int i = 0; i < 200 && goesOn(); i++)
+        {
+            RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
+            if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
+            Program.Run(30);
+        }
+    }
+
+    // The award's pages one by one, then no friend request to the helper.
+    internal static void LeaveAward()
+    {
+        foreach (string page in AwardController.AwardContentPref)
+        {
+            Program.Run(60);
+            Program.Input("UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn");
+        }
+        Program.Run(30);
+        Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+    }
+
     // The input line of a click once the object is there and its scripts have started, then a second of frames.
     internal static void Click(string path)
     {

@@ -15,7 +15,6 @@ using static Drive;
 [Collection("Host")]
 public class StoryFlowTests
 {
-    static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
 
     // A new player on a server where another player (the helper) exists, at the main menu.
     static GameServer.Player Login(GameServer.Server server)
@@ -60,21 +59,10 @@ public class StoryFlowTests
                 Assert.Equal(4, FightModel.getInstance().getSelfTeam().Count);
 
                 // the player's turns: a tap on the first living rival, until the fight's end asks for the next (8017)
-                for (int i = 0; i < 200 && !On("UI_Award"); i++)
-                {
-                    RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
-                    if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
-                    Program.Run(30);
-                }
+                Fight(() => !On("UI_Award"));
                 Assert.True(FightDataReceiver.getInstance().battleSuccess);
                 Until(() => On("UI_Award"));
-                foreach (string page in AwardController.AwardContentPref)
-                {
-                    Program.Run(60);
-                    Program.Input("UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn");
-                }
-                Program.Run(30);
-                Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+                LeaveAward();
                 Until(() => On("UI_Story"));
                 Program.Run(30);
                 Program.Input("UI_Story/UI_Story/TopBar/btnBack");
@@ -134,12 +122,7 @@ public class StoryFlowTests
             {
                 Until(() => On("Battle"));
                 Assert.Equal(stage, FightDataReceiver.getInstance().battleId);
-                for (int i = 0; i < 200 && On("Battle"); i++)
-                {
-                    RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
-                    if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
-                    Program.Run(30);
-                }
+                Fight(() => On("Battle"));
                 if (stage == 4) break;
                 Until(() => On("UI_TreasureMap"));
                 Program.Run(30);

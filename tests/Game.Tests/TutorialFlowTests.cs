@@ -37,8 +37,6 @@ public class TutorialFlowTests : IDisposable
         dropEvents();
     }
 
-    static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
-
     // A step's text is shown in words, then the step's touch.
     static void Step(string key, Action touch)
     {
@@ -73,19 +71,8 @@ public class TutorialFlowTests : IDisposable
         Until(() => On("UI_StoryCutScene"));
         Program.Input("UI_StoryCutScene/btnSkip");
         Until(() => On("Battle") && FightStageDirector.waitingSide != null);
-        for (int i = 0; i < 200 && !On("UI_Award"); i++)
-        {
-            RivalFaculty rival = FightModel.getInstance().getRivalTeam().FirstOrDefault(r => r.CurrentHp > 0);
-            if (rival != null) Program.Input("Battle/r" + rival.OriginalIndex);
-            Program.Run(30);
-        }
-        foreach (string award in AwardController.AwardContentPref)
-        {
-            Program.Run(60);
-            Program.Input("UI_Award/Content/EXP_Box/MainContent/" + award + "(Clone)/NextBtn");
-        }
-        Program.Run(30);
-        Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+        Fight(() => !On("UI_Award"));
+        LeaveAward();
         Until(() => On("UI_MainMenu"));
         Step("tutorial/teamedit/002", () => Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnTeam"));
         Until(() => On("UI_TeamEdit"));
