@@ -357,13 +357,13 @@ namespace ixtador
             Cri = 2, DEX = 2, def = 2, energy = 2, p_con_base = 2,
             [global::ProtoBuf.ProtoEnum(Name = @"EXTATTR_INT", Value = 2)]
             EXTATTR_INT = 2,
-            Def = 3, HP = 3, health = 3, p_agi_base = 3,
+            Def = 3, HP = 3, p_agi_base = 3, speed = 3,
             [global::ProtoBuf.ProtoEnum(Name = @"EXTATTR_HP", Value = 3)]
             EXTATTR_HP = 3,
             Hp = 4, PATK = 4, criticalChance = 4, p_dex_base = 4, repua = 4,
             [global::ProtoBuf.ProtoEnum(Name = @"EXTATTR_PATK", Value = 4)]
             EXTATTR_PATK = 4,
-            HitRate = 5, PDEF = 5, p_int_water_base = 5, speed = 5,
+            HitRate = 5, PDEF = 5, criticalAddition = 5, p_int_water_base = 5,
             [global::ProtoBuf.ProtoEnum(Name = @"EXTATTR_MATK", Value = 5)]
             EXTATTR_MATK = 5,
             Dodge = 6, MATK = 6, agility = 6, attackRange = 6, p_int_fire_base = 6,
@@ -458,7 +458,7 @@ namespace ixtador
             CriDmgFire = 27, medicinal = 27, recover_mp = 27, step = 27,
             [global::ProtoBuf.ProtoEnum(Name = @"PERATTR_MDEF", Value = 27)]
             PERATTR_MDEF = 27,
-            CriDmgNature = 40, criticalAddition = 40, good = 40, kill_monster_hp_back = 40,
+            CriDmgNature = 40, good = 40, health = 40, kill_monster_hp_back = 40,
             /// <summary>
             /// The PETATTR prefix differs from the others, but these are ordinary members of
             /// AttrType with values 40 to 45.
