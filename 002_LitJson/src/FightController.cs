@@ -115,9 +115,8 @@ public class FightController : IFightController
             return !fightOver;
         }
         // A mission's next fight may start with one side already down (the team lost the last).
-        if (FightModel.getInstance().GetCurrentSelfTeamAliveNum() == 0 || FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0)
+        if (EndIfASideIsDown())
         {
-            EndFight(FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0);
             return false;
         }
         Faculty actor = FightModel.getInstance().GetQueuePriority().OrderBy(a => a.Value)
@@ -348,10 +347,8 @@ public class FightController : IFightController
             content.f = faculty;
             FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.TRIGGER_CARD_DEATH, content);
         }
-        bool rivalsDown = FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0;
-        if (rivalsDown || FightModel.getInstance().GetCurrentSelfTeamAliveNum() == 0)
+        if (EndIfASideIsDown())
         {
-            EndFight(rivalsDown);
             return;
         }
         queueMaker.ReCalculateActionPoint(new List<string> { GetKey(actor) }, FightModel.getInstance().getSelfTeam(), FightModel.getInstance().getRivalTeam());
@@ -364,6 +361,20 @@ public class FightController : IFightController
         FightEventCenter.RemoveGroupLinkContent content = new FightEventCenter.RemoveGroupLinkContent();
         content.t = group;
         FightEventCenter.DispatchFightTriggerEvent(FightEventCenter.TRIGGER_REMOVE_GROUP_LINK, content);
+    }
+
+    /// <summary>
+    /// Ends the fight when one side has no one standing (won when it is the rivals); tells whether it did.
+    /// </summary>
+    private bool EndIfASideIsDown()
+    {
+        bool rivalsDown = FightModel.getInstance().GetCurrentRivalTeamAliveNum() == 0;
+        if (rivalsDown || FightModel.getInstance().GetCurrentSelfTeamAliveNum() == 0)
+        {
+            EndFight(rivalsDown);
+            return true;
+        }
+        return false;
     }
 
     /// <summary>

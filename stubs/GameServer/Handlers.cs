@@ -247,12 +247,12 @@ namespace GameServer
             List<Card> mats = Materials(r, count, main.Uid, 4002);
             if (mats == null) return;
             float same = Tables.Int(Tables.Row("game_setting", "name", "SAME_TYPE_UPGRADE_MULTIPLIER"), "value") / 100f;
-            int exp = 0, cost = 0;
+            int exp = 0, cost = 0, level = Level(main);
             foreach (Card m in mats)
             {
                 Dictionary<string, string> up = Tables.Row("Card_upgrade", "id", m.CardId);
                 exp += (int)Math.Round((Tables.Int(up, "base_exp") + Tables.Int(up, "each_lv_exp") * Level(m)) * (SameArmy(main.CardId, m.CardId) ? same : 1));
-                cost += 50 * (Level(main) + Level(m));
+                cost += 50 * (level + Level(m));
             }
             if (P.Money < cost) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
             P.Money -= cost;
@@ -268,7 +268,7 @@ namespace GameServer
             Card main = P.FindCard(mainUid), sub = P.FindCard(subUid);
             if (main == null || sub == null || sub == main) { Reply(4004, Writer.Fail(ErrNoCard)); return; }
             if (sub.Lock) { Reply(4004, Writer.Fail(ErrCardLocked)); return; }
-            int cost = Level(main) * 40 * Stars(main) + Stars(sub) * 1000;
+            int cost = Level(main) * 40 * Stars(main.CardId) + Stars(sub.CardId) * 1000;
             if (P.Money < cost) { Reply(4004, Writer.Fail(ErrNotEnough)); return; }
             P.Money -= cost;
             main.AttachSkill = Tables.Int(Tables.Row("Card_data_Refit_Effect", "card_id", sub.CardId), "id");
@@ -278,9 +278,9 @@ namespace GameServer
             PushProps(4, P.Money);
         }
 
-        private static int Stars(Card c)
+        private static int Stars(int cardId)
         {
-            return Tables.Int(Tables.Row("Card_data", "id", c.CardId), "star");
+            return Tables.Int(Tables.Row("Card_data", "id", cardId), "star");
         }
 
         private void Evolution(Reader r)
@@ -336,7 +336,7 @@ namespace GameServer
         {
             Card c = P.FindCard(uid);
             if (c == null) { Reply(4018, Writer.Fail(ErrNoCard)); return; }
-            int cost = Level(c) * 100 * Stars(c);
+            int cost = Level(c) * 100 * Stars(c.CardId);
             if (P.Money < cost) { Reply(4018, Writer.Fail(ErrNotEnough)); return; }
             P.Money -= cost;
             c.AttackSkill = world.Random.Next(1, 3);
@@ -527,7 +527,8 @@ namespace GameServer
                 if (!casinoDeal.Contains(i)) casinoDeal.Add(i);
             }
             casinoCpu = new List<int[]>();
-            for (int i = 0; i < 5; i++) casinoCpu.Add(CasinoCard(DuelCard(), casinoPool[world.Random.Next(casinoPool.Count)][1]));
+            int duel = DuelCard();
+            for (int i = 0; i < 5; i++) casinoCpu.Add(CasinoCard(duel, casinoPool[world.Random.Next(casinoPool.Count)][1]));
             Reply(3012, CasinoCards(CasinoCards(CasinoCards(Writer.Ok().Int(0), casinoPool), casinoDeal.ConvertAll(i => casinoPool[i])), casinoCpu));
             PushProps(14, 0);
         }
@@ -539,7 +540,7 @@ namespace GameServer
 
         private static int[] CasinoCard(int cardId, int lv)
         {
-            return new[] { cardId, lv, Tables.Int(Tables.Row("Card_data", "id", cardId), "star") };
+            return new[] { cardId, lv, Stars(cardId) };
         }
 
         private static Writer CasinoCards(Writer w, List<int[]> cards)
@@ -566,8 +567,8 @@ namespace GameServer
             }
             if (points == 0)
             {
-                int max = Tables.Int(Tables.Row("Card_data", "id", DuelCard()), "max_level");
-                casinoDuel = new List<int[]> { CasinoCard(DuelCard(), world.Random.Next(1, max + 1)), CasinoCard(DuelCard(), world.Random.Next(1, max + 1)) };
+                int duel = DuelCard(), max = Tables.Int(Tables.Row("Card_data", "id", duel), "max_level");
+                casinoDuel = new List<int[]> { CasinoCard(duel, world.Random.Next(1, max + 1)), CasinoCard(duel, world.Random.Next(1, max + 1)) };
                 Reply(3014, CasinoCards(Writer.Ok().Bool(true), casinoDuel));
                 return;
             }
@@ -713,7 +714,7 @@ namespace GameServer
         private void Drop(Writer drops, int id, int count)
         {
             Give(id, count);
-            drops.Int(id).Int(Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type")).Int(count);
+            drops.Int(id).Int(ItemType(id)).Int(count);
         }
 
         /// <summary>Drops the row's rewards (kind + "id" + i, kind + "qty" + i for i up to n); returns how many.</summary>
@@ -966,14 +967,19 @@ namespace GameServer
         private int Have(int id)
         {
             int[] props = { P.ItemCount(id), P.Gold, P.Money, P.Supplies, P.Honor, P.Repair };
-            int type = Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type");
+            int type = ItemType(id);
             return type >= 1 && type <= 5 ? props[type] : props[0];
+        }
+
+        private static int ItemType(int id)
+        {
+            return Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type");
         }
 
         /// <summary>Adds n of an item (takes, n below 0) and pushes it: a property (4012) for types 1 to 5, else the item (4013).</summary>
         private void Give(int id, int n)
         {
-            switch (Tables.Int(Tables.Row("rewarding_items_list", "id", id), "type"))
+            switch (ItemType(id))
             {
                 case 1: P.Gold += n; PushProps(1, P.Gold); return;
                 case 2: P.Money += n; PushProps(4, P.Money); return;
