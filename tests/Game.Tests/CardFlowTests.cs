@@ -22,7 +22,6 @@ public class CardFlowTests : IDisposable
     public CardFlowTests()
     {
         Fresh();
-        CardManager.shareManager.CardList = new List<CardEntity>();
         dropEvents = KeepEvents();
         GameServer.Server server = Program.Start(0);
         LogIn();
@@ -40,12 +39,7 @@ public class CardFlowTests : IDisposable
 
     public void Dispose()
     {
-        // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
-        Application.LoadLevel("Empty");
-        Program.Run(1);
-        Host.Reset();
-        CardManager.shareManager.CardList = new List<CardEntity>();
-        dropEvents();
+        Leave(dropEvents);
     }
 
     // Opens a page of the main menu's card panel.

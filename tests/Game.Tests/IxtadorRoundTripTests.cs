@@ -13,8 +13,6 @@ using Xunit;
 // its enum fields that the serializer writes, is read back equal: a wrong enum alias number fails.
 public class IxtadorRoundTripTests
 {
-    static readonly JsonSerializerOptions Json = new JsonSerializerOptions { MaxDepth = 16 };
-
     static bool Writes(TypeModel model, object obj)
     {
         try { model.Serialize(new MemoryStream(), obj); return true; }
@@ -60,7 +58,7 @@ public class IxtadorRoundTripTests
         return null;
     }
 
-    static string Text(object obj) => JsonSerializer.Serialize(obj, obj.GetType(), Json);
+    static string Text(object obj) => JsonSerializer.Serialize(obj, obj.GetType());
 
     static object Back(TypeModel model, object obj)
     {

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -19,11 +18,7 @@ public class PageFlowTests : IDisposable
 
     public void Dispose()
     {
-        Application.LoadLevel("Empty");
-        Program.Run(1);
-        Host.Reset();
-        CardManager.shareManager.CardList = new List<CardEntity>();
-        dropEvents();
+        Leave(dropEvents);
     }
 
     static string Label(string path) { return GameObject.Find(path).GetComponent<Text>().text; }
@@ -32,7 +27,6 @@ public class PageFlowTests : IDisposable
     static GameServer.Player NewPlayer(Action<GameServer.Player> setup = null)
     {
         Fresh();
-        CardManager.shareManager.CardList = new List<CardEntity>();
         GameServer.Server server = Program.Start(0);
         LogIn();
         Until(() => UnityEngine.Object.FindObjectOfType<SelectCharacterGUIMobile>() != null);

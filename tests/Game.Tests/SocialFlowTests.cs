@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -21,23 +20,10 @@ public class SocialFlowTests : IDisposable
     // The run's pages keep their event subscriptions: they go after the test, with the scene.
     public void Dispose()
     {
-        // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
-        Application.LoadLevel("Empty");
-        Program.Run(1);
-        Host.Reset();
-        CardManager.shareManager.CardList = new List<CardEntity>();
-        dropEvents();
+        Leave(dropEvents);
     }
 
     static bool Shown(string path) { return GameObject.Find(path) != null; }
-
-    // As an input line of the start: the click, then a second of frames.
-    static void Click(string path)
-    {
-        Until(() => Shown(path));
-        Program.Input(path);
-        Program.Run(30);
-    }
 
     // Connect, quick login of this device's account (set up first), main menu.
     GameServer.World Login(Action<GameServer.Player> setup)

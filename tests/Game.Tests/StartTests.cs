@@ -64,6 +64,16 @@ internal static class Drive
         Program.Run(30);
     }
 
+    // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
+    internal static void Leave(Action dropEvents)
+    {
+        Application.LoadLevel("Empty");
+        Program.Run(1);
+        Host.Reset();
+        CardManager.shareManager.CardList = new List<CardEntity>();
+        dropEvents();
+    }
+
     internal static bool On(string module) { return Globals.Instance.GUIManagerMobile.CurrentModule == module; }
 
     // The player's turns while the fight goes on: a tap on the first living rival, then a second of frames.
@@ -240,11 +250,7 @@ public class StartTests
         }
         finally
         {
-            Application.LoadLevel("Empty");
-            Program.Run(1);
-            Host.Reset();
-            CardManager.shareManager.CardList = new List<CardEntity>();
-            dropEvents();
+            Leave(dropEvents);
         }
     }
     // Two runs of the start on one device against one game server stand-in, already running: the first registers a
@@ -292,10 +298,7 @@ public class StartTests
         }
         finally
         {
-            Application.LoadLevel("Empty");
-            Program.Run(1);
-            Host.Reset();
-            dropEvents();
+            Leave(dropEvents);
         }
     }
 }

@@ -27,14 +27,9 @@ public class TutorialFlowTests : IDisposable
     public void Dispose()
     {
         Console.SetOut(console);
-        // The pages leave as on a scene change (their OnDestroy drops them from the managers), then the rest goes.
-        Application.LoadLevel("Empty");
-        Program.Run(1);
-        Host.Reset();
-        CardManager.shareManager.CardList = new List<CardEntity>();
+        Leave(dropEvents);
         // the upgrade's module subscribes once, when first made: made again with the next test's events
         typeof(UpgradeModule).GetField("mUpgradeModule", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-        dropEvents();
     }
 
     // A step's text is shown in words, then the step's touch.
