@@ -207,9 +207,16 @@ namespace GameServer
             return cards;
         }
 
+        /// <summary>Consumed cards leave the list and every team, the PVP defence team's slot left empty ("0").</summary>
         private void RemoveCards(List<Card> cards)
         {
-            foreach (Card c in cards) P.Cards.Remove(c);
+            foreach (Card c in cards)
+            {
+                P.Cards.Remove(c);
+                foreach (List<KeyValuePair<string, int>> team in P.Teams.Values) team.RemoveAll(m => m.Key == c.Uid);
+                int slot = P.Defense.IndexOf(c.Uid);
+                if (slot >= 0) P.Defense[slot] = "0";
+            }
             PushRemoved(cards);
         }
 
@@ -283,6 +290,11 @@ namespace GameServer
             return Tables.Int(Tables.Row("Card_data", "id", cardId), "star");
         }
 
+        /// <summary>
+        /// As the evolution page checks: the card's Card_evolution row names the card it becomes (evol_id) and its
+        /// materials' card ids (1201 when they differ); the card is at its max level and the player has the row's price
+        /// (1301 when not), which is taken.
+        /// </summary>
         private void Evolution(Reader r)
         {
             Card main = P.FindCard(r.Str());
@@ -290,35 +302,64 @@ namespace GameServer
             if (main == null) { Reply(4006, Writer.Fail(ErrNoCard)); return; }
             List<Card> mats = Materials(r, count, main.Uid, 4006);
             if (mats == null) return;
+            Dictionary<string, string> row = Tables.Row("Card_evolution", "id", main.CardId);
+            List<int> need = new List<int>(), given = mats.ConvertAll(c => c.CardId);
+            for (int i = 1; i <= 3; i++)
+                if (Tables.Int(row, "material" + i) > 0) need.Add(Tables.Int(row, "material" + i));
+            need.Sort();
+            given.Sort();
+            if (evolTo <= 0 || evolTo != Tables.Int(row, "evol_id") || string.Join(",", need) != string.Join(",", given)) { Reply(4006, Writer.Fail(ErrNoCard)); return; }
+            int price = Tables.Int(row, "price");
+            if (Level(main) != Tables.Int(Tables.Row("Card_data", "id", main.CardId), "max_level") || P.Money < price) { Reply(4006, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= price;
             main.CardId = evolTo;
             Reply(4006, Writer.Ok().Int(evolTo));
             RemoveCards(mats);
             PushCards(4, new List<Card> { main });
+            PushProps(4, P.Money);
         }
 
-        /// <summary>Each damaged card costs one repair point and comes back at 0 damage.</summary>
+        /// <summary>The repair points a card costs, as the repair page counts: Card_data repair_cost x damage (rounded as
+        /// Mathf.RoundToInt does), full_repair_cost at 100 damage.</summary>
+        public static int RepairCost(Card c)
+        {
+            Dictionary<string, string> row = Tables.Row("Card_data", "id", c.CardId);
+            if (c.Damage >= 100) return Tables.Int(row, "full_repair_cost");
+            return (int)Math.Round(float.Parse(row["repair_cost"], System.Globalization.CultureInfo.InvariantCulture) * c.Damage, MidpointRounding.ToEven);
+        }
+
+        /// <summary>A card's price as the sell page counts it: Card_data sell_initial_price + sell_ratio x (level - 1).</summary>
+        public static int SellPrice(Card c)
+        {
+            Dictionary<string, string> row = Tables.Row("Card_data", "id", c.CardId);
+            return Tables.Int(row, "sell_initial_price") + Tables.Int(row, "sell_ratio") * (Level(c) - 1);
+        }
+
+        /// <summary>Each damaged card costs its RepairCost in repair points and comes back at 0 damage.</summary>
         private void Repair(Reader r)
         {
             r.Short();
             int packet = r.Short(), count = r.Short();
             List<Card> cards = Materials(r, count, null, 4008);
             if (cards == null) return;
-            if (P.Repair < cards.Count) { Reply(4008, Writer.Fail(ErrNotEnough)); return; }
-            P.Repair -= cards.Count;
+            int cost = 0;
+            foreach (Card c in cards) cost += RepairCost(c);
+            if (P.Repair < cost) { Reply(4008, Writer.Fail(ErrNotEnough)); return; }
+            P.Repair -= cost;
             foreach (Card c in cards) c.Damage = 0;
             Reply(4008, Writer.Ok().Int(packet));
             PushCards(4, cards);
             PushProps(3, P.Repair);
         }
 
-        /// <summary>Each card sold pays 100 money (the card pages' coins; gold is the shop's); locked cards are refused.</summary>
+        /// <summary>Each card sold pays its SellPrice in money (the card pages' coins; gold is the shop's); locked cards are refused.</summary>
         private void Sell(Reader r)
         {
             r.Short();
             int packet = r.Short(), count = r.Short();
             List<Card> cards = Materials(r, count, null, 4010);
             if (cards == null) return;
-            P.Money += 100 * cards.Count;
+            foreach (Card c in cards) P.Money += SellPrice(c);
             Reply(4010, Writer.Ok().Int(packet));
             RemoveCards(cards);
             PushProps(4, P.Money);
@@ -678,6 +719,7 @@ namespace GameServer
             }
             if (part == 1) { Reply(6002, Writer.Ok().Int(2)); return; }
             Reply(6002, Writer.Ok().Int(0));
+            FixedLoss(Tables.Int(Tables.Row(Stages[battleType], "id", battleMission), "deduct_damage"), P.Cards.FindAll(c => battleUids.Contains(c.Uid)));
             Writer w = new Writer().Str(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Int(world.Random.Next()).Int(battleSelf.Count);
             for (int i = 0; i < battleSelf.Count; i++)
                 w.Str(battleUids[i]).Int(battleSelf[i][0]).Int(battleSelf[i][1]).Int(battleSelf[i][2] + 1);
@@ -726,13 +768,46 @@ namespace GameServer
             return given;
         }
 
-        /// <summary>A cleared story mission can be raided: the mission's exp, its raid money and, by their rates, its raid items.</summary>
+        /// <summary>
+        /// A mission's fixed loss: the damage added to each of the player's cards that go (up to 100) and pushed (4011), at the
+        /// battle's start, as the award reads a card's damage before the fight as its damage then less the loss; none before
+        /// the first story clear, where the award reads 0.
+        /// </summary>
+        private void FixedLoss(int damage, List<Card> cards)
+        {
+            if (P.StoryClear < 1 || damage <= 0 || cards.Count == 0) return;
+            foreach (Card c in cards) c.Damage = Math.Min(100, c.Damage + damage);
+            PushCards(4, cards);
+        }
+
+        /// <summary>
+        /// The player's level from exp as the main menu's and the award's bars read Player_level: exp_to_next is the total exp
+        /// the level starts at, and the bar ends at the next level's, so the last row is the one past the highest level.
+        /// </summary>
+        public static int PlayerLevel(int exp)
+        {
+            int lv = 1;
+            while (Tables.Row("Player_level", "level", lv + 2) != null && Tables.Int(Tables.Row("Player_level", "level", lv + 1), "exp_to_next") <= exp) lv++;
+            return lv;
+        }
+
+        private void AddExp(int exp)
+        {
+            P.Exp += exp;
+            P.Level = PlayerLevel(P.Exp);
+        }
+
+        /// <summary>A cleared story mission can be raided: the mission's exp, its raid money and, by their rates, its raid items;
+        /// the first team's cards take its raid_deduct_damage.</summary>
         private void Raid(int mission, int type)
         {
             if (type == 0 && mission > P.StoryClear) { Reply(8004, Writer.Fail(ErrMissionLocked)); return; }
             Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
-            int exp = Tables.Int(Tables.Row(Stages[type], "id", mission), "gain_exp");
-            P.Exp += exp;
+            Dictionary<string, string> stage = Tables.Row(Stages[type], "id", mission);
+            int exp = Tables.Int(stage, "gain_exp");
+            List<KeyValuePair<string, int>> team;
+            FixedLoss(Tables.Int(stage, "raid_deduct_damage"), P.Teams.TryGetValue(0, out team) ? P.Cards.FindAll(c => team.Exists(m => m.Key == c.Uid)) : new List<Card>());
+            AddExp(exp);
             Writer drops = new Writer();
             int n = 0;
             if (Tables.Int(pay, "raid_money_id") > 0) { Drop(drops, Tables.Int(pay, "raid_money_id"), Tables.Int(pay, "raid_money_qty")); n++; }
@@ -740,7 +815,7 @@ namespace GameServer
                 if (Tables.Int(pay, "raid_id" + i) > 0 && world.Random.Next(100) < Tables.Int(pay, "raid_rate" + i))
                 { Drop(drops, Tables.Int(pay, "raid_id" + i), Tables.Int(pay, "raid_qty" + i)); n++; }
             Reply(8004, Writer.Ok().Int(exp).Int(n).Bytes(drops.ToArray()));
-            PushProps(6, P.Exp);
+            PushProps(6, P.Exp, 7, P.Level);
         }
 
         /// <summary>Applies the damage; a win clears the mission and pays its row's player exp, card exp to the cards that fought and,
@@ -778,7 +853,7 @@ namespace GameServer
             Writer drops = new Writer();
             if (win)
             {
-                P.Exp += exp;
+                AddExp(exp);
                 Dictionary<string, string> pay = type == 0 ? Tables.Row("storymode_stage_rewarding", "id", mission) : null;
                 if (mission > P.StoryClear) paid += DropAll(drops, pay, "first_", 5);
                 paid += DropAll(drops, pay, "fix_", 8);
@@ -795,7 +870,7 @@ namespace GameServer
             }
             Reply(8010, Writer.Ok().Int(0));
             PushCards(4, cards);
-            if (clearKey != 0) PushProps(6, P.Exp, clearKey, mission); else PushProps(6, P.Exp);
+            if (clearKey != 0) PushProps(6, P.Exp, 7, P.Level, clearKey, mission); else PushProps(6, P.Exp, 7, P.Level);
             Reply(8011, new Writer().Bool(win).Int(exp).Int(cardExp).Str(battleGuest)
                 .Bytes(damages.ToArray()).Int(paid).Bytes(drops.ToArray()));
         }

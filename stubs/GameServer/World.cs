@@ -70,7 +70,8 @@ namespace GameServer
     /// </summary>
     public class World
     {
-        public const int MaxPvpCount = 5;
+        /// <summary>PVP fights before a refill: game_setting PVP_CHALLENGE_MAX_COUNT, the count the PVP page shows.</summary>
+        public static int MaxPvpCount { get { return Tables.Int(Tables.Row("game_setting", "name", "PVP_CHALLENGE_MAX_COUNT"), "value"); } }
         /// <summary>Card ids a new player is given, and the ones gacha and rivals draw from.</summary>
         public static int[] StarterCards = { 1, 2, 3 };
 

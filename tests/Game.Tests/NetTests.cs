@@ -15,7 +15,7 @@ using Xunit;
 public class NetTests
 {
     // The client throws on its receive thread when the link closes, so the servers stay up until the run ends.
-    static GameServer.Server Connect([CallerFilePath] string here = "")
+    internal static GameServer.Server Connect([CallerFilePath] string here = "")
     {
         if (PreLoad.Instance == null)
         {
@@ -48,7 +48,7 @@ public class NetTests
         return server;
     }
 
-    static void RunUntil(Func<bool> done)
+    internal static void RunUntil(Func<bool> done)
     {
         for (int i = 0; i < 300 && !done(); i++)
         {
@@ -58,7 +58,7 @@ public class NetTests
         Assert.True(done());
     }
 
-    static object[] Await(string eventName, Action send)
+    internal static object[] Await(string eventName, Action send)
     {
         object[] got = null;
         EventManager.Subscribe(eventName).Handler = objs => got = objs;
