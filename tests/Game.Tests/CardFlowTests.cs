@@ -99,24 +99,30 @@ public class CardFlowTests : IDisposable
     }
 
     [Fact]
-    public void Sell_CardGoesAndTheServerPays()
+    public void Sell_CardGoesAndTheServerPaysThePagesPrice()
     {
         ToMainMenu();
+        // a card above level 1 on both sides, in the PVP defence team (no team of the client's)
         string card = player.Cards[3].Uid;
+        player.Cards[3].Exp = Profile.sharedProfile.PlayerInfoData.getCardByID(card).Exp = 1000;
+        player.Defense[2] = card;
         int money = player.Money;
         OpenCardPage("SaleBtn");
         PressCard(card);
+        int price = int.Parse(GameObject.Find("UI_MyCard/Sell(Clone)/MoneyTxt/value").GetComponent<Text>().text);
         Program.Input("UI_MyCard/Sell(Clone)/SellBtn");
         Program.Input("UI_MyCard/Sell(Clone)/SellAlert/alertGroup/bgAlert/btnYES");
         Until(() => !CardManager.shareManager.containsCardByID(card));
 
         Assert.Null(player.FindCard(card));
-        Assert.Equal(money + 100, player.Money);
+        Assert.DoesNotContain(card, player.Defense);
+        Assert.True(price > 100);
+        Assert.Equal(money + price, player.Money);
         Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money);
     }
 
     [Fact]
-    public void Repair_DamagedCardIsMendedForARepairPoint()
+    public void Repair_DamagedCardIsMendedForThePagesPoints()
     {
         ToMainMenu();
         // A card damaged in battle, on both sides.
@@ -126,12 +132,14 @@ public class CardFlowTests : IDisposable
         int points = player.Repair;
         OpenCardPage("RepairBtn");
         PressCard(card.Uid);
+        int cost = int.Parse(GameObject.Find("UI_MyCard/Repair(Clone)/MoneyTxt/value").GetComponent<Text>().text);
         Program.Input("UI_MyCard/Repair(Clone)/RepairBtn");
         Program.Input("UI_MyCard/Repair(Clone)/alertRepair/alertGroup/bgAlert/btnYES");
         Until(() => Profile.sharedProfile.PlayerInfoData.getCardByID(card.Uid).Damage == 0);
 
         Assert.Equal(0, card.Damage);
-        Assert.Equal(points - 1, player.Repair);
+        Assert.True(cost > 1);
+        Assert.Equal(points - cost, player.Repair);
         Until(() => Profile.sharedProfile.PlayerInfoData.Repair == player.Repair);
     }
 
@@ -157,7 +165,7 @@ public class CardFlowTests : IDisposable
     }
 
     [Fact]
-    public void Evolution_MaxLevelCardBecomesItsEvolutionAndTheMaterialsGo()
+    public void Evolution_MaxLevelCardBecomesItsEvolutionForThePagesPriceAndTheMaterialsGo()
     {
         // A player some way in: the team leader (card 1) at its max level, two spare card 1s, money for the price.
         GameServer.Card main = player.Cards[0];
@@ -170,6 +178,7 @@ public class CardFlowTests : IDisposable
         Program.Input("UI_MyCard/Upgrade(Clone)/UpgradeWindow/gotoEvolutionBtn");
         Program.Run(5);
         PressCard(main.Uid);
+        Assert.EndsWith(">" + player.Money + "</Color>", GameObject.Find("UI_MyCard/Evolution(Clone)/EvoWindow/MoneyLabelTxt/Value").GetComponent<Text>().text);
         Program.Input("UI_MyCard/Evolution(Clone)/EvoWindow/Confirm/Button");
         Program.Input("UI_MyCard/Evolution(Clone)/CheckEvolution/alertGroup/bgAlert/btnYES");
         Until(() => Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).CardId != data.cardID);
@@ -178,6 +187,7 @@ public class CardFlowTests : IDisposable
         Assert.Equal(evolved, main.CardId);
         Assert.Equal(evolved, Profile.sharedProfile.PlayerInfoData.getCardByID(main.Uid).CardId);
         Assert.DoesNotContain(player.Cards, c => c.CardId == data.cardID);
+        Until(() => Profile.sharedProfile.PlayerInfoData.Money == 0 && player.Money == 0);
         Until(() => GameObject.Find("/UI_Evolution") != null);
         Until(() => GameObject.Find("/UI_Evolution") == null && GameObject.Find("/UI_MyCard/Evolution(Clone)") != null);
     }

@@ -269,6 +269,8 @@ public class SocialFlowTests : IDisposable
             Click("UI_PVP/Content/SubBg/PVPBattleList/UI_GridView/Containner/PVPBattleItem(Clone)");
             Assert.Equal(42, PVPManager.sharedManager.PVPProfile.RankIndex);
             Assert.Equal(3, PVPManager.sharedManager.PVPProfile.TotalWin);
+            // a new player's fights (game_setting's) fill the page's count of 6
+            Assert.EndsWith("6/6", GameObject.Find("UI_PVP/Content/SubBg/Txt_battleCounter").GetComponent<Text>().text);
             // the rival picked, the attack team is edited next
             Click("UI_PVP/Content/nextBtn");
             Until(() => UnityEngine.Object.FindObjectOfType<PVPTeamEditUI>() != null);

@@ -39,6 +39,7 @@ public class StoryFlowTests
             // a mission of the mode's first chapter: the fight played by taps, to the award and back to the main menu
             Action<string> mission = mode =>
             {
+                Dictionary<string, int> damage = player.Cards.ToDictionary(c => c.Uid, c => c.Damage);
                 Program.Input("UI_MainMenu/ScrollView/" + mode);
                 Until(() => On("UI_Story"));
                 Program.Run(30);
@@ -62,6 +63,8 @@ public class StoryFlowTests
                 Fight(() => !On("UI_Award"));
                 Assert.True(FightDataReceiver.getInstance().battleSuccess);
                 Until(() => On("UI_Award"));
+                // the award's damage page starts from each card's damage before the mission (its fixed loss taken at the start)
+                Assert.All(FightDataReceiver.getInstance().getCardDataBefore(), d => Assert.Equal(damage[d.cardUID], d.damage));
                 LeaveAward();
                 Until(() => On("UI_Story"));
                 Program.Run(30);
