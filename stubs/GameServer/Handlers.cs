@@ -321,7 +321,7 @@ namespace GameServer
 
         /// <summary>The repair points a card costs, as the repair page counts: Card_data repair_cost x damage (rounded as
         /// Mathf.RoundToInt does), full_repair_cost at 100 damage.</summary>
-        public static int RepairCost(Card c)
+        private static int RepairCost(Card c)
         {
             Dictionary<string, string> row = Tables.Row("Card_data", "id", c.CardId);
             if (c.Damage >= 100) return Tables.Int(row, "full_repair_cost");
@@ -329,7 +329,7 @@ namespace GameServer
         }
 
         /// <summary>A card's price as the sell page counts it: Card_data sell_initial_price + sell_ratio x (level - 1).</summary>
-        public static int SellPrice(Card c)
+        private static int SellPrice(Card c)
         {
             Dictionary<string, string> row = Tables.Row("Card_data", "id", c.CardId);
             return Tables.Int(row, "sell_initial_price") + Tables.Int(row, "sell_ratio") * (Level(c) - 1);
@@ -784,7 +784,7 @@ namespace GameServer
         /// The player's level from exp as the main menu's and the award's bars read Player_level: exp_to_next is the total exp
         /// the level starts at, and the bar ends at the next level's, so the last row is the one past the highest level.
         /// </summary>
-        public static int PlayerLevel(int exp)
+        private static int PlayerLevel(int exp)
         {
             int lv = 1;
             while (Tables.Row("Player_level", "level", lv + 2) != null && Tables.Int(Tables.Row("Player_level", "level", lv + 1), "exp_to_next") <= exp) lv++;
