@@ -127,6 +127,7 @@ public static class Program
         Host.Prefabs["UI_Register"] = typeof(RegisterGUIMobile);
         Host.Prefabs["UI_Login"] = typeof(LoginGUIMobile);
         Host.Prefabs["UI_SelectCharacter"] = typeof(SelectCharacterGUIMobile);
+        Host.Prefabs["UI_SelectLogin"] = typeof(LoginGUIMobile);
         Host.Prefabs["Upgrade"] = typeof(UpgradeGUI);
         Host.Prefabs["Sell"] = typeof(SellGUIModule);
         Host.Prefabs["Repair"] = typeof(RepairGUIModule);

@@ -46,12 +46,8 @@ public class FilterSet : FensalixBaseObject
 		togGo.transform.SetParent(toggleGroup.gameObject.transform,false);
 		var tog = togGo.GetComponent<Toggle>();
 		tog.group = toggleGroup.GetComponent<ToggleGroup>();
-		// The callback is skipped entirely when no valueChanged handler is set, so selectedIndex
-		// does not follow user clicks then.
 		tog.onValueChanged.AddListener((a)=>{
-			if(this.valueChanged!=null){
-				onValueChanged(System.Convert.ToInt32(tog.gameObject.name),tog.isOn);	
-			}
+			onValueChanged(System.Convert.ToInt32(tog.gameObject.name),tog.isOn);	
 		});
 		toggles.Add (tog);
 
@@ -71,9 +67,7 @@ public class FilterSet : FensalixBaseObject
 		var tog = togGo.GetComponent<Toggle>();
 		tog.group = toggleGroup.GetComponent<ToggleGroup>();
 		tog.onValueChanged.AddListener((a)=>{
-			if(this.valueChanged!=null){
-				onValueChanged(System.Convert.ToInt32(tog.gameObject.name),tog.isOn);	
-			}
+			onValueChanged(System.Convert.ToInt32(tog.gameObject.name),tog.isOn);	
 		});
 		toggles.Add (tog);
 		this.setToggleLabel (toggles.Count-1,string.Empty);
@@ -138,7 +132,9 @@ public class FilterSet : FensalixBaseObject
 				selectedIndex = i;
 			}
 		}
-		valueChanged (this, selectedIndex);
+		if (valueChanged != null) {
+			valueChanged (this, selectedIndex);
+		}
 	}
 
 	public int getValue(){

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 /// empty) passes, completes the step (endTutorialDelegate) and starts the next; a step with no target
 /// is also completed by a tap on its text. With no step left
 /// (or no table) every touch passes and hasFinish is true. The reached step is kept in PlayerPrefs
-/// by saveTutorial. This object is also the tutorial layer with the cursor.
+/// for the account by saveTutorial. This object is also the tutorial layer with the cursor.
 /// </summary>
 public class GameTutorialUI : MonoBehaviour
 {
@@ -85,7 +85,7 @@ public class GameTutorialUI : MonoBehaviour
 					quests.Add(q);
 				}
 				quests.Sort((a, b) => a.step.CompareTo(b.step));
-				mIndex = PlayerPrefs.GetInt(KEY_TUTORIAL_STEP, 0);
+				mIndex = PlayerPrefs.GetInt(StepKey, 0);
 			}
 			return quests;
 		}
@@ -176,10 +176,14 @@ public class GameTutorialUI : MonoBehaviour
 		                                 AlertMgr.AlertType.AlertType_TrueFalse, parent).GetComponent<AlertView>().show();
 	}
 
+	private string StepKey {
+		get { return KEY_TUTORIAL_STEP + Profile.sharedProfile.getProfileByKey(GameDefine.KEY_PROFILE_UUID); }
+	}
+
 	public void saveTutorial()
 	{
 		// Quests is read first: it loads the table and the saved step.
-		PlayerPrefs.SetInt(KEY_TUTORIAL_STEP, Math.Min(Quests.Count, mIndex));
+		PlayerPrefs.SetInt(StepKey, Math.Min(Quests.Count, mIndex));
 		PlayerPrefs.Save();
 	}
 
@@ -197,11 +201,14 @@ public class GameTutorialUI : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The last story mission cleared; steps waiting for it may start.
+	/// The last story mission cleared; steps waiting for it may start, the steps before it are past.
 	/// </summary>
 	public void updateClearTutorial(int missionID)
 	{
 		mClearMission = missionID;
+		while (getTutorial() != null && getTutorial().missionID < missionID) {
+			mIndex++;
+		}
 	}
 
 	/// <summary>

@@ -823,11 +823,11 @@ public class NetManager : MonoBehaviour, AlertManagerDelegate
             case (short)ProtogCommands.RESP_PVP_HISTORY_LIST:
                 {
                     S2C6112PVPHistoryListResponse response = new S2C6112PVPHistoryListResponse(data);
-                    PVPManager.sharedManager.notifyPVPHistoryChange(response.history.Count);
                     foreach (PVPRecord tmpRecord in response.history)
                     {
                         PVPManager.sharedManager.PVPProfile.History.addPVPRecord(tmpRecord);
                     }
+                    PVPManager.sharedManager.notifyPVPHistoryChange(response.history.Count);
                     break;
                 }
             case (short)ProtogCommands.RESP_PVP_HISTORY_DETAIL:
