@@ -244,9 +244,10 @@ public class SocialFlowTests : IDisposable
     [Fact]
     public void PVP_HistoryComesFromTheClientsLastRecordOn()
     {
-        // two battles fought before
+        // two battles fought before, none known on this device
         Login(p =>
         {
+            PVPManager.sharedManager.PVPProfile.History = new PVPHistory();
             p.StoryClear = 1;
             for (int i = 1; i <= 2; i++) p.History.Add(new GameServer.PvpRecord { Id = i + "", Time = i + "000", RivalUuid = "NPC1", Win = true });
         });
@@ -254,6 +255,7 @@ public class SocialFlowTests : IDisposable
         Func<Text> notice = () => UnityEngine.Object.FindObjectOfType<PVPGUIMobile>()?.transform.Find("Content/Buttons/Btn_viewPVPRecord/Notice/Text")?.GetComponent<Text>();
         Click("UI_MainMenu/ScrollView/3");
         Until(() => notice()?.text == "2");
+        Assert.Equal(2, PlayerPrefs.GetInt(PVPDef.kPVPRecordCacheCount));   // the device keeps the reply's records
         Click("UI_PVP/TopBar/btnBack");
         Click("UI_MainMenu/ScrollView/3");
         Until(() => notice()?.text == "0");

@@ -7,7 +7,8 @@ using Xunit;
 using static Drive;
 
 /// <summary>
-/// Through the start's input lines: a new player's tutorial to its gift (2101/2102), two casino refills
+/// Through the start's input lines: a new player's tutorial to its gift (2101/2102), one who left after its story fight
+/// and a second account on the device going on with it, two casino refills
 /// (3003/3004) on two visits of the casino page, the register page's alerts in words.
 /// </summary>
 [Collection("Host")]
@@ -30,6 +31,13 @@ public class TutorialFlowTests : IDisposable
         Leave(dropEvents);
         // the upgrade's module subscribes once, when first made: made again with the next test's events
         typeof(UpgradeModule).GetField("mUpgradeModule", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        NoMissions();
+    }
+
+    // The missions cleared are kept by the client's mission manager for the run: a new one for the next.
+    static void NoMissions()
+    {
+        typeof(MissionManager).GetField("mMissionManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
     }
 
     // A step's text is shown in words, then the step's touch.
@@ -69,6 +77,13 @@ public class TutorialFlowTests : IDisposable
         Fight(() => !On("UI_Award"));
         LeaveAward();
         Until(() => On("UI_MainMenu"));
+        FromTheTeamEditToTheEnd(player);
+    }
+
+    // The steps after the story fight: the new card (player.Cards[3]) into the team, then upgraded with the third starter
+    // card, to the tutorial's end (state 2).
+    static void FromTheTeamEditToTheEnd(GameServer.Player player)
+    {
         Step("tutorial/teamedit/002", () => Program.Input("UI_MainMenu/MenuBottomBar/menuItem/btnTeam"));
         Until(() => On("UI_TeamEdit"));
         Program.Run(30);
@@ -96,6 +111,38 @@ public class TutorialFlowTests : IDisposable
         Step("tutorial/upgrade/011", () => Program.Input("GameTutorialUI/Popup"));
         Until(() => On("UI_MainMenu") && GameTutorialUI.Instance.hasFinish());
         Assert.Equal(GameTutorialUI.STATE_OVER, player.TutorialState);
+    }
+
+    // A player who left after the tutorial's story fight goes on at the team edit on a later login; then a second account
+    // registered on this device, where the first has walked the tutorial, gets its first step.
+    [Fact]
+    public void Tutorial_APlayerWhoLeftAfterTheFightAndASecondAccountOnTheDeviceGoOn()
+    {
+        GameServer.Server server = Program.Start(0);
+        GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
+        player.AddCard(GameServer.World.StarterCards[0]);   // the card picked at the start
+        player.StoryClear = 1;
+        LogIn();
+        WaitMainMenu();
+        FromTheTeamEditToTheEnd(player);
+
+        // the next run on this device
+        Host.Reset();
+        typeof(Profile).GetField("mProfile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        NoMissions();
+        XORSecurity.privateKey = -1;
+        Program.Start(server.Port);
+        Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+        Click("UI_Loginv2/UI_SwitchLogin(Clone)/content/RegisterBtn");
+        string page = "UI_Loginv2/UI_Register(Clone)/content/";
+        Program.Input(page + "Email/tf=p2@example.org");
+        Program.Input(page + "PW/tf=secret");
+        Program.Input(page + "PWconfirm/tf=secret");
+        Program.Input(page + "cbx_opt");
+        Program.Input(page + "RegisterBtn");
+        PickCharacter();
+        WaitMainMenu();
+        Step("tutorial/mainmenu/010", () => Program.Input("GameTutorialUI/Popup"));
     }
 
     [Fact]
