@@ -70,6 +70,7 @@ public static class Program
         Host.Prefabs["UI_Congratulation"] = typeof(Popup_CongrateGUI);
         Host.Prefabs["UI_Rename"] = typeof(RenameAlert);
         Host.Prefabs["UI_FirstLogin"] = typeof(FirstLoginPerday);
+        Host.Prefabs["UI_DailyLoginBonus"] = typeof(FensalixPopupGUI);
         Host.Prefabs["common/UI_TeamWarItem"] = typeof(WarGridViewItem);
         Host.Prefabs["common/FriendListCell"] = typeof(FriendItemGUI);
         Host.Prefabs["common/UI_MailItem"] = typeof(MailItemGUI);
@@ -149,6 +150,8 @@ public static class Program
         web.versionUrl = web.bundleBase = new Uri(Path.Combine(AppContext.BaseDirectory, "data") + "/").AbsoluteUri;
         web.gameServer = "127.0.0.1";
         web.gamePort = server == null ? port : server.Port;
+        // The purchase, customer-service and guide pages (SettingUI's btnPurchase, the settings' BtnLink and BtnGuide).
+        web.webLinks = new[] { "http://127.0.0.1/purchase", "http://127.0.0.1/service", "http://127.0.0.1/guide" };
         bundles.AddComponent<BundleManager>();
         bundles.AddComponent<BundleManagerOnLine>();
 

@@ -74,11 +74,14 @@ namespace GameServer
 
         private Writer PlayerInfo()
         {
-            bool firstToday = P.LastLogin.Date != DateTime.UtcNow.Date;
-            P.LastLogin = DateTime.UtcNow;
+            // The first login of a day (the account's first ever too); a day after the last login's one more in a row.
+            DateTime now = DateTime.UtcNow;
+            bool firstToday = P.LoginDays == 0 || P.LastLogin.Date != now.Date;
+            if (firstToday) P.LoginDays = P.LoginDays > 0 && P.LastLogin.Date == now.Date.AddDays(-1) ? P.LoginDays + 1 : 1;
+            P.LastLogin = now;
             Writer w = Writer.Ok().Str(P.Name).Int(P.Level).Int(P.Gold).Int(P.Money).Int(P.Repair).Int(P.Honor)
                 .Int(P.Supplies).Int(P.CardSlot).Int(P.Exp).Int(0).Str("0").Bool(firstToday).Int(P.TutorialState)
-                .Int(1).Int(0).Int(P.StoryClear);
+                .Int(P.LoginDays).Int(0).Int(P.StoryClear);
             Clears(w, P.TreasureClears);
             Clears(w, P.WeeklyClears);
             List<KeyValuePair<int, int>> items = new List<KeyValuePair<int, int>>(P.Items);

@@ -45,6 +45,8 @@ namespace GameServer
         public List<PvpRecord> History = new List<PvpRecord>();
         public Dictionary<int, int> Casino = new Dictionary<int, int>();
         public DateTime LastLogin = DateTime.UtcNow;
+        /// <summary>The days in a row with a login, up to the last one (0: not yet logged in).</summary>
+        public int LoginDays;
         public int NextCard;
 
         public Card FindCard(string uid) { return Cards.Find(c => c.Uid == uid); }
