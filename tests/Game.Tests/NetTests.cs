@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using UnityEngine;
@@ -103,5 +104,24 @@ public class NetTests
         NetSender.Instance.sendRequestCardList(1);
         RunUntil(() => player.Cards.TrueForAll(c => CardManager.shareManager.containsCardByID(c.Uid)));
         Assert.Equal(8, CardManager.shareManager.CardList.FindAll(c => c.Id.StartsWith(player.Uuid + "-")).Count);
+    }
+
+    [Fact]
+    public void TheDaysFirstLoginAndTheDaysInARow()
+    {
+        GameServer.Server server = Connect();
+        object[] login = Await("login:onLoginSuccess", () => NetSender.Instance.quickLogin("net-days"));
+        Profile.sharedProfile.setProfile(new System.Collections.Generic.Dictionary<string, string> { { "KEY_PROFILE_UUID", (string)login[1] } });
+        GameServer.Player player = server.World.Find(a => a.Device == "net-days").Player;
+        // the player info of a login whose last one was that many days ago: the day's first login? the days in a row
+        Func<int, string> logIn = daysAgo =>
+        {
+            player.LastLogin = player.LastLogin.AddDays(-daysAgo);
+            Await("mainmenu:playerInfoRequestInfoSuccess", () => NetSender.Instance.sendRequestPlayerInfo());
+            return Profile.sharedProfile.PlayerInfoData.todayFirstLogin + " " + Profile.sharedProfile.PlayerInfoData.DailyLoginCount;
+        };
+        // the account made today: its first login is the day's first
+        Assert.Equal(new[] { "True 1", "False 1", "True 2", "True 3", "False 3", "True 1" }, new[] { 0, 0, 1, 1, 0, 2 }.Select(logIn).ToArray());
+        while (FensalixPopupManager.Instance.hasNext()) FensalixPopupManager.Instance.popPopupType();
     }
 }

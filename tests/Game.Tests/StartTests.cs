@@ -31,6 +31,7 @@ internal static class Drive
         Profile.sharedProfile.deleteAllProfile();
         Profile.sharedProfile.PlayerInfoData = null;
         XORSecurity.privateKey = -1;
+        while (FensalixPopupManager.Instance.hasNext()) FensalixPopupManager.Instance.popPopupType();
     }
 
     // Connect, key exchange, quick login.
@@ -298,6 +299,46 @@ public class StartTests
         }
         finally
         {
+            Leave(dropEvents);
+        }
+    }
+    // The day's first login (a new account's first) shows the daily login popup on the main menu, a tap dismisses it, and
+    // the next run's login the same day shows none; the web links log the pages on this machine that they open.
+    [Fact]
+    public void Start_DailyLoginPopupOnTheDaysFirstLoginOnlyAndWebLinksOnThisMachine()
+    {
+        Fresh();
+        Action dropEvents = KeepEvents();
+        TextWriter console = Console.Out;
+        var log = new StringWriter();
+        Console.SetOut(TextWriter.Synchronized(log));
+        try
+        {
+            GameServer.Server server = Program.Start(0);
+            LogIn();
+            PickCharacter(server);
+            WaitMainMenu();
+            Click("UI_MainMenu/UI_DailyLoginBonus(Clone)");
+            Assert.Null(GameObject.Find("UI_MainMenu/UI_DailyLoginBonus(Clone)"));
+            Click("UI_MainMenu/SettingUI/btnPurchase");
+            Click("UI_MainMenu/SettingUI/btnSetting");
+            Click("UI_Setting/content/BtnGuide");
+            Click("UI_Setting/content/BtnLink");
+            Assert.Equal(new[] { "purchase", "guide", "service" }, log.ToString().Split('\n').Where(l => l.StartsWith("OpenURL "))
+                .Select(l => l.Trim().Substring("OpenURL http://127.0.0.1/".Length)));
+
+            Host.Reset();
+            typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            XORSecurity.privateKey = -1;
+            Program.Start(server.Port);
+            Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+            Click("UI_Loginv2/UI_SwitchLogin(Clone)/content/PlayNowBtn");
+            WaitMainMenu();
+            Assert.Null(GameObject.Find("UI_MainMenu/UI_DailyLoginBonus(Clone)"));
+        }
+        finally
+        {
+            Console.SetOut(console);
             Leave(dropEvents);
         }
     }
