@@ -327,6 +327,9 @@ public class StartTests
             Assert.Equal(new[] { "purchase", "guide", "service" }, log.ToString().Split('\n').Where(l => l.StartsWith("OpenURL "))
                 .Select(l => l.Trim().Substring("OpenURL http://127.0.0.1/".Length)));
 
+            // the run ends (its pages leave, the settings page's language listener with them); the next one logs in again
+            Application.LoadLevel("Empty");
+            Program.Run(1);
             Host.Reset();
             typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             XORSecurity.privateKey = -1;
