@@ -2,8 +2,8 @@
 // game server on 127.0.0.1 (or uses one already running on the port), keeps PlayerPrefs in a file,
 // makes the boot scene's objects, names the page script of each scene and login-module prefab, and
 // runs the frame loop. Standard input drives the UI: a line naming an object
-// by its path taps it, "path=text" sets an input field's text, "path>dx,dy" drags it, "pause"/"resume"
-// send the app to the background and back, an empty line lets frames run.
+// by its path taps it, "path=text" sets an input field's text, "path>dx,dy" drags it, "path~s" presses it
+// for s seconds (a long press), "pause"/"resume" send the app to the background and back, an empty line lets frames run.
 using System;
 using System.Globalization;
 using System.IO;
@@ -139,6 +139,12 @@ public static class Program
         Host.Prefabs["common/StoryMissionItem"] = typeof(MissionGridViewItem);
         Host.Prefabs["common/StoryChapterItem"] = typeof(ChapterGridViewItem);
         Host.Prefabs["common/PrepareFriendCell"] = typeof(PrepareFriendItem);
+        Host.Parts["UI_CharPopup/popupBg/buttonGroup"] = typeof(ToggleGroup);
+        foreach (string tab in new[] { "btnBasic", "btnSkill", "btnBackground", "btnModify" })
+            Host.Parts["UI_CharPopup/popupBg/buttonGroup/" + tab] = typeof(Toggle);
+        // The chapter strips' views hold three cells, the centred one the chapter at the scroll index.
+        Host.Sizes["UI_Story/UI_Story/Scenario/ScenarioSelectMission/Content/HorizontalScrollview/UI_GridView"] = new Vector2(3 * 405, 477);
+        Host.Sizes["UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView"] = new Vector2(3 * 378, 477);
 
         GameObject gui = new GameObject("PreLoad");
         gui.AddComponent<PreLoad>();
@@ -182,13 +188,14 @@ public static class Program
     }
 
     /// <summary>"path" taps the object there; "path=text" sets the text of the input field there; "path>dx,dy"
-    /// drags it by (dx, dy); a path step "name[n]" is the n-th active child of that name (from 0);
-    /// "pause" / "resume" send the app to the background and back.</summary>
+    /// drags it by (dx, dy); "path~s" presses it, holds it while s seconds of frames run, then lets go; a path
+    /// step "name[n]" is the n-th active child of that name (from 0); "pause" / "resume" send the app to the
+    /// background and back.</summary>
     public static void Input(string line)
     {
         if (line == "pause" || line == "resume") { Host.Pause(line == "pause"); return; }
-        int eq = line.IndexOf('='), drag = eq < 0 ? line.LastIndexOf('>') : -1;
-        string path = eq >= 0 ? line.Substring(0, eq) : drag >= 0 ? line.Substring(0, drag) : line;
+        int eq = line.IndexOf('='), drag = eq < 0 ? line.LastIndexOf('>') : -1, hold = eq < 0 && drag < 0 ? line.LastIndexOf('~') : -1;
+        string path = eq >= 0 ? line.Substring(0, eq) : drag >= 0 ? line.Substring(0, drag) : hold >= 0 ? line.Substring(0, hold) : line;
         GameObject go = Find(path);
         var data = new PointerEventData(EventSystem.current) { pointerEnter = go, pointerPress = go };
         if (go == null)
@@ -206,8 +213,9 @@ public static class Program
         }
         else
         {
-            // A tap, as Unity's input module gives it: press, release, click.
+            // A tap, as Unity's input module gives it: press, release, click (a long press: frames run before the release).
             Send<IPointerDownHandler>(go, h => h.OnPointerDown(data));
+            if (hold >= 0) Run(Mathf.RoundToInt(float.Parse(line.Substring(hold + 1), CultureInfo.InvariantCulture) / FRAME));
             Send<IPointerUpHandler>(go, h => h.OnPointerUp(data));
             Send<IPointerClickHandler>(go, h => h.OnPointerClick(data));
         }

@@ -20,6 +20,9 @@ namespace UnityEngine
         /// unset serialized fields get blank objects (its children); a toggle under a ToggleGroup part is in its group;
         /// an object named with null holds no script: a lookup of one there answers none.</summary>
         public static readonly Dictionary<string, Type> Parts = new Dictionary<string, Type>();
+        /// <summary>"scene/path" or "prefab/path" -> the size of the object there, made with it (where a page's layout
+        /// rests on it, e.g. a strip's view that shows three cells); other objects are 100x100, as a new one in Unity.</summary>
+        public static readonly Dictionary<string, Vector2> Sizes = new Dictionary<string, Vector2>();
         /// <summary>The file PlayerPrefs are kept in (null: for the run only); setting it reads them from there.</summary>
         public static string PrefsFile { get { return PlayerPrefs.file; } set { PlayerPrefs.Load(value); } }
         /// <summary>Set by Application.Quit.</summary>
@@ -160,6 +163,8 @@ namespace UnityEngine
                         if (part.Value != null) FillSerializedFields(t.gameObject.AddComponent(part.Value), t);
                         else t.gameObject.plain = true;
                     }
+                foreach (var size in Sizes)
+                    if (size.Key.StartsWith(name + "/")) ((RectTransform)root.transform.Find(size.Key.Substring(name.Length + 1), true)).sizeDelta = size.Value;
                 // A toggle in a ToggleGroup part is in that group, as the scene's m_Group names it.
                 foreach (var toggle in root.GetComponentsInChildren<UI.Toggle>(true))
                     if (toggle.transform.parent != null) toggle.group = toggle.transform.parent.gameObject.GetComponentInParent<UI.ToggleGroup>();

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: Canvas/CanvasGroup and UnityEngine.UI. The components hold their values
-// and raise their events (Button.onClick, Toggle.isOn -> onValueChanged with its ToggleGroup, Slider.value,
+// and raise their events (Button.onClick, Toggle.isOn -> onValueChanged with its ToggleGroup, Slider.value and its fill,
 // InputField.text); nothing is drawn.
 using System;
 using System.Collections.Generic;
@@ -209,10 +209,17 @@ namespace UnityEngine.UI
     {
         [Serializable] public class SliderEvent : UnityEvent<float> { }
         public SliderEvent onValueChanged = new SliderEvent();
-        public RectTransform fillRect;
+        [SerializeField] RectTransform m_FillRect;
         [SerializeField] float m_Value;
 
-        /// <summary>Kept within 0..1; a change raises onValueChanged.</summary>
+        /// <summary>A slider of a blank prefab has its fill, "Fill Area/Fill" (with an Image), as one made in the editor does.</summary>
+        public RectTransform fillRect
+        {
+            get { if (m_FillRect == null && gameObject.InBlank) m_FillRect = (RectTransform)transform.Find("Fill Area/Fill"); return m_FillRect; }
+            set { m_FillRect = value; }
+        }
+
+        /// <summary>Kept within 0..1; a change raises onValueChanged; the fill spans the value's share, left to right.</summary>
         public float value
         {
             get { return m_Value; }
@@ -221,6 +228,7 @@ namespace UnityEngine.UI
                 float v = Mathf.Clamp01(value);
                 if (m_Value == v) return;
                 m_Value = v;
+                if (fillRect != null) { fillRect.anchorMin = Vector2.zero; fillRect.anchorMax = new Vector2(v, 1f); }
                 onValueChanged.Invoke(v);
             }
         }
