@@ -144,9 +144,18 @@ public class FightController : IFightController
     private void OnFightTrigger(int triggerType, object triggerContent)
     {
         queueMaker.QueueImpactHandling(triggerType, triggerContent);
-        if (triggerType == FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION && waitingKey != null)
+        if ((triggerType == FightEventCenter.DISPLAY_INTERACTIVE_ATTACK_DECISION || triggerType == FightEventCenter.DISPLAY_INTERACTIVE_SKILL_DECISION) && waitingKey != null)
         {
             PlayerDecision((FightEventCenter.AttackRivalContent)triggerContent);
+        }
+        else if (triggerType == FightEventCenter.DISPLAY_INTERACTIVE_EXCHANGE_POST && waitingKey != null)
+        {
+            FightEventCenter.ExchangePostion swap = (FightEventCenter.ExchangePostion)triggerContent;
+            FightEventCenter.AttackRivalContent decision = new FightEventCenter.AttackRivalContent();
+            decision.f = "s" + swap.oi;
+            decision.t = "s" + swap.ti;
+            decision.at = AttackType.EXCHANGE;
+            PlayerDecision(decision);
         }
     }
 

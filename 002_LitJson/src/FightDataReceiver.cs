@@ -140,6 +140,8 @@ public class FightDataReceiver : AlertManagerDelegate
 				d.exp = cardEntity.Exp;
 				d.lv = cardEntity.Level;
 				cardDataB4.Add(d);
+				// Every card that fights is on the check-out's damage list, an unhurt one with 0.
+				AddStaticCardDamage(d.cardUID, 0);
 			}
 		}
 
