@@ -27,6 +27,21 @@ public class StoryFlowTests
         return server.World.Accounts.Values.Single(a => a.Name != "Helper").Player;
     }
 
+    // The award's pages, each left once its animations are over: the card-exp and damage pages list every card that
+    // fought (the team's three), an unhurt one too; then no friend request to the helper.
+    static void AwardPages()
+    {
+        foreach (string page in AwardController.AwardContentPref)
+        {
+            string next = "UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn";
+            Until(() => GameObject.Find(next) != null && GameObject.Find(next).GetComponent<UnityEngine.UI.Button>().interactable);
+            if (page != "Award_PlayerInfo")
+                Assert.Equal(3, GameObject.Find(next).transform.parent.Find("Team").childCount);
+            Program.Input(next);
+        }
+        Click("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+    }
+
     [Fact]
     public void StoryThenWeekly_MissionsAreFoughtByTapsWonAndClearedBackToTheMainMenu()
     {
@@ -62,7 +77,7 @@ public class StoryFlowTests
                 Fight(() => !On("UI_Award"));
                 Assert.True(FightDataReceiver.getInstance().battleSuccess);
                 Until(() => On("UI_Award"));
-                LeaveAward();
+                AwardPages();
                 Until(() => On("UI_Story"));
                 Program.Run(30);
                 Program.Input("UI_Story/UI_Story/TopBar/btnBack");
@@ -102,6 +117,7 @@ public class StoryFlowTests
             GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
             player.StoryClear = 1;
             player.TutorialState = GameTutorialUI.STATE_OVER;
+            int gold = player.Gold;
             LogIn();
             WaitMainMenu();
             Program.Input("UI_MainMenu/ScrollView/101");
@@ -128,12 +144,16 @@ public class StoryFlowTests
                 Program.Run(30);
                 Program.Input("UI_TreasureMap/content/TreasureTree/Map/node-" + stage + "-0/btnNodepoint");
             }
-            // the last fight checks out (8019): a win clears the mission and pays money in its awarding range
+            // the last fight checks out (8019): the win clears the mission and pays money in its awarding range (1000-3000)
+            // and, the first time, its first-clear reward (item 1, a gold)
             Until(() => On("UI_Award"));
-            bool won = FightDataReceiver.getInstance().battleSuccess;
-            Assert.Equal(won, player.TreasureClears.Contains(201));
-            Assert.InRange(player.Money, won ? 1100 : 100, won ? 3100 : 100);
-            Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money);
+            Assert.True(FightDataReceiver.getInstance().battleSuccess);
+            Assert.Contains(201, player.TreasureClears);
+            Assert.InRange(player.Money, 1100, 3100);
+            Assert.Equal(gold + 1, player.Gold);
+            Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money && Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
+            AwardPages();
+            Until(() => On("UI_Treasure"));
         }
         finally
         {
