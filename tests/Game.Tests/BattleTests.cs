@@ -108,6 +108,45 @@ public class BattleTests
 		Assert.Equal(rival[0].MaxHp - s1.damageDone, rival[0].CurrentHp);
 	}
 
+	// The waiting fighter dragged onto a living teammate's place swaps places with it (its turn); a drag of another
+	// fighter, or onto a place with no one, does nothing. At full anger its tap on a rival is its skill, its anger spent.
+	[Fact]
+	public void OutsidePvpADragOntoATeammateSwapsThemAndAFullAngerTapIsTheSkill()
+	{
+		Drive.LoadTables();
+		GameObject battle = new GameObject("Battle");
+		self = Team<SelfFaculty>(1, 2);
+		rival = Team<RivalFaculty>(1);
+		var skills = new List<int>();
+		FightEventCenter.FightBehaviourTrigger watch = (type, content) =>
+		{
+			if (type == FightEventCenter.TRIGGER_AI_SKILL_ATTCK) skills.Add(((FightEventCenter.SkillAttackContentByRival)content).id);
+		};
+		FightController.getInstance().Init(MissionManager.MissionType.MISSION_STORY);
+		FightController.getInstance().CreateFightRound(self, rival, new List<NPCFaculty>(), 3);
+		FightEventCenter.OnFightTrigger += watch;
+		Host.Run(70);
+		SelfFaculty me = self.Single(f => FightController.GetKey(f) == FightStageDirector.waitingSide), mate = self.Single(f => f != me);
+		string drag = ">" + BattleRoleObject.SLOT_WIDTH * (mate.CurrentPosition - me.CurrentPosition) + ",0";
+		Program.Input("Battle/" + FightController.GetKey(mate) + ">" + BattleRoleObject.SLOT_WIDTH * (me.CurrentPosition - mate.CurrentPosition) + ",0");
+		Program.Input("Battle/" + FightController.GetKey(me) + ">" + BattleRoleObject.SLOT_WIDTH * 3 + ",0");
+		Assert.Equal(new[] { 1, 2 }, self.Select(f => f.CurrentPosition));
+		Assert.Equal(FightController.GetKey(me), FightStageDirector.waitingSide);
+
+		Program.Input("Battle/" + FightController.GetKey(me) + drag);
+		Assert.Equal(new[] { 2, 1 }, self.Select(f => f.CurrentPosition));
+		Assert.Null(FightStageDirector.waitingSide);
+
+		for (int i = 0; i < 100 && FightStageDirector.waitingSide == null; i++) Host.Run(1);
+		Faculty next = FightModel.getInstance().GetFaculty(FightStageDirector.waitingSide);
+		next.Anger = next.MaxAnger;
+		Program.Input("Battle/r1");
+		FightEventCenter.OnFightTrigger -= watch;
+		Object.DestroyImmediate(battle);
+		Assert.Equal(new[] { next.SkillId }, skills);
+		Assert.Equal(0, next.Anger);
+	}
+
 	// A retain buff holds while its rounds run and, once they are out, leaves the fighter with its
 	// held property back at the backed-up value.
 	[Fact]
