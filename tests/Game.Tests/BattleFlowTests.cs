@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 using static Drive;
@@ -82,7 +81,7 @@ public class BattleFlowTests
         {
             FightEventCenter.OnFightTrigger -= watch;
             Host.Reset();
-            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            NoMissions();
             dropEvents();
         }
     }

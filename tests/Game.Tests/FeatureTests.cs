@@ -91,7 +91,7 @@ public class FeatureTests
     public void StoryChaptersFollowClearedMissions()
     {
         Drive.LoadTables();
-        typeof(MissionManager).GetField("mMissionManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        Drive.NoMissions();
         MissionManager missions = MissionManager.shareManager;
         missions.setStoryMissionClear(4);
         missions.setStoryMissionUnLocked(5);

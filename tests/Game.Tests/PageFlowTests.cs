@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -130,22 +129,13 @@ public class PageFlowTests : IDisposable
         // The server stays up: the client's receive thread throws when its link closes.
         GameServer.Server server = GameServer.Server.Start(0);
         Program.Start(server.Port);
-        Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
-        Click("UI_Loginv2/UI_PlayNow(Clone)/content/RegisterBtn");
-        Program.Input("UI_Loginv2/UI_Register(Clone)/content/Email/tf=p1@example.org");
-        Program.Input("UI_Loginv2/UI_Register(Clone)/content/PW/tf=secret");
-        Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
-        Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
-        Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
+        Register("UI_PlayNow", "p1@example.org");
         PickCharacter();
         WaitMainMenu();
         GameServer.Account account = server.World.Accounts.Values.Single();
 
         // the next run, a new process on this device: the profile is read from the kept PlayerPrefs
-        Host.Reset();
-        typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        XORSecurity.privateKey = -1;
-        Program.Start(server.Port);
+        NextRun(server.Port);
         Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
         Until(() => XORSecurity.privateKey != -1);
         Click("UI_Loginv2/UI_SwitchLogin(Clone)/content/PlayNowBtn");

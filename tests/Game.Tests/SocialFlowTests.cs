@@ -299,7 +299,7 @@ public class SocialFlowTests : IDisposable
         }
         finally
         {
-            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            NoMissions();
         }
     }
 }

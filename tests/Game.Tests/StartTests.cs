@@ -88,16 +88,47 @@ internal static class Drive
         }
     }
 
-    // The award's pages one by one, then no friend request to the helper.
-    internal static void LeaveAward()
+    // The award's pages, each left once its animations are over (with cards above 0: the card-exp and damage pages list
+    // that many, every card that fought, an unhurt one too); then no friend request to the helper.
+    internal static void LeaveAward(int cards = 0)
     {
         foreach (string page in AwardController.AwardContentPref)
         {
-            Program.Run(60);
-            Program.Input("UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn");
+            string next = "UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn";
+            Until(() => GameObject.Find(next) != null && GameObject.Find(next).GetComponent<Button>().interactable);
+            if (cards > 0 && page != "Award_PlayerInfo")
+                Assert.Equal(cards, GameObject.Find(next).transform.parent.Find("Team").childCount);
+            Program.Input(next);
         }
-        Program.Run(30);
-        Program.Input("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+        Click("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
+    }
+
+    // The missions cleared are kept by the client's mission manager for the run: a new one for the next.
+    internal static void NoMissions()
+    {
+        typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+    }
+
+    // The run ends; the next one is a new process on this device: the client's profile is read from the kept PlayerPrefs
+    // again, no session key. Returns what Program.Start does.
+    internal static GameServer.Server NextRun(int port)
+    {
+        Host.Reset();
+        typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        XORSecurity.privateKey = -1;
+        return Program.Start(port);
+    }
+
+    // Connect, then register from the login page named (UI_PlayNow, UI_SwitchLogin) with that e-mail and "secret".
+    internal static void Register(string page, string mail)
+    {
+        Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
+        Click("UI_Loginv2/" + page + "(Clone)/content/RegisterBtn");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/Email/tf=" + mail);
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/PW/tf=secret");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
+        Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
     }
 
     // The input line of a click once the object is there and its scripts have started, then a second of frames.
@@ -263,31 +294,22 @@ public class StartTests
         Fresh();
         Action dropEvents = KeepEvents();
         GameServer.Server server = GameServer.Server.Start(0);
-        void Register(string page, string mail)
+        void SignUp(string page, string mail)
         {
             Until(() => UnityEngine.Object.FindObjectOfType<GameServerController>() != null);
-            Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
-            Click("UI_Loginv2/" + page + "(Clone)/content/RegisterBtn");
-            Program.Input("UI_Loginv2/UI_Register(Clone)/content/Email/tf=" + mail);
-            Program.Input("UI_Loginv2/UI_Register(Clone)/content/PW/tf=secret");
-            Program.Input("UI_Loginv2/UI_Register(Clone)/content/PWconfirm/tf=secret");
-            Program.Input("UI_Loginv2/UI_Register(Clone)/content/cbx_opt");
-            Program.Input("UI_Loginv2/UI_Register(Clone)/content/RegisterBtn");
+            Register(page, mail);
             PickCharacter(server);
             WaitMainMenu();
         }
         try
         {
             Assert.Null(Program.Start(server.Port));
-            Register("UI_PlayNow", "p1@example.org");
+            SignUp("UI_PlayNow", "p1@example.org");
             GameServer.Player first = server.World.Accounts.Values.Single().Player;
 
             // The run ends; the next one is a new process: the client's profile is read from PlayerPrefs again.
-            Host.Reset();
-            typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            XORSecurity.privateKey = -1;
-            Assert.Null(Program.Start(server.Port));
-            Register("UI_SwitchLogin", "p2@example.org");
+            Assert.Null(NextRun(server.Port));
+            SignUp("UI_SwitchLogin", "p2@example.org");
             GameServer.Player second = server.World.Accounts.Values.Single(a => a.Player != first).Player;
             Click("UI_MainMenu/SettingUI/btnFd");
             Click("UI_Friend/Bg/Content/Tabs/tab3/Toggle");
@@ -330,10 +352,7 @@ public class StartTests
             // the run ends (its pages leave, the settings page's language listener with them); the next one logs in again
             Application.LoadLevel("Empty");
             Program.Run(1);
-            Host.Reset();
-            typeof(Profile).GetField("mProfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            XORSecurity.privateKey = -1;
-            Program.Start(server.Port);
+            NextRun(server.Port);
             Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
             Click("UI_Loginv2/UI_SwitchLogin(Clone)/content/PlayNowBtn");
             WaitMainMenu();

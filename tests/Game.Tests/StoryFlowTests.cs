@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 using static Drive;
@@ -25,21 +24,6 @@ public class StoryFlowTests
         Until(() => On("UI_MainMenu"));
         Program.Run(30);
         return server.World.Accounts.Values.Single(a => a.Name != "Helper").Player;
-    }
-
-    // The award's pages, each left once its animations are over: the card-exp and damage pages list every card that
-    // fought (the team's three), an unhurt one too; then no friend request to the helper.
-    static void AwardPages()
-    {
-        foreach (string page in AwardController.AwardContentPref)
-        {
-            string next = "UI_Award/Content/EXP_Box/MainContent/" + page + "(Clone)/NextBtn";
-            Until(() => GameObject.Find(next) != null && GameObject.Find(next).GetComponent<UnityEngine.UI.Button>().interactable);
-            if (page != "Award_PlayerInfo")
-                Assert.Equal(3, GameObject.Find(next).transform.parent.Find("Team").childCount);
-            Program.Input(next);
-        }
-        Click("UI_Award/AwardAddFriend/alertGroup/bgAlert/btnNO");
     }
 
     [Fact]
@@ -80,7 +64,7 @@ public class StoryFlowTests
                 Until(() => On("UI_Award"));
                 // the award's damage page starts from each card's damage before the mission (its fixed loss taken at the start)
                 Assert.All(FightDataReceiver.getInstance().getCardDataBefore(), d => Assert.Equal(damage[d.cardUID], d.damage));
-                AwardPages();
+                LeaveAward(3);
                 Until(() => On("UI_Story"));
                 Program.Run(30);
                 Program.Input("UI_Story/UI_Story/TopBar/btnBack");
@@ -103,7 +87,7 @@ public class StoryFlowTests
         finally
         {
             Host.Reset();
-            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            NoMissions();
             dropEvents();
         }
     }
@@ -155,14 +139,14 @@ public class StoryFlowTests
             Assert.InRange(player.Money, 1100, 3100);
             Assert.Equal(gold + 1, player.Gold);
             Until(() => Profile.sharedProfile.PlayerInfoData.Money == player.Money && Profile.sharedProfile.PlayerInfoData.Gold == player.Gold);
-            AwardPages();
+            LeaveAward(3);
             Until(() => On("UI_Treasure"));
         }
         finally
         {
             GameStageManager.shareMgr.setTarget(null);
             Host.Reset();
-            typeof(MissionManager).GetField("mMissionManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            NoMissions();
             dropEvents();
         }
     }

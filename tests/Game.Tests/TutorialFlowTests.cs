@@ -34,12 +34,6 @@ public class TutorialFlowTests : IDisposable
         NoMissions();
     }
 
-    // The missions cleared are kept by the client's mission manager for the run: a new one for the next.
-    static void NoMissions()
-    {
-        typeof(MissionManager).GetField("mMissionManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-    }
-
     // A step's text is shown in words, then the step's touch.
     static void Step(string key, Action touch)
     {
@@ -127,19 +121,9 @@ public class TutorialFlowTests : IDisposable
         FromTheTeamEditToTheEnd(player);
 
         // the next run on this device
-        Host.Reset();
-        typeof(Profile).GetField("mProfile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         NoMissions();
-        XORSecurity.privateKey = -1;
-        Program.Start(server.Port);
-        Click("UI_Loginv2/UI_SelectServer(Clone)/content/btnServer");
-        Click("UI_Loginv2/UI_SwitchLogin(Clone)/content/RegisterBtn");
-        string page = "UI_Loginv2/UI_Register(Clone)/content/";
-        Program.Input(page + "Email/tf=p2@example.org");
-        Program.Input(page + "PW/tf=secret");
-        Program.Input(page + "PWconfirm/tf=secret");
-        Program.Input(page + "cbx_opt");
-        Program.Input(page + "RegisterBtn");
+        NextRun(server.Port);
+        Register("UI_SwitchLogin", "p2@example.org");
         PickCharacter();
         WaitMainMenu();
         Step("tutorial/mainmenu/010", () => Program.Input("GameTutorialUI/Popup"));
