@@ -87,8 +87,8 @@ public class FightStageDirector : MonoBehaviour
 
     /// <summary>
     /// After the fight: PVP sends its result (6123); a treasure mission shows its map, where the
-    /// next stage is picked, until its last fight; the other missions ask for the mission's next
-    /// fight (8017).
+    /// next stage is picked, after a won fight but its last, and checks out (8019) after a lost
+    /// one; the other missions ask for the mission's next fight (8017).
     /// </summary>
     private static void Finish()
     {
@@ -100,6 +100,10 @@ public class FightStageDirector : MonoBehaviour
             record.RivalPlayerInfo = fight.GetPvpRankProfile();
             PacketManager.instance.sendPacket(PacketManager.splitPacket(PacketProtocol.C2SPVPFinishRequest, fight.battleSuccess,
                 record.RivalPlayerInfo.profileToString(), record.getAttackTeamString + "/" + record.getDefenseTeamString));
+        }
+        else if (mode == MissionManager.MissionType.MISSION_TEASURE && !fight.battleSuccess)
+        {
+            NetSender.Instance.sendBattleCheckOut(1, (int)mode, MissionManager.shareManager.getSelectedMission().ID, fight.battleId, false, fight.getCardDamageList());
         }
         else if (mode == MissionManager.MissionType.MISSION_TEASURE && fight.battleId < MissionManager.shareManager.getSelectedMission().BattleStage)
         {

@@ -92,6 +92,34 @@ public class StoryFlowTests
         }
     }
 
+    // A player past the tutorial, with the first cards of the tutorial's team of three and a helper on the server, starts the
+    // treasure mission at that place of the list (0: 201, 1: 202), the helper taken.
+    static GameServer.Player Treasure(int mission, int cards)
+    {
+        GameServer.Server server = Program.Start(0);
+        server.World.Create("Helper", "pw", "other device");
+        GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
+        player.StoryClear = 1;
+        player.TutorialState = GameTutorialUI.STATE_OVER;
+        player.Teams[0].RemoveRange(cards, 3 - cards);
+        LogIn();
+        WaitMainMenu();
+        Program.Input("UI_MainMenu/ScrollView/101");
+        Until(() => On("UI_Treasure"));
+        Program.Run(30);
+        Program.Input("UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView>-405,0");
+        Program.Run(30);
+        Program.Input("UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView/Containner/TreasureChapterGridItem(Clone)[" + mission + "]");
+        Program.Run(30);
+        Program.Input("UI_Treasure/content/TreasureChapter/Content/Button");
+        Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
+        Program.Run(10);
+        Program.Input("UI_BattlePrepare/listPos/FriendList/UI_GridView/Containner/PrepareFriendCell(Clone)[0]");
+        Program.Run(2);
+        Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
+        return player;
+    }
+
     [Fact]
     public void Treasure_AMissionIsPlayedOverItsMapToTheAward()
     {
@@ -99,28 +127,9 @@ public class StoryFlowTests
         Action dropEvents = KeepEvents();
         try
         {
-            GameServer.Server server = Program.Start(0);
-            server.World.Create("Helper", "pw", "other device");
-            GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
-            player.StoryClear = 1;
-            player.TutorialState = GameTutorialUI.STATE_OVER;
+            GameServer.Player player = Treasure(0, 3);
             int gold = player.Gold;
-            LogIn();
-            WaitMainMenu();
-            Program.Input("UI_MainMenu/ScrollView/101");
-            Until(() => On("UI_Treasure"));
-            Program.Run(30);
-            Program.Input("UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView>-405,0");
-            Program.Run(30);
-            Program.Input("UI_Treasure/content/TreasureSelectMission/Content/HorizontalScrollview/UI_GridView/Containner/TreasureChapterGridItem(Clone)[0]");
-            Program.Run(30);
-            Program.Input("UI_Treasure/content/TreasureChapter/Content/Button");
-            Until(() => On("UI_BattlePrepare") && FriendManager.shareFriendManager.getBattleFriendList().Count > 0);
-            Program.Run(10);
-            Program.Input("UI_BattlePrepare/listPos/FriendList/UI_GridView/Containner/PrepareFriendCell(Clone)[0]");
-            Program.Run(2);
-            Program.Input("UI_BattlePrepare/rightBtnGroup/nextBtn");
-            // mission 201: four fights, each next one picked on the map (node-<stage>-0, the stage after the last)
+            // mission 201: four fights, each next one picked on the map (node-<id>-0, id the plan row of the fight won)
             for (int stage = 1; stage <= 4; stage++)
             {
                 Until(() => On("Battle"));
@@ -145,6 +154,33 @@ public class StoryFlowTests
         finally
         {
             GameStageManager.shareMgr.setTarget(null);
+            Host.Reset();
+            NoMissions();
+            dropEvents();
+        }
+    }
+
+    [Fact]
+    public void Treasure_ALostFightChecksOutToTheAwardNotTheMap()
+    {
+        Fresh();
+        Action dropEvents = KeepEvents();
+        try
+        {
+            // mission 202's first fight, three rivals, is lost by one card and the helper: the check-out (8019) with the loss
+            GameServer.Player player = Treasure(1, 1);
+            Until(() => On("Battle"));
+            Fight(() => On("Battle"));
+            Assert.False(FightDataReceiver.getInstance().battleSuccess);
+            Until(() => On("UI_Award") || On("UI_TreasureMap"));
+            Assert.True(On("UI_Award"));
+            Assert.Equal(1, FightDataReceiver.getInstance().battleId);
+            Assert.DoesNotContain(202, player.TreasureClears);
+            LeaveAward(1);
+            Until(() => On("UI_Treasure"));
+        }
+        finally
+        {
             Host.Reset();
             NoMissions();
             dropEvents();
