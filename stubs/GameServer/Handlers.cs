@@ -232,6 +232,14 @@ namespace GameServer
             return lv;
         }
 
+        /// <summary>Adds exp to a card up to the total exp of its Card_data max_level on that curve: it stops at its max level.</summary>
+        private static void AddCardExp(Card c, int exp)
+        {
+            Dictionary<string, string> row = Tables.Row("Card_data", "id", c.CardId);
+            long lv = Tables.Int(row, "max_level") - 1;
+            c.Exp = Math.Min(c.Exp + exp, (int)(Tables.Int(row, "max_exp") * 10000L * lv * lv / (98 * 98)));
+        }
+
         /// <summary>Whether an army type of card a (Card_data army_type1/2, 0 none) is one of card b's.</summary>
         private static bool SameArmy(int a, int b)
         {
@@ -266,7 +274,7 @@ namespace GameServer
             }
             if (P.Money < cost) { Reply(4002, Writer.Fail(ErrNotEnough)); return; }
             P.Money -= cost;
-            main.Exp += exp;
+            AddCardExp(main, exp);
             Reply(4002, Writer.Ok().Int(main.Exp).Int(100));
             RemoveCards(mats);
             PushCards(4, new List<Card> { main });
@@ -532,16 +540,18 @@ namespace GameServer
         private int PlayCount()
         {
             int n;
-            return P.Casino.TryGetValue(casinoGame, out n) ? n : 3;
+            return P.Casino.TryGetValue(casinoGame, out n) ? n : Tables.Int(Tables.Row("casino_config", "id", 1), "playcount");
         }
 
+        /// <summary>Back to casino_config's playcount for its refill_gold gold (its row 1, the one the casino page reads).</summary>
         private void RefillPlayCount(int game)
         {
-            if (P.Gold < 10) { Reply(3004, Writer.Fail(ErrNotEnough)); return; }
-            P.Gold -= 10;
+            Dictionary<string, string> config = Tables.Row("casino_config", "id", 1);
+            if (P.Gold < Tables.Int(config, "refill_gold")) { Reply(3004, Writer.Fail(ErrNotEnough)); return; }
+            P.Gold -= Tables.Int(config, "refill_gold");
             casinoGame = game;
-            P.Casino[game] = 3;
-            Reply(3004, Writer.Ok().Int(3));
+            P.Casino[game] = Tables.Int(config, "playcount");
+            Reply(3004, Writer.Ok().Int(P.Casino[game]));
             PushProps(1, P.Gold);
         }
 
@@ -849,7 +859,7 @@ namespace GameServer
             }
             foreach (Card c in P.Cards.FindAll(c => battleUids.Contains(c.Uid)))
             {
-                c.Exp += cardExp;
+                AddCardExp(c, cardExp);
                 if (!cards.Contains(c)) cards.Add(c);
             }
             int clearKey = 0, paid = 0;
@@ -903,8 +913,9 @@ namespace GameServer
 
         private void PvpRefill()
         {
-            if (P.Money < 10) { Reply(6108, Writer.Fail(ErrNotEnough)); return; }
-            P.Money -= 10;
+            int cost = Tables.Int(Tables.Row("game_setting", "name", "PVP_REFILL_BATTLE_COUNT_COST"), "value");
+            if (P.Money < cost) { Reply(6108, Writer.Fail(ErrNotEnough)); return; }
+            P.Money -= cost;
             P.PvpCount = World.MaxPvpCount;
             Reply(6108, Writer.Ok().Int(P.PvpCount));
             PushProps(4, P.Money);

@@ -8,7 +8,7 @@ using static NetTests;
 /// <summary>
 /// The game server stand-in's answers against what the client's pages count from the same tables, sent as the client
 /// sends them (NetSender, wired as in NetTests): the player's level of Player_level and a raid's loss, a repair's
-/// points, an evolution's checks and price.
+/// points, an evolution's checks and price, a card's exp cap, the refills' prices.
 /// </summary>
 [Collection("Host")]
 public class ServerRulesTests
@@ -100,5 +100,59 @@ public class ServerRulesTests
         RunUntil(() => Profile.sharedProfile.PlayerInfoData.Money == 0);
         Assert.Equal(new[] { row.EvolID, 3 }, new[] { main.CardId, player.Cards.Count });
         Assert.DoesNotContain(first.Uid, player.Defense);
+    }
+
+    [Fact]
+    public void CardExp_StopsAtTheMaxLevelInAWonBattleAndAnUpgradeAndTheCardThenEvolves()
+    {
+        GameServer.Player player = LogIn("rules-cap");
+        GameServer.Card main = player.Cards[0], first = player.AddCard(main.CardId), second = player.AddCard(main.CardId);
+        List<SubCardData> mats = new[] { player.AddCard(3), player.AddCard(3) }.Select(c => new SubCardData { ID = c.Uid }).ToList();
+        CardStaticData data = StaticDataManager.shareManager.getCardStaticDataByID(main.CardId);
+        EvoStaticData row = StaticDataManager.shareManager.getEvolStaticDataByID(main.CardId);
+        int max = StaticDataManager.getTotalExpByLevel(data.MaxLevel, data.MaxLevel, data.MaxExp);
+        NetSender.Instance.sendRequestCardList(1);
+        RunUntil(() => player.Cards.TrueForAll(c => CardManager.shareManager.containsCardByID(c.Uid)));
+
+        // a won story mission 1 (20 card exp) a point short of the max level's exp
+        main.Exp = max - 1;
+        NetSender.Instance.sendBattlePrepareRequest(1, 1, 0, new List<PrepareCardEnity> { new PrepareCardEnity(CardManager.shareManager.getCardByID(main.Uid), 0, false, "") });
+        NetSender.Instance.sendBattlePrepareRequest(2, 0, 0, new List<PrepareCardEnity>());
+        NetSender.Instance.sendBattleCheckOut(1, 0, 1, 1, true, new List<MissionCheckOutDamage>());
+        RunUntil(() => player.StoryClear == 1);
+        Assert.Equal(max, main.Exp);
+
+        // two materials' 440 exp, past the next level's start without the cap; then the evolution at the max level
+        main.Exp = max - 1;
+        player.Money = 10000;
+        NetSender.Instance.sendUpgradeRequest(main.Uid, 2, mats);
+        RunUntil(() => player.Cards.Count == 5);
+        Assert.Equal(max, main.Exp);
+        NetSender.Instance.sendEvolRequest(main.Uid, row.EvolID, new[] { first, second }.Select(c => CardManager.shareManager.getCardByID(c.Uid)).ToList());
+        RunUntil(() => main.CardId == row.EvolID);
+    }
+
+    [Fact]
+    public void Refills_TakeTheTablesPricesAndGiveTheTablesCounts()
+    {
+        GameServer.Player player = LogIn("rules-refill");
+        Dictionary<string, string> pvp = GameServer.Tables.Row("game_setting", "name", "PVP_REFILL_BATTLE_COUNT_COST"), casino = GameServer.Tables.Row("casino_config", "id", 1);
+        string[] kept = { pvp["value"], casino["playcount"], casino["refill_gold"] };
+        (pvp["value"], casino["playcount"], casino["refill_gold"]) = ("7", "2", "4");
+        try
+        {
+            player.PvpCount = 0;
+            player.Money = 8;
+            NetSender.Instance.sendPVPRefillCountRequest();
+            RunUntil(() => player.PvpCount == GameServer.World.MaxPvpCount);
+            Assert.Equal(1, player.Money);
+
+            player.Gold = 3;
+            Assert.Equal(GameServer.Session.ErrNotEnough, Await("casino:CasinoRefillFail", () => NetSender.Instance.sendRefillPlayCountRequest(1))[1]);
+            player.Gold = 5;
+            Assert.Equal(2, Await("casino:CasinoRefillSuccess", () => NetSender.Instance.sendRefillPlayCountRequest(1))[1]);
+            Assert.Equal(1, player.Gold);
+        }
+        finally { (pvp["value"], casino["playcount"], casino["refill_gold"]) = (kept[0], kept[1], kept[2]); }
     }
 }
