@@ -9,7 +9,7 @@ using static Drive;
 /// <summary>
 /// Through the start's input lines: a new player's tutorial to its gift (2101/2102), one who left after its story fight
 /// and a second account on the device going on with it, two casino refills
-/// (3003/3004) on two visits of the casino page, the register page's alerts in words.
+/// (3003/3004, their alert naming the price) on two visits of the casino page, the register page's alerts in words.
 /// </summary>
 [Collection("Host")]
 public class TutorialFlowTests : IDisposable
@@ -146,6 +146,7 @@ public class TutorialFlowTests : IDisposable
             Click("UI_MainMenu/ScrollView/2");
             Click("UI_CasinoMainPage/GameSelection/btnGame01");
             Click("UI_CasinoMainPage/StartGame/Game01(Clone)/StartPage/btnStart");
+            Assert.Contains(" " + CasinoStaticDataManager.getInctance().GetConfig_Share().refillGold + " ", GameObject.Find("UI_CasinoMainPage/RefillPlayCount/alertGroup/bgAlert/txtContent/Text").GetComponent<Text>().text);
             Click("UI_CasinoMainPage/RefillPlayCount/alertGroup/bgAlert/btnYES");
             Until(() => Profile.sharedProfile.PlayerInfoData.Gold == gold - 10 * visit);
             Click("UI_CasinoMainPage/TopBar/btnBack");
