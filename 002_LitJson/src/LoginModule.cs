@@ -92,6 +92,13 @@ public class LoginModule : BaseModule,AlertManagerDelegate {
             string uuid = (string)objs [1];
             Dictionary<string, string> dictProfile = new Dictionary<string, string>();
             dictProfile.Add("KEY_PROFILE_UUID", uuid);
+			// Another account on this device: the mail list, PVP history and attack team kept for the last one go.
+			if (uuid != Profile.sharedProfile.getProfileByKey(GameDefine.KEY_PROFILE_UUID)) {
+				MailManager.shareMgr.cleanMailList();
+				PVPManager.sharedManager.PVPProfile = new PVPRankProfile();
+				PVPManager.sharedManager.savePVPHistory();
+				PVPManager.sharedManager.saveAttackTeam();
+			}
 			if (!string.IsNullOrEmpty(usernname))
 				dictProfile.Add("KEY_PROFILE_USERNAME", usernname);
 			if (!string.IsNullOrEmpty(password))

@@ -16,6 +16,7 @@ public class SocialFlowTests : IDisposable
 {
     readonly Action dropEvents = KeepEvents();
     GameServer.Player player;
+    GameServer.Server server;
 
     // The run's pages keep their event subscriptions: they go after the test, with the scene.
     public void Dispose()
@@ -33,7 +34,7 @@ public class SocialFlowTests : IDisposable
         FriendManager.shareFriendManager.clearData();
         // no friend page of an earlier test left behind as a delegate
         ((System.Collections.IList)typeof(FriendManager).GetField("delegates", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(FriendManager.shareFriendManager)).Clear();
-        GameServer.Server server = Program.Start(0);
+        server = Program.Start(0);
         player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
         player.TutorialState = GameTutorialUI.STATE_OVER;
         setup(player);
@@ -296,6 +297,50 @@ public class SocialFlowTests : IDisposable
             Assert.Equal(player.Rank + "", GameObject.Find("UI_PVPResult/Content/Diaglog/MainContent/CurrentRank/Rank/Text").GetComponent<Text>().text);
             Click("UI_PVPResult/Content/Btn_next");
             Until(() => PVPManager.sharedManager.PVPProfile.RankIndex == player.Rank && PVPManager.sharedManager.PVPProfile.History.Records.Count == 1);
+        }
+        finally
+        {
+            NoMissions();
+        }
+    }
+
+    // P1 then P2 on one device: P2 sees none of the mail, PVP history and attack team kept for P1, and its fight runs on.
+    [Fact]
+    public void TwoAccounts_TheSecondOnTheDeviceSeesOnlyItsOwnMailPVPHistoryAndAttackTeam()
+    {
+        // a fight with the player's first fighting card, from an empty attack team to the result, then one record known
+        Action fight = () =>
+        {
+            Click("UI_MainMenu/ScrollView/3");
+            Click("UI_PVP/Content/SubBg/PVPBattleList/UI_GridView/Containner/PVPBattleItem(Clone)");
+            Click("UI_PVP/Content/nextBtn");
+            Until(() => Shown("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body"));
+            Program.Run(10);
+            Assert.Empty(PVPManager.sharedManager.getTeam(1).getMembers());
+            Program.Input("UI_PVPTeamEdit/Content/CardViewer/CardViewerBackground/body/Containner/UI_TeamWarItem(Clone)[1]");
+            Program.Run(2);
+            Program.Input("UI_PVPTeamEdit/nextBtn");
+            for (int i = 0; i < 20000 && !On("UI_PVPResult"); i++) Host.Run(1);
+            Click("UI_PVPResult/Content/Btn_next");
+            Until(() => PVPManager.sharedManager.PVPProfile.History.Records.Count == 1);
+        };
+        try
+        {
+            Login(p => p.StoryClear = 1);
+            fight();
+            // the run ends (its pages leave); the next one on this device
+            Application.LoadLevel("Empty");
+            Program.Run(1);
+            NoMissions();
+            NextRun(server.Port);
+            Register("UI_SwitchLogin", "p2@example.org");
+            PickCharacter(server);
+            GameServer.Player p2 = server.World.Accounts.Values.Single(a => a.Player != player).Player;
+            p2.StoryClear = 1;
+            WaitMainMenu();
+            Until(() => MailManager.shareMgr.getMailList().Count == p2.Mails.Count);
+            Assert.All(MailManager.shareMgr.getMailList(), m => Assert.Contains(p2.Mails, x => x.Id == m.MailUID));
+            fight();
         }
         finally
         {
