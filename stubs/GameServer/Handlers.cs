@@ -223,12 +223,18 @@ namespace GameServer
             PushRemoved(cards);
         }
 
-        /// <summary>A card's level from its exp, as the client counts it: level L starts at max_exp * 10000 * ((L - 1) / 98)^2.</summary>
+        /// <summary>The total exp a level starts at, as the client counts it: max_exp (Card_data) * 10000 * ((level - 1) / 98)^2.</summary>
+        private static long LevelExp(int maxExp, long level)
+        {
+            return maxExp * 10000L * (level - 1) * (level - 1) / (98 * 98);
+        }
+
+        /// <summary>A card's level from its exp, on the LevelExp curve.</summary>
         private static int Level(Card c)
         {
-            long max = Tables.Int(Tables.Row("Card_data", "id", c.CardId), "max_exp") * 10000L;
+            int max = Tables.Int(Tables.Row("Card_data", "id", c.CardId), "max_exp");
             int lv = 1;
-            while (lv < 99 && max * lv * lv / (98 * 98) <= c.Exp) lv++;
+            while (lv < 99 && LevelExp(max, lv + 1) <= c.Exp) lv++;
             return lv;
         }
 
@@ -236,8 +242,7 @@ namespace GameServer
         private static void AddCardExp(Card c, int exp)
         {
             Dictionary<string, string> row = Tables.Row("Card_data", "id", c.CardId);
-            long lv = Tables.Int(row, "max_level") - 1;
-            c.Exp = Math.Min(c.Exp + exp, (int)(Tables.Int(row, "max_exp") * 10000L * lv * lv / (98 * 98)));
+            c.Exp = (int)Math.Min(c.Exp + exp, LevelExp(Tables.Int(row, "max_exp"), Tables.Int(row, "max_level")));
         }
 
         /// <summary>Whether an army type of card a (Card_data army_type1/2, 0 none) is one of card b's.</summary>
