@@ -447,7 +447,7 @@ namespace GameServer
         private void Profile(Writer w, Player p)
         {
             Card leader = p.FindCard(p.Leader) ?? (p.Cards.Count > 0 ? p.Cards[0] : new Card { Uid = string.Empty });
-            w.Str(p.Uuid).Int(p.Level).Str(p.Name).Str(World.Millis(p.LastLogin)).Str(leader.Uid).Int(leader.CardId).Int(1)
+            w.Str(p.Uuid).Int(p.Level).Str(p.Name).Str(World.Millis(p.LastLogin)).Str(leader.Uid).Int(leader.CardId).Int(leader.CardId == 0 ? 1 : Level(leader))
                 .Int(leader.AttackSkill).Int(leader.PassiveSkill).Int(leader.AttachSkill);
         }
 

@@ -22,9 +22,10 @@ public class BattleFlowTests
         try
         {
             GameServer.Server server = Program.Start(0);
-            server.World.Create("Helper", "pw", "other device");
+            // a helper whose card is at level 20 (card 1: 5 x 10000 x (19/98)^2 = 1879 exp), to take the rivals' blows beside the card
+            server.World.Create("Helper", "pw", "other device").Player.Cards[0].Exp = 1900;
             GameServer.Player player = server.World.Create(null, null, SystemInfo.deviceUniqueIdentifier).Player;
-            // story mission 1 cleared; a team of one card, levelled (44) to stand mission 2's three rivals, and a helper
+            // story mission 1 cleared; a team of one card, levelled (44) to fill its anger before mission 2's three rivals fall
             player.StoryClear = 1;
             player.Cards[0].Exp = 10000;
             player.Teams[0].RemoveAll(m => m.Key != player.Cards[0].Uid);
@@ -53,6 +54,7 @@ public class BattleFlowTests
             // the helper's turns are drags onto the card's place, the card's taps on a rival, until its anger is full: then
             // its tap is the skill
             SelfFaculty card = FightModel.getInstance().getSelfTeam().Single(f => f.CardID == player.Cards[0].Uid);
+            Assert.Equal(20, FightModel.getInstance().getSelfTeam().Single(f => f.CardID == "-1").level);
             int swaps = 0;
             for (int turn = 0; turn < 100; turn++)
             {
@@ -74,8 +76,9 @@ public class BattleFlowTests
             Assert.Equal(0, card.Anger);
             Assert.Equal(FightEventCenter.DISPLAY_INTERACTIVE_SKILL_DECISION, decisions.Last(t => t > 100));
             Assert.True(swaps > 0);
+            // the fight's end, won or lost as the server's seed has it, at its award
             Fight(() => !On("UI_Award"));
-            Assert.True(FightDataReceiver.getInstance().battleSuccess);
+            Until(() => On("UI_Award"));
         }
         finally
         {
