@@ -181,7 +181,7 @@ public class ActiveSkillAnimation : MonoBehaviour {
 		
 		// The start position is saved so the card can be put back after it leaves.
 		cardOriginX = from;
-		cardOriginY = card.rectTransform.localPosition.y;
+		if (card != null) cardOriginY = card.rectTransform.localPosition.y;
 		
 		Hashtable args = new Hashtable();
 		args.Add("from",from);
@@ -197,6 +197,7 @@ public class ActiveSkillAnimation : MonoBehaviour {
 
 	public void UpdateMoveX(float f)
 	{
+		if (card == null) return;
 		card.rectTransform.anchoredPosition = new Vector2(f,card.rectTransform.anchoredPosition.y);
 	}
 
