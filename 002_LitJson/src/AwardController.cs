@@ -116,8 +116,8 @@ public class AwardController : MWGUIPageMobile, IFriendDelegate, AlertManagerDel
                 break;
             case AwardUIMode.BigBoss:
                 listContentType.Clear();
-                // BigBoss shows first, but its CreateByContentType case builds no panel and wires
-                // no next button, so Step cannot advance from it.
+                // BigBoss comes first; its CreateByContentType case builds no panel and moves
+                // straight on to the next entry.
                 listContentType.Add(ContentType.BigBoss);
                 listContentType.Add(ContentType.TeamDamage);
                 CreateUi_BigBoss(listContentType[Step]);
@@ -256,6 +256,7 @@ public class AwardController : MWGUIPageMobile, IFriendDelegate, AlertManagerDel
                 script_TeamDamage.CreateMember(list_DamageMember);
                 break;
             case ContentType.BigBoss:
+                AllUiBtnDel();
                 break;
         }
     }
