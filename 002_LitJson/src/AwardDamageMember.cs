@@ -15,6 +15,7 @@ public class AwardDamageMember : MonoBehaviour
     allAnimEnd AAE;
     GameObject Cover;
     bool moveGreen = true;
+    CoverColor? drawnColor;
 
     // Use this for initialization
     void Awake()
@@ -125,6 +126,7 @@ public class AwardDamageMember : MonoBehaviour
         {
             RectTransform parentRT = transform.Find("Icon/frame").GetComponent<RectTransform>();
             Cover = new GameObject();
+            drawnColor = null;
             Cover.name = "DamageCover";
             RectTransform coverRT = Cover.AddComponent<RectTransform>();
             temp = Cover.AddComponent<Image>();
@@ -139,6 +141,11 @@ public class AwardDamageMember : MonoBehaviour
         {
             temp = Cover.GetComponent<Image>();
         }
+        if (drawnColor == color)
+        {
+            return;
+        }
+        drawnColor = color;
         if (color == CoverColor.RED)
         {
             Texture2D textureRed = (Texture2D)Instantiate(Resources.Load<Texture2D>("common/char_damage_b"));
