@@ -420,7 +420,10 @@ public class BattleBackgroundAnim : MonoBehaviour
 
 		// This runs when the scroll ends. ShowBattleNum has already fired after 0.2 seconds, so
 		// the wave counter shows only while the scroll is running.
-		this.waveObj.gameObject.SetActive(false);
+		if(this.waveObj != null)
+		{
+			this.waveObj.gameObject.SetActive(false);
+		}
 		if(callback != null)
 		{
 			callback();
