@@ -357,6 +357,9 @@ public class BattlePrepareGUIv2 : MWGUIPageMobile, TeamManagerDelegate, AlertMan
 			return;
 		}
 		
+		if (!v) {
+			return;
+		}
 		if (t == tg_team1) {
 			// changeTeamByIndex comes before selectedTeamIndex is stored. Toggles that fire while
 			// the team changes still restore the previous index.
