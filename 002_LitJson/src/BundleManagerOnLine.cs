@@ -105,6 +105,7 @@ public class BundleManagerOnLine : MonoBehaviour
                 VersionController.getInstance ().ParseVersionInfo (m_mBundle);
                 break;
             }
+            yield return 0;
         }
         Dictionary<int,VersionVO> verisonList = VersionController.getInstance().VersionDetailedInfo;
         IEnumerator bundleCoroutineForModules = LoadSpecificBundle(verisonList);     
@@ -202,7 +203,7 @@ public class BundleManagerOnLine : MonoBehaviour
 
 			while (!sprites.isDone){
                 if (sprites.error != null) {
-                    yield break;
+                    break;
                 }
                 m_loadingPub.NotifyProgress(versionInfo.Value.Name, sprites.progress ,counterDownload, total);
 				yield return 0;
@@ -253,7 +254,7 @@ public class BundleManagerOnLine : MonoBehaviour
                 yield return 0;
         }
         
-        // Set even when some bundles failed mid-transfer, since those are only skipped.
+        // Set once every listed bundle has been loaded.
         this.m_bIsDone = LoadResultEnum.SUCC;
     }
 		
