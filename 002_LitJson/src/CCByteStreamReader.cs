@@ -39,6 +39,7 @@ public class CCByteStreamReader
         }
         catch (Exception)
         {
+            throw;
         }
 
 
