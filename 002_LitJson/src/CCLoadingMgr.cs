@@ -32,7 +32,7 @@ public class CCLoadingMgr : MonoBehaviour {
     public static CCLoadingMgr Instance{
         get{
             if(mCCLoadingMgr == null){
-                mCCLoadingMgr = new CCLoadingMgr();
+                mCCLoadingMgr = new GameObject("CCLoadingMgr").AddComponent<CCLoadingMgr>();
                 DontDestroyOnLoad(mCCLoadingMgr);
             }
             return mCCLoadingMgr;  
@@ -103,12 +103,14 @@ public class CCLoadingMgr : MonoBehaviour {
     }
 
     /// <summary>
-    /// Runs from the view's OnDestroy. It clears the shared view and the showing flag whichever
-    /// view went away.
+    /// Runs from the view's OnDestroy. It clears the shared view and the showing flag only when the
+    /// shared view went away.
     /// </summary>
     private void LoadingViewDimss(object sender) {
-        _mainLoadingView = null;
-        isShowing = false;
+        if (ReferenceEquals(sender, _mainLoadingView)) {
+            _mainLoadingView = null;
+            isShowing = false;
+        }
         if (_loadingDictionary.ContainsKey (((CCLoadingView)sender).gameObject.name)) {
             _loadingDictionary.Remove (((CCLoadingView)sender).gameObject.name);
         }
