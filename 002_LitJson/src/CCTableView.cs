@@ -60,16 +60,19 @@ public class CCTableView : UIBehaviour,IDropHandler,IPointerDownHandler{
 		reloadData ();
 	}
 	void Update () {
-		tableViewOnScroll ();
+		if (_delegate != null && pCellPosition != null) {
+			tableViewOnScroll ();
+		}
 	}
 
 	public void reloadData() {
-		// Existing rows go to the reuse list, but their indices stay in usingCellset and they stay
-		// active.
+		// Existing rows go to the reuse list, are deactivated and their indices leave usingCellset.
 		foreach (GameObject cell in mAllCellsList) {
 			mReuseCellsList.Add (cell);
+			cell.SetActive (false);
 		}
 		mAllCellsList.Clear ();
+		usingCellset.Clear ();
 		resetLayout ();
 	}
 	public void removeOutOfViewCell(GameObject cell){
@@ -99,9 +102,8 @@ public class CCTableView : UIBehaviour,IDropHandler,IPointerDownHandler{
 					// removeOutOfViewCell read back with int.Parse.
 					cell.name = string.Empty + i;
 					cell.transform.parent = mcontainner.transform;
-					// This assumes equal heights (-i * size.y), while pCellPosition uses the
-					// running sum, so the two differ once row heights vary.
-					cell.GetComponent<RectTransform>().anchoredPosition = new Vector2 (0, -i * size.y);
+					// Placed at the running sum of heights, matching pCellPosition.
+					cell.GetComponent<RectTransform>().anchoredPosition = new Vector2 (0, -posY);
 					pCellPosition[i] = new Vector2 (0, posY*-1);
 					posY += size.y;
 					_delegate.tableViewDidUpdateCell (this, cell, i);
