@@ -106,8 +106,8 @@ public class CardBundleManager : MonoBehaviour, AlertManagerDelegate, ICardBundl
     static public bool StartLoadingCards = false;
     private void StartLoadCard () {
 
-        // loadingCard is set when DoLoadCard begins and nothing here clears it, so only the first
-        // call starts a load.
+        // loadingCard is set when DoLoadCard begins and cleared when it ends, so a call made
+        // while a load runs starts no second load.
         if(!loadingCard){
             StartLoadingCards = true;
             StartCoroutine("DoLoadCard");
@@ -150,6 +150,7 @@ public class CardBundleManager : MonoBehaviour, AlertManagerDelegate, ICardBundl
 
         Resources.UnloadUnusedAssets();
         this.mLoadingInfoPublisher.NotifyInitOk();
+        this.loadingCard = false;
     }
     
     /// <summary>
@@ -211,8 +212,9 @@ public class CardBundleManager : MonoBehaviour, AlertManagerDelegate, ICardBundl
                 if (Globals.Instance.BundleManager.downloadingList.Count > 0) {
                     mLoadingInfoPublisher.NotifyProgress(cardName, cardinfo.progress ,Globals.Instance.BundleManager.finishTaskList.Count, Globals.Instance.BundleManager.downloadingList.Count + Globals.Instance.BundleManager.finishTaskList.Count, Globals.Instance.BundleManager.downloadingList.Peek().loaded);
                 }
-                // Add throws on a duplicate card name.
-                CardBundleList.Add(cardName, cardinfo.assetBundle);
+                // A card name already held keeps its first bundle.
+                if (!CardBundleList.ContainsKey(cardName))
+                    CardBundleList.Add(cardName, cardinfo.assetBundle);
                 cardinfo.Dispose();
                 yield break;
             }
@@ -238,15 +240,17 @@ public class CardBundleManager : MonoBehaviour, AlertManagerDelegate, ICardBundl
     public Texture2D getCardTexture(string cardId, string cardType) {
         AssetBundle cardBundle;
 		string cardName = this.getCardNameById(cardId);
-		// A null cardName makes TryGetValue throw. An unknown name leaves cardBundle null.
-		CardBundleList.TryGetValue(cardName, out cardBundle);
+		// A null cardName, an unknown name or a missing bundle returns null.
+		if (cardName == null || !CardBundleList.TryGetValue(cardName, out cardBundle) || cardBundle == null)
+			return null;
         // The asset name is the card name plus the type, e.g. "CardList_5" + cardType.
         return cardBundle.Load(cardName + cardType, typeof(Texture2D)) as Texture2D;
     }
 	
 	public Texture2D getCardTextureByCardName(string cardName, string cardType) {
 		AssetBundle cardBundle;
-		CardBundleList.TryGetValue(cardName, out cardBundle);
+		if (!CardBundleList.TryGetValue(cardName, out cardBundle) || cardBundle == null)
+			return null;
 		return cardBundle.Load(cardName + cardType, typeof(Texture2D)) as Texture2D;
 	}
 }
