@@ -177,6 +177,7 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			// Only one icon is shown, so the second object is removed. Destroy takes effect at the
 			// end of the frame.
 			UnityEngine.Object.Destroy (armyIcon2Obj);
+			armyIconTotalList = null;
 
 		} else {
 			armyIcon1 = armyIcon1Obj.AddComponent<Image> ();
@@ -248,7 +249,7 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			CanvasGroup cgBack;
 			cgBack = cardBackgroundImgOb.GetComponent<CanvasGroup> ();
 			cgBack.blocksRaycasts = true;
-		} catch (MissingComponentException e) {
+		} catch (Exception e) {
 			CanvasGroup cg;
 			cg = cardFrameImgObj.AddComponent<CanvasGroup> ();
 			cg.blocksRaycasts = false;
@@ -355,6 +356,7 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			armyIcon1Obj.transform.position = new Vector3 (ARMY_ICON_X, ARMY_ICON_Y, 0);
 			armyIcon1Obj.name = TweenBetween.ARMY_ICON1;
 			UnityEngine.Object.Destroy (armyIcon2Obj);
+			armyIconTotalList = null;
 
 		} else {
 			armyIcon1 = armyIcon1Obj.AddComponent<Image> ();
@@ -413,7 +415,7 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			CanvasGroup cgBack;
 			cgBack = cardBackgroundImgOb.GetComponent<CanvasGroup> ();
 			cgBack.blocksRaycasts = true;
-		} catch (MissingComponentException e) {
+		} catch (Exception e) {
 			CanvasGroup cg;
 			cg = cardFrameImgObj.AddComponent<CanvasGroup> ();
 			cg.blocksRaycasts = false;
@@ -556,7 +558,13 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			new Vector2 (0.5f, 0.5f));
 		//Stars 
 
+		int starsIndex = starsList.transform.GetSiblingIndex ();
+		Destroy (starsList);
 		starsList = StarsCellGenerator.StarForge (carddisplayData.stars, carddisplayData.potentialStars );
+		starsList.transform.SetParent (cardEntityObject.transform, false);
+		starsList.transform.localPosition = new Vector3 (STAR_ICON_X, STAR_ICON_Y, 0);
+		starsList.transform.SetSiblingIndex (starsIndex);
+		starsList.name = "starsList";
 		
 
 		//Assign sprite to Card Background
@@ -582,9 +590,26 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			armyIcon1.sprite = armyIconList [0];
 
 
+			if (armyIconTotalList != null) {
+				armyIcon1Obj.SetActive (true);
+				armyIcon1Obj.transform.SetParent (cardEntityObject.transform, false);
+				armyIcon1Obj.transform.localPosition = new Vector3 (ARMY_ICON_X, ARMY_ICON_Y, 0);
+				armyIcon1Obj.transform.SetSiblingIndex (armyIconTotalList.transform.GetSiblingIndex ());
+			}
 			Destroy (armyIcon2Obj);
 			Destroy (armyIconTotalList);
+			armyIconTotalList = null;
 		} else {
+			if (armyIconTotalList == null) {
+				armyIconTotalList = new GameObject ();
+				armyIconTotalList.AddComponent<TweenBetween> ();
+				armyIconTotalList.transform.SetParent (cardEntityObject.transform, false);
+				armyIconTotalList.transform.localPosition = new Vector3 (ARMY_ICON_X, ARMY_ICON_Y, 0);
+				armyIconTotalList.transform.SetSiblingIndex (armyIcon1Obj.transform.GetSiblingIndex ());
+				armyIcon1Obj.transform.SetParent (armyIconTotalList.transform, false);
+				armyIcon1Obj.transform.localPosition = Vector3.zero;
+				armyIcon2Obj = new GameObject ();
+			}
 			armyIcon1 = armyIcon1Obj.GetComponent<Image> ();
 			if (armyIcon1 == null) {
 				armyIcon1 = armyIcon1Obj.AddComponent<Image> ();
@@ -597,7 +622,8 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			if (armyIcon2 == null) {
 				armyIcon2 = armyIcon2Obj.AddComponent<Image> ();
 				armyIcon2.gameObject.GetComponent<RectTransform> ().sizeDelta = new Vector2 (ARMY_ICON1_WIDTH * HALF_NARROW_RATIO, ARMY_ICON1_HEIGHT * HALF_NARROW_RATIO);
-				armyIcon2.transform.SetParent (armyIconTotalList.transform);
+				armyIcon2.transform.SetParent (armyIconTotalList.transform, false);
+				armyIcon2.transform.SetAsFirstSibling ();
 				armyIcon2.name = TweenBetween.ARMY_ICON2;
 			}
 			armyIcon1.sprite = armyIconList [0];
