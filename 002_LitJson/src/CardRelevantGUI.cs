@@ -62,7 +62,7 @@ public class CardRelevantGUI : MWGUIPageMobile,MyCardGridItemClickDelegate
 	}
 
     /// <summary>
-    /// With no leader card, displayCard stays null and onClickGridItem will throw when it uses it.
+    /// With no leader card, displayCard stays null until onClickGridItem creates it.
     /// </summary>
     private void Start()
     {   
@@ -90,7 +90,21 @@ public class CardRelevantGUI : MWGUIPageMobile,MyCardGridItemClickDelegate
         {
             CardStaticData cardstaticData = StaticDataManager.shareManager.getCardStaticDataByID(cardEntity.CardId);
 
-            displayCard.setCardData(cardstaticData,cardEntity.Level);
+            if (displayCard == null)
+            {
+                displayCard = CardDisplayEntityv2.createCardDisplay(cardstaticData, cardEntity.Level);
+                displayCard.transform.SetParent(gameObject.transform, false);
+                RectTransform rt = displayCard.GetComponent<RectTransform>();
+                rt.anchorMin = new Vector2(0.5f,0.5f);
+                rt.anchorMax = new Vector2(0.5f,0.5f);
+                rt.pivot = new Vector2(0.5f,0.5f);
+                rt.anchoredPosition = new Vector2(-375,-39);
+                displayCard.transform.localScale = new Vector3(0.7f,0.7f,1);
+            }
+            else
+            {
+                displayCard.setCardData(cardstaticData,cardEntity.Level);
+            }
             lockup.gameObject.SetActive(true);
             // setLocked does not fire the delegate, so showing a card's state does not resend it
             // to the server.
