@@ -167,13 +167,20 @@ public class CasinoGame01Result : MonoBehaviour {
 			btRight = imgRight.gameObject.AddComponent<Button> ();
 		}
 
+		btLeft.onClick.RemoveAllListeners ();
+		btRight.onClick.RemoveAllListeners ();
+
 		btLeft.onClick.AddListener (() => 
 			{
+				btLeft.onClick.RemoveAllListeners ();
+				btRight.onClick.RemoveAllListeners ();
 				SetOnClickDrawCard (true, true);
 			});
 
 		btRight.onClick.AddListener (() => 
 			{
+				btLeft.onClick.RemoveAllListeners ();
+				btRight.onClick.RemoveAllListeners ();
 				SetOnClickDrawCard (false, true);
 			});
 
@@ -212,8 +219,8 @@ public class CasinoGame01Result : MonoBehaviour {
 
 
 		// The pick is recorded only on the first flip, so the follow-up flip of the other card
-		// keeps the player's choice. The stored value is 1-based: 1 is left, 2 is right, and
-		// GetDrawCard() is read at index minus one.
+		// keeps the player's choice. The stored value is 1-based: 1 is left, 2 is right, as the
+		// final duel request sends it.
 		if (isFirstCard) 
 		{
 			if (isLeftCard) 
@@ -229,7 +236,7 @@ public class CasinoGame01Result : MonoBehaviour {
 
 
 
-		tex =  CardBundleManager.instance.getCardTexture(string.Format( "{0}", CasinoMiniGame01Module.getInstance ().GetDrawCard () [playerSelectDrawCardIndex - 1].cardID), GameDefine.CARD_HALF); 
+		tex =  CardBundleManager.instance.getCardTexture(string.Format( "{0}", CasinoMiniGame01Module.getInstance ().GetDrawCard () [isLeftCard ? 0 : 1].cardID), GameDefine.CARD_HALF); 
 
 
 		// Flipping chains: the chosen card flips first, its callback flips the other card, and
