@@ -103,7 +103,7 @@ public class ChapterGridViewItem : GridViewItem {
 			txtTitle.color = new Color (1f, 1f, 1f, 1f);
 			txtBattleCount.color = new Color (1f, 1f, 1f, 1f);
 			txtFightNow.color=Color.white;
-			btnFightNow.interactable = true;
+			btnFightNow.interactable = MissionManager.shareManager.SelectedMissionMode == MissionManager.MissionType.MISSION_STORY;
 			txtRepairPoint.color = new Color (1f, 1f, 1f, 1f);
 			txtNormalFright.color = Color.white;
 		} else if (mMissionState == GameDefine.MissionState.MissionLocked) { 
@@ -147,7 +147,7 @@ public class ChapterGridViewItem : GridViewItem {
 	}
 	
 	public void  setBattleCount(int count){
-		txtFightNow.text = string.Format ("{0}", MultiLanguage.Format ("storymode/icon/fighting_times"));
+		txtBattleCount.text = string.Format ("{0} {1}", MultiLanguage.Format ("storymode/icon/fighting_times"), count);
 	}
 	
 	public void  setUseDamage(int damage, float rate){
