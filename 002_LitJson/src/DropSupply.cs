@@ -68,8 +68,8 @@ public class DropSupply : MonoBehaviour
             float distToTarget = Mathf.Abs(target.localPosition.x - me.localPosition.x);
             // Progress along the flight as a fraction of horizontal distance covered, 0 at start
             // and 1 on arrival; a drop straight above or below its target gives totalDisX of 0 and
-            // no finite value.
-            float percent = (totalDisX - distToTarget) / totalDisX;
+            // is treated as arrived.
+            float percent = totalDisX > 0f ? (totalDisX - distToTarget) / totalDisX : 1f;
             // Arc bulge peaks mid-flight: with adjustDisY 150 the item rises 150 above the
             // straight line at percent 0.5 and returns to it at 0 and 1.
             float itemDisY = (Mathf.Sin(Mathf.PI * percent)) * Mathf.Abs(adjustDisY);
