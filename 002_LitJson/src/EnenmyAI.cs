@@ -666,7 +666,8 @@ public class EnenmyAI
     public EnemyBehaviourContent TriggerBehaviour(Faculty faculty)
     {
         EnemyBehaviourContent enemyBehaviourContent = new EnemyBehaviourContent();
-        // Defaults to profile 1. Either branch below overwrites it from the looked-up data record.
+        // Defaults to profile 1. Either branch below overwrites it from the looked-up data record,
+        // except when the non-PVP lookup finds no record.
         int cpuAIId = 1;
         if (FightController.getInstance().BattleType == MissionManager.MissionType.MISSION_PVP)
         {
@@ -677,7 +678,10 @@ public class EnenmyAI
         else
         {
             object troop_Obj = getEnemeyDataByIdAndMode(int.Parse(faculty.CardID), FightController.getInstance().BattleType);
-            cpuAIId = (troop_Obj as EnemyData).AIID;
+            if (troop_Obj != null)
+            {
+                cpuAIId = (troop_Obj as EnemyData).AIID;
+            }
         }
         CpuAiLogicData battleEnemeyAI = BattleDataManager.getInstance.getCpuAiLogicDataByID(cpuAIId);
         float possibillity = RandomGenerator.getInstance().nextFloat();
