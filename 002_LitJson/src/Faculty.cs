@@ -415,7 +415,7 @@ public class Faculty : ScriptableObject, System.IComparable<Faculty>
                 {
                     BuffMachine.RetainBuff rBuff = new BuffMachine.RetainBuff();
                     rBuff.buffId = buffID;
-                    rBuff.triggered = false;
+                    rBuff.triggered = propertyCount == 0;
                     rBuff.roundDuration = totalDuration;
                     retainBuffList.Add(rBuff);
 
@@ -925,9 +925,8 @@ public class Faculty : ScriptableObject, System.IComparable<Faculty>
         }
         set
         {
-            // Assignment is refused until the getter has created the list, and the value is then
-            // not stored. The getter never returns null.
-            if(_buffList == null)
+            // A null assignment is refused and not stored. The getter never returns null.
+            if(value == null)
             {
                 Debug.LogError("Bufflist is null in the faculty " + originalIndex + " / " + cardId);
                 return;
