@@ -188,7 +188,8 @@ public class FensalixNetReceiver{
 				}
 			}
 		} else {
-			// A failed reply leaves any chunks already buffered for this header untouched.
+			// A failed reply drops any chunks already buffered for this header.
+			removePacketDatas(header);
 			ErrorHandler.showError(recvPacket.ErrorID(), Globals.Instance.GUIManagerMobile.MainScene.gameObject);
 		}
 	}
