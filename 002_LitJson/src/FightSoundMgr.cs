@@ -27,7 +27,7 @@ public class FightSoundMgr : MonoBehaviour {
     {
         if (null == instance)
         {
-            instance = new FightSoundMgr();
+            instance = new GameObject("FightSoundMgr").AddComponent<FightSoundMgr>();
         }
 
         return instance;
