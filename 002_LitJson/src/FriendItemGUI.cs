@@ -89,10 +89,9 @@ public class FriendItemGUI : GridViewItem {
 		txtLV.gameObject.SetActive (false);
 		txtLV.text = string.Format ("{0} {1}", MultiLanguage.Format ("com/info/level"), f.lv);
 		txtName.text = f.name;
-        // The day is taken from the last-login time, formatted with "dd" and parsed as an integer.
-        // It is the day of the month of that login, not a count of elapsed days. For example, a
-        // login on the 3rd shows 3 even when it was weeks ago.
-        txtLastLogin.text = string.Format("{0} {1}\n{2} {3}{4}",MultiLanguage.Format("comm_rom/text/friend_id"),Utils.convertToUIDFormat(f.uuid),MultiLanguage.Format("comm_rom/text/last_online"),System.Convert.ToInt32(Utils.milesSecondToDateTime(f.lastLoginTime, "dd")),MultiLanguage.Format("comm_rom/text/day_before"));
+        // The date is taken from the last-login time, formatted with "yyyy-MM-dd" and parsed back.
+        // The number shown is the count of calendar days from that login date to today.
+        txtLastLogin.text = string.Format("{0} {1}\n{2} {3}{4}",MultiLanguage.Format("comm_rom/text/friend_id"),Utils.convertToUIDFormat(f.uuid),MultiLanguage.Format("comm_rom/text/last_online"),(System.DateTime.Now.Date - System.DateTime.ParseExact(Utils.milesSecondToDateTime(f.lastLoginTime, "yyyy-MM-dd"), "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)).Days,MultiLanguage.Format("comm_rom/text/day_before"));
 		txtCardLv.text = string.Format ("{0} {1}", MultiLanguage.Format ("com/info/level"), f.cardLeaderCardLv);
 
 		// A skill ID with no entry shows "----" instead of a name.
