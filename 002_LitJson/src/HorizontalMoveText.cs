@@ -82,9 +82,8 @@ public class HorizontalMoveText : MonoBehaviour {
 
     void OnEnable()
     {
-        // Turns scrolling back on when enabled, even for short text, until updateViewSize runs
-        // again.
-        isEnable = true;
+        // Measures again when enabled, so only text wider than 80% of the parent scrolls.
+        updateViewSize();
     }
 
     void OnDisable()
