@@ -76,9 +76,9 @@ public class ItemManager
             int type = System.Convert.ToInt32(dt[3]);
             string filename = (string)dt[4];
 
-            // The arguments are passed by position, not by parameter name. Here type fills the
-            // refId slot and refId fills the last one, named type.
-            ItemData data = createItemData(itemId, name, desc, type, filename,refId);
+            // The arguments are passed by position, not by parameter name. Here refId fills the
+            // refId slot and type fills the last one, named type.
+            ItemData data = createItemData(itemId, name, desc, refId, filename, type);
 
             addItemData(data);
 
