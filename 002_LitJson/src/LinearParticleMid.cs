@@ -130,6 +130,7 @@ public class LinearParticleMid : ParticleBase
 
             if (!sendSMS)
             {
+                hit = times - 1;
                 OnHit();
             }
             ResetSpeed();
