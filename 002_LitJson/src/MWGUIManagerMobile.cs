@@ -201,9 +201,13 @@ public class MWGUIManagerMobile : MonoBehaviour {
 			loadView.show();
 		}
 		CreateGUIPage(uiname, true, delegate(MWGUIPageMobile ui) {
-			// The new page becomes the main scene before its data arrives. The entry is marked
-			// finished only after pageDidLoad, and unused assets are released last, after older
-			// pages were asked to close.
+			if (ui == null) {
+				SetUILoadingFinished(uiname, null);
+				return;
+			}
+			// The new page becomes the main scene before its data arrives. For a found page the
+			// entry is marked finished only after pageDidLoad, and unused assets are released last,
+			// after older pages were asked to close.
 			currentModule = uiname;
 			mMainScene = ui;
 			
