@@ -254,6 +254,8 @@ public class PVPGUIMobile : MWGUIPageMobile ,IGridViewDataSourceDelegate,IGridVi
 	private void refreshRival() {
 	  // Asks for a new random pick from the current pools, without a server request.
 	  curDataSource = PVPRivalManager.sharedManager.getPVPRivalList(Time.time, false);
+	  selectedIndex = -1;
+	  btnNext.interactable = false;
 	  gridView.reloadData();
 	  if (curDataSource.Count == 0) {
 		txtNoRival.gameObject.SetActive(true);
