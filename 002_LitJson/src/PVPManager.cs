@@ -119,7 +119,7 @@ public class PVPManager : ScriptableObject, AlertManagerDelegate
 		PVPRecord record = history[i - 1];
 		UnityEngine.Debug.Log("BattleTime" + record.BattleTime + "getAttackTeamString" + record.getAttackTeamString + "getDefenseTeamString" + record.getDefenseTeamString + PVPDef.kPVPRecordRivalProfile + record.RivalPlayerInfo.profileToString());
 
-		// The win flag is stored as 0 or 1 here but is not read back by loadPVPHistory.
+		// The win flag is stored as 0 or 1 here and read back by loadPVPHistory.
 		PlayerPrefs.SetInt(PVPDef.kPVPRecordIsWin + "/" + i, Convert.ToInt32(record.isWin));
 		PlayerPrefs.SetString(PVPDef.kPVPRecordBattleTime + "/" + i, record.BattleTime);
 		PlayerPrefs.SetString(PVPDef.kPVPRecordTeamAttackTeam + "/" + i, record.getAttackTeamString);
@@ -139,6 +139,7 @@ public class PVPManager : ScriptableObject, AlertManagerDelegate
 		
 		PVPRecord record = new PVPRecord();
 		record.BattleTime = PlayerPrefs.GetString(PVPDef.kPVPRecordBattleTime + "/" + index);
+		record.isWin = Convert.ToBoolean(PlayerPrefs.GetInt(PVPDef.kPVPRecordIsWin + "/" + index, 0));
 		
 		record.parseTeam(PVPDef.PVPTeam.kPVPAttackTeam, PlayerPrefs.GetString(PVPDef.kPVPRecordTeamAttackTeam + "/" + index));
 		
