@@ -358,6 +358,9 @@ public class QueuePriorityMaker : IQueuePriorityMaker
 			linkTarget.Speed = linkTrigger.Speed;
 			
 			linkTarget.under_groupLink = true;
+			if(!linkTrigger.under_groupLink){
+				linkTrigger.originalSpeed = linkTrigger.Speed;
+			}
 			linkTrigger.under_groupLink = true;
 
 
@@ -655,7 +658,7 @@ public class QueuePriorityMaker : IQueuePriorityMaker
 		
 	}//判斷是否須要更新行動力
 	/// <summary>
-	/// Stores each member's current speed in originalSpeed and sets all other members to the
+	/// Stores each newly linked member's speed in originalSpeed and sets all other members to the
 	/// slowest one's speed. E.g. speeds 8, 5, 5 make index 1 the slowest and all three end at 5. An
 	/// empty group leaves eqIndex at -1, and indexing with it throws.
 	/// </summary>
@@ -697,10 +700,13 @@ public class QueuePriorityMaker : IQueuePriorityMaker
 		Faculty eqFaculty = teamList[eqIndex];
 		foreach(Faculty faculty in teamList){
 			
+			bool wasLinked = faculty.under_groupLink;
 			faculty.under_groupLink = true;
 
 			//組內所有人的速度都重新調整一次
-			faculty.originalSpeed = faculty.Speed;//先把速度轉換到另外一個變數
+			if(!wasLinked){
+				faculty.originalSpeed = faculty.Speed;//先把速度轉換到另外一個變數
+			}
 			
 			if(faculty.OriginalIndex!=eqFaculty.OriginalIndex){
 				
