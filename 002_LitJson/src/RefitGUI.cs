@@ -110,12 +110,16 @@ public class RefitGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, ButtonBack
                 if (MainCard != null)
                 {
 					btnConfirm.enabled = true;
-					SetMainInfo();
-					// Returning to the main step restores the grid filter used before the donor
-					// filter.
-					MyCardGUIModule.getInstance.setLastRecordFilter();
-					MyCardGUIModule.getInstance.DestroySelectedBG();
                 }
+                else
+                {
+					mainCardInfoIcon.sprite = (Sprite)Instantiate(Resources.Load("common/uiv2/UI_card_emtyslot",typeof(Sprite)));
+                }
+				SetMainInfo();
+				// Returning to the main step restores the grid filter used before the donor
+				// filter.
+				MyCardGUIModule.getInstance.setLastRecordFilter();
+				MyCardGUIModule.getInstance.DestroySelectedBG();
                 break;
         }
     }
