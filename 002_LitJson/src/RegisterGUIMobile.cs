@@ -77,10 +77,10 @@ using UnityEngine.UI;
 		private void doRegister(){
 
 			bool ckRight= cbx_opt.isOn;
-			// Submits only when the three fields are non-empty, the passwords match and cbx_opt is
-			// on. The 6-20 length and e-mail format are checked only in checkInternal, so a
-			// 3-character password with a matching confirmation is still sent.
-			if(tfmail.text.Length>0 && tfpw.text.Length>0 && tfrepw.text.Length>0 &&(tfpw.text.Equals(tfrepw.text)) && ckRight){
+			// Submits only when the three fields are non-empty, the e-mail is valid, the password
+			// is 6-20 characters, the passwords match and cbx_opt is on; otherwise checkInternal
+			// reports the failing rule.
+			if(tfmail.text.Length>0 && tfpw.text.Length>0 && tfrepw.text.Length>0 && Utils.isVaildEmail(tfmail.text) && tfpw.text.Length>=6 && tfpw.text.Length<=20 &&(tfpw.text.Equals(tfrepw.text)) && ckRight){
 				string name=tfmail.text;
 				string password=tfpw.text;
 				string deviceId=SystemInfo.deviceUniqueIdentifier;
