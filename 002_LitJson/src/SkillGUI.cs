@@ -47,8 +47,8 @@ public class SkillGUI : MWGUIPageMobile,MyCardGridItemClickDelegate,AlertManager
 	private Text notify_Money;
 
 	/// <summary>
-	/// Read once in Awake and never refreshed here, so the affordability checks compare against the
-	/// money held when the page opened.
+	/// Read in Awake and re-read before each affordability check, so the checks compare against the
+	/// money currently held.
 	/// </summary>
 	int playerMoney;
 	int costMoney;
@@ -178,6 +178,7 @@ public class SkillGUI : MWGUIPageMobile,MyCardGridItemClickDelegate,AlertManager
 			notify_btnConfirm.onClick.AddListener (()=>{
 				// The price is checked again at click time, so an unaffordable refit only shows
 				// the not-enough-money dialog and never opens the confirmation alert.
+				playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
 				if(costMoney <= playerMoney)
 				{
 					// The alert name "Skill" is what AlertDidClickButton matches to send the
@@ -245,11 +246,17 @@ public class SkillGUI : MWGUIPageMobile,MyCardGridItemClickDelegate,AlertManager
 	#region MyCardGridItemClickDelegate
 	/// <summary>
 	/// Selecting a card moves the highlight onto its cell and refreshes only the left skill boxes;
-	/// the detail panel is not refreshed here.
+	/// an open detail panel is closed so it never describes a previously selected card.
 	/// </summary>
 	public void onClickGridItem (string ID, GameObject selectBG, GridViewItem cell)
 	{
 		selectBG.transform.position = cell.transform.position;
+
+		if(detailPanel.activeSelf)
+		{
+			detailPanel.SetActive(false);
+			GetComp<Text>("DetailBtn/Text").text = MultiLanguage.Format("myCard/skill/button/refitskill");
+		}
 
         mainCard = Profile.sharedProfile.PlayerInfoData.getCardByID(ID);
 
@@ -298,6 +305,7 @@ public class SkillGUI : MWGUIPageMobile,MyCardGridItemClickDelegate,AlertManager
 
 			notify_Money.text = costMoney.ToString();
 
+			playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
 			if ( costMoney <= playerMoney) 
 			{
 				notify_Money.color = Color.white;
