@@ -258,7 +258,7 @@ public class TeamEditGUIMobile : MWGUIPageMobile , IPointerDownHandler , IPointe
 	{
 		// Index 0 is always the "remove" cell, so the grid holds one item more than the data
 		// source; card i is at index i + 1. An empty list still yields one cell.
-		return curDataSource.Count + 1;
+		return (curDataSource == null ? 0 : curDataSource.Count) + 1;
 	}
 	
 	public void gridViewItemDidClick(GridView gridview , GridViewItem cell , int idx , Vector2 offset)
