@@ -27,6 +27,7 @@ public class TreasureMissionItem : GridViewItem
 	private GameDefine.MissionState mMissionState;
 	private ParticleSystem unlockedEffect;
 	private int currentSwapTextIndex;
+	private Material sunShineMaterial;
 	void Awake ()
 	{
 		duration = MAX_FADE_DURATION;
@@ -98,7 +99,10 @@ public class TreasureMissionItem : GridViewItem
 	public void playSunShineAnimation (bool v)
 	{
 		if (v) {
-			imgBg.material = (Material)Instantiate (Resources.Load("Treasure/treasureMapMaterial", typeof(Material)));
+			if (sunShineMaterial == null) {
+				sunShineMaterial = (Material)Instantiate (Resources.Load("Treasure/treasureMapMaterial", typeof(Material)));
+			}
+			imgBg.material = sunShineMaterial;
 		} else {
 			imgBg.material = null;
 		}
