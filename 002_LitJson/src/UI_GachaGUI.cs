@@ -393,9 +393,9 @@ public class UI_GachaGUI : MWGUIPageMobile, IPointerDownHandler, IGachaManagerDe
 	}
 
 	/// <summary>
-	/// Tapping while cards fly sets the state to end. Tapping after the reveal has finished
-	/// destroys the shown cards and resets the machine so the draw buttons come back. Any other tap
-	/// also leaves the state at end.
+	/// Tapping while cards fly sets the state to end. Tapping once a card's reveal has finished
+	/// stops the page's tweens (the other cards' too), destroys the shown cards and resets the
+	/// machine so the draw buttons come back. Any other tap also leaves the state at end.
 	/// </summary>
 	public void OnPointerDown(PointerEventData eventData)
 	{
@@ -405,6 +405,7 @@ public class UI_GachaGUI : MWGUIPageMobile, IPointerDownHandler, IGachaManagerDe
 		}
 		else if (gacha_state == GachaState.GachaState_animate_end)
 		{
+			iTween.Stop(base.gameObject);
 			foreach (GameObject cardNode in cardNodes)
 			{
 				// DestroyImmediate removes the cards in this frame, so a draw started right after

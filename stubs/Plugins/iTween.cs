@@ -48,6 +48,12 @@ public class iTween : MonoBehaviour
         foreach (var t in tweens.ToArray()) if (t._name == name) t.Dispose();
     }
 
+    /// <summary>Stops every tween on that object.</summary>
+    public static void Stop(GameObject target)
+    {
+        foreach (var t in tweens.ToArray()) if (t.gameObject == target) t.Dispose();
+    }
+
     public static void StopByName(GameObject target, string name)
     {
         foreach (var t in tweens.ToArray()) if (t._name == name && t.gameObject == target) t.Dispose();
