@@ -78,8 +78,7 @@ public class UpgradeGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, AlertMan
         popUp.active = false;
         popUp.speed = 500;
         popUp.cell = new GridViewItem[6];
-        // Read once here, so the money check on confirm compares against this snapshot, while
-        // SetText reads the live profile value.
+        // Read once here; the money check on confirm and SetText both read the live profile value.
         playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
 
         addExp = 0f;
@@ -469,7 +468,7 @@ public class UpgradeGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, AlertMan
         // one click never does both steps.
         if (i == (int)Step.SELECT_SUBCARD && selectedMaterialList.Count > 0)
         {
-            if (playerMoney >= needMoney)
+            if (Profile.sharedProfile.PlayerInfoData.Money >= needMoney)
             {
                 GameObject newConfirmGUI = AlertMgr.getInstance.createAlert("upgrade", string.Empty, MultiLanguage.Format("pop/confirm_card_upgrade"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
                 newConfirmGUI.GetComponent<AlertView>().show();
