@@ -105,7 +105,7 @@ public class iTweenTest : MWGUIPageMobile
 		
 		Debug.Log ("event data could be like this: "+eventData);
 
-		Vector3 worldScreen = camera.ScreenToWorldPoint(new Vector3(screenPoint.x,screenPoint.y*widhtRatio, screenPoint.z));
+		Vector3 worldScreen = camera.ScreenToWorldPoint(new Vector3(screenPoint.x,screenPoint.y, screenPoint.z));
 		
 		
 		
