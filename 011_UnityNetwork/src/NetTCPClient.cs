@@ -302,15 +302,22 @@ namespace UnityNetwork
                 // Zero bytes means the peer closed the connection.
                 if (bytesRead < 1)
                 {
-                    throw new Exception("Reach the header of message length is zero");
+                    receivePosition = 0;
+                    _socket.Close();
+                    return;
                 }
                
-                // A header that comes in split across TCP segments is treated as an error, not
-                // read to completion.
-                if (bytesRead != NetBitStream.header_length)
+                // A header that comes in split across TCP segments is read to completion before
+                // it is parsed.
+                receivePosition += bytesRead;
+                if (receivePosition < NetBitStream.header_length)
                 {
-                    throw new Exception("the TCP buffer is inconsistent with the packet header");
+                    ByteArray pending = (ByteArray)ar.AsyncState;
+                    _socket.BeginReceive(pending.MByte, receivePosition, NetBitStream.header_length - receivePosition, SocketFlags.None,
+                        new AsyncCallback(ReceiveHeader), pending);
+                    return;
                 }
+                receivePosition = 0;
 
                 //Get the first two data of a complete message
                 UInt16 messageLength;
@@ -355,12 +362,16 @@ namespace UnityNetwork
                 {
                     throw new Exception("Reach the body of message length is zero");
                 }
-                // A body cut across segments is rejected as well; the message size must come in
-                // one receive.
-                if (bytesRead != (packageData.receiveBytes.packetLength - NetBitStream.header_length))
+                // A body cut across segments is read on until the whole message size has arrived.
+                receivePosition += bytesRead;
+                int bodySize = (int)(packageData.receiveBytes.packetLength - NetBitStream.header_length);
+                if (receivePosition < bodySize)
                 {
-                    throw new Exception("the TCP buffer is inconsistent with the packetlength from server " +bytesRead+" / "+ packageData.receiveBytes.packetLength);
+                    _socket.BeginReceive(packageData.receiveBytes.MByte, NetBitStream.header_length + receivePosition, bodySize - receivePosition,
+                        SocketFlags.None, new AsyncCallback(ReceiveBody), packageData);
+                    return;
                 }
+                receivePosition = 0;
                
                 // The next header read begins only after the callback returns, so a slow handler
                 // holds up all further receives.
