@@ -165,19 +165,37 @@ public class BattleTests
 		SelfFaculty f = self[0];
 		f.CurrentHp = f.MaxHp - 50;
 
-		// buff 1: held (duration type 1) for 2 rounds, HP +20
+		// buff 1: held (duration type 1) for 2 rounds, the one it is given in and the next, HP +20 once
 		BuffMachine.getInstance().ApplyBuff(f, 1);
 		Assert.Equal(f.MaxHp - 30, f.CurrentHp);
-		for (int round = 1; round <= 2; round++)
-		{
-			BuffMachine.getInstance().RunBuffs(f);
-			Assert.Contains(1, f.BuffList);
-		}
+		BuffMachine.getInstance().RunBuffs(f);
+		Assert.Contains(1, f.BuffList);
+		Assert.Equal(f.MaxHp - 30, f.CurrentHp);
 		BuffMachine.getInstance().RunBuffs(f);
 		FightEventCenter.OnFightTrigger -= watch;
 
 		Assert.DoesNotContain(1, f.BuffList);
 		Assert.Equal(new[] { 1 }, ended);
 		Assert.Equal(f.RetainHp, f.CurrentHp);
+	}
+
+	// Linked fighters run at one speed while the queue refreshes; a split gives each its own back.
+	[Fact]
+	public void ALinkGroupSplitGivesEachMemberItsOwnSpeedBack()
+	{
+		Drive.LoadTables();
+		self = Team<SelfFaculty>(1);
+		rival = Team<RivalFaculty>(4, 2);
+		FightController.getInstance().CreateFightRound(self, rival, new List<NPCFaculty>(), 1);
+		float[] speeds = rival.Select(a => a.Speed).ToArray();
+		var queue = new QueuePriorityMaker();
+		var link = new List<string> { "r1", "r2" };
+		queue.LinkTogetherTrigger(link);
+		queue.ReCalculateActionPoint(new List<string> { "s1" }, self, rival);
+		queue.ReCalculateActionPoint(new List<string> { "s1" }, self, rival);
+		FightModel.getInstance().LinkGroupList.Remove(link);
+		queue.SplitupGroupLink(link);
+		Assert.NotEqual(speeds[0], speeds[1]);
+		Assert.Equal(speeds, rival.Select(a => a.Speed));
 	}
 }
