@@ -167,5 +167,6 @@ public class FeatureTests
         Assert.Equal(new object[] { "2026-12-14 01:00", "Rival", 3, 2, 7 }, new object[] { back.BattleTime, back.RivalPlayerInfo.Name,
             back.RivalPlayerInfo.RankIndex, back.RivalPlayerInfo.AttackTeam.getMemberPosition("r1"),
             back.RivalPlayerInfo.getCard(PVPDef.PVPTeam.kPVPAttackTeam, "r1").Level });
+        Assert.True(back.isWin);   // a won battle reads back won
     }
 }

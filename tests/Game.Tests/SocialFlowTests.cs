@@ -159,6 +159,9 @@ public class SocialFlowTests : IDisposable
         Until(() => FriendManager.shareFriendManager.getFriendList().Any(f => f.uuid == asker.Uuid));
         Assert.Contains(asker.Uuid, player.Friends);
         Assert.Contains(player.Uuid, asker.Friends);
+        // the new friend, online today, was last online 0 days ago
+        Click("UI_Friend/Bg/Content/Tabs/tab1/Toggle");
+        Until(() => GameObject.Find("UI_Friend/Bg/Content/UI_GridView/Containner/FriendListCell(Clone)/RightPanelBg/TxtLastLogin")?.GetComponent<Text>().text.EndsWith(" 0" + MultiLanguage.Format("comm_rom/text/day_before")) == true);
     }
 
     [Fact]
