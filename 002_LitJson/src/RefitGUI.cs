@@ -48,8 +48,8 @@ public class RefitGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, ButtonBack
     {
         mRefitGUI = this;
         currentStep = (int)Step.SELECT_MAIN;
-        // Money is read once here and not refreshed, so the affordability check uses the balance
-        // from when the screen opened.
+        // Money is read here and again before each affordability check, so the checks use the
+        // money currently held.
         playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
         MainCard = new CardEntity();
         mainCardInfoIcon = this.GetComp<Image>("cardBtn");
@@ -152,6 +152,7 @@ public class RefitGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, ButtonBack
 				if (SubCard != null)
 				{
 					// A cost equal to the player's money is allowed.
+					playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
 					if ( costMoney <= playerMoney)
 					{
 						Debug.Log("Confirm Request");
@@ -302,6 +303,7 @@ public class RefitGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, ButtonBack
     private void SetCostText()
     {
         costGroup.gameObject.SetActive(true);
+        playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
         if (playerMoney < costMoney)
         {
             txtMoney.color = Color.red;
