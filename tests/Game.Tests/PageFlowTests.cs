@@ -99,6 +99,10 @@ public class PageFlowTests : IDisposable
 
         CardEntity shown = Profile.sharedProfile.PlayerInfoData.getCardByID(card.Uid);
         Until(() => shown.AttackSkillEnable == card.AttackSkill && shown.PassiveSkillEnable == card.PassiveSkill);
+        // a second renew on the page, with no money left: the not-enough dialog, no confirmation
+        Program.Input("UI_MyCard/Skill(Clone)/SkillDetail/Notify/Confirm");
+        Assert.NotNull(GameObject.Find("UI_MyCard/Skill(Clone)/SkillNoMoney"));
+        Assert.Null(GameObject.Find("UI_MyCard/Skill(Clone)/Skill"));
     }
 
     [Fact]
