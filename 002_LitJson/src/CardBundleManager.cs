@@ -178,7 +178,7 @@ public class CardBundleManager : MonoBehaviour, AlertManagerDelegate, ICardBundl
             }
             while (!cardinfo.isDone){
                 if(cardinfo.error != null) {
-                    yield break;
+                    break;
                 }
                 yield return 0;
             }
