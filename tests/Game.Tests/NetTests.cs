@@ -15,7 +15,7 @@ using Xunit;
 [Collection("Host")]
 public class NetTests
 {
-    // The client throws on its receive thread when the link closes, so the servers stay up until the run ends.
+    // The servers stay up until the run ends.
     internal static GameServer.Server Connect([CallerFilePath] string here = "")
     {
         if (PreLoad.Instance == null)

@@ -7,7 +7,7 @@ using Xunit;
 
 public class UnityNetworkTests
 {
-    // The client throws on its receive thread when the link closes, so the link stays open until the run ends.
+    // The links stay open until the run ends.
     static readonly System.Collections.Generic.List<object> openLinks = new System.Collections.Generic.List<object>();
 
     [Fact]
@@ -46,6 +46,47 @@ public class UnityNetworkTests
         Assert.True(ok);
         Assert.Equal(7, value);
         listener.Stop();
+    }
+
+    [Fact]
+    public void AFrameInPiecesIsReadWholeAndThePeersCloseEndsTheLink()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        var replies = new System.Collections.Concurrent.BlockingCollection<PacketData>();
+        var client = new NetTCPClient();
+        client.SetRecvCallBack(d => replies.Add(d));
+        var connected = new ManualResetEventSlim();
+        client.Connect("127.0.0.1", port, s => connected.Set());
+        var peer = listener.AcceptTcpClient();
+        peer.NoDelay = true;
+        Assert.True(connected.Wait(5000));
+
+        // command 1016 with a body of (true, 7), its header and its body each coming in two pieces, then 1016 (true, 8) whole
+        var stream = peer.GetStream();
+        byte[] frame = { 0, 9, 0x03, 0xF8, 1, 0, 0, 0, 7 };
+        foreach (var (from, to) in new[] { (0, 1), (1, 4), (4, 6), (6, 9) })
+        {
+            stream.Write(frame, from, to - from);
+            Thread.Sleep(100);
+        }
+        stream.Write(new byte[] { 0, 9, 0x03, 0xF8, 1, 0, 0, 0, 8 });
+        foreach (int expected in new[] { 7, 8 })
+        {
+            Assert.True(replies.TryTake(out PacketData reply, 5000));
+            Assert.Equal(1016, reply.commandId);
+            reply.receiveBytes.ReadBool(out bool ok);
+            reply.receiveBytes.ReadInt(out int value);
+            Assert.True(ok);
+            Assert.Equal(expected, value);
+        }
+
+        // the peer closes the link: the client's socket closes, no exception on its receive thread
+        peer.Close();
+        listener.Stop();
+        for (int i = 0; i < 100 && client.getSocket().Connected; i++) Thread.Sleep(50);
+        Assert.False(client.getSocket().Connected);
     }
 
     [Fact]
