@@ -243,6 +243,10 @@ public class SocialFlowTests : IDisposable
         bool won = game.GetDrawCard()[0].lv > game.GetDrawCard()[1].lv;
         Assert.Equal(won ? 1 : 0, game.GetRewardItem().Count);
         Assert.Equal(won ? coupons + 1 : coupons, player.ItemCount(6));
+        // a card tapped again after the pick (the winning one) sends no second final duel: no second reward
+        Click("UI_CasinoMiniGameOne/Result/DrawDeal/" + (won ? "CardLeft" : "CardRight"));
+        Program.Run(30);
+        Assert.Equal(won ? coupons + 1 : coupons, player.ItemCount(6));
     }
 
     [Fact]
