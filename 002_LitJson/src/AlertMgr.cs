@@ -125,7 +125,7 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
 		var alertFab = (GameObject) Resources.Load(alertPrefab, typeof(GameObject));
                 
 		// create alert object
-        GameObject alert = (GameObject) Instantiate(alertFab);
+        GameObject alert = Instantiate(alertFab);
         
 		// set alert name
 		alert.name = tag;
@@ -150,7 +150,7 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
 		var alertFab = (GameObject) Resources.Load(alertPrefab, typeof(GameObject));
 	
 		// create alert object
-		var alert = (GameObject) Instantiate(alertFab);
+		var alert = Instantiate(alertFab);
 	
 		// set alert name
 		alert.name = tag;
@@ -175,7 +175,7 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
         if(poptype == (int)PopUpType.POPUP_CHAR_DETAIL)
         {
             // load popup prefab
-            GameObject popFab = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_CharPopup", false));
+            GameObject popFab = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_CharPopup", false));
             
             popFab.transform.SetParent(parent.transform, false);
             popFab.transform.localPosition = Vector3.zero;
@@ -184,7 +184,7 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
         }
         else if(poptype == (int)PopUpType.POPUP_Congratulation)
         {
-            GameObject popFab = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_Congratulation", false));
+            GameObject popFab = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_Congratulation", false));
             
             popFab.transform.SetParent(parent.transform, false);
             popFab.transform.localPosition = Vector3.zero;
@@ -193,7 +193,7 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
         }
         else if(poptype == (int)PopUpType.POPUP_Rename)
         {
-            GameObject popFab = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_Rename", false));
+            GameObject popFab = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_Rename", false));
             popFab.transform.SetParent(parent.transform, false);
             // Needs an AlertView on the prefab; its clicks then go through pushClickEvent and
             // dismiss it.
@@ -203,7 +203,7 @@ public class AlertMgr : MonoBehaviour, AlertViewDelegate
         }
         else if(poptype == (int)PopUpType.POPUP_FIRST_LOGIN_PERDAY)
         {
-            GameObject popFab = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_FirstLogin", false));
+            GameObject popFab = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "UI_FirstLogin", false));
             // Fixed name so the instance can be found by name later.
             popFab.name = "POPUP_FIRST_LOGIN_PERDAY";
             popFab.transform.SetParent(parent.transform, false);

@@ -97,7 +97,7 @@ public class AwardTeamMemberCS : MonoBehaviour
 
     void AddLevelUPAnim(Transform parent ,RectTransform targetRT ,DelLvUpAnimCallback AnimEnd)
     {
-        GameObject animObj = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_glow", false));
+        GameObject animObj = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_glow", false));
         animObj.transform.SetParent(parent);
         RectTransform animObjRT = animObj.GetComponent<RectTransform>();
         animObjRT.localPosition = targetRT.localPosition;

@@ -92,7 +92,7 @@ public class Award_PlayerInfo : MonoBehaviour
 
     void AddLevelUPAnim(Transform parent,RectTransform targetRT,DelLvUpAnimCallback AnimEnd)
     {
-        GameObject obj = (GameObject)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_glow", false));
+        GameObject obj = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_glow", false));
         obj.transform.SetParent(parent);
 
         RectTransform rt = obj.GetComponent<RectTransform>();
@@ -158,7 +158,7 @@ public class Award_PlayerInfo : MonoBehaviour
 
         for (int i = 0; i < itemList.Count; i++)
         {
-            GameObject obj = (GameObject)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_Item", false));
+            GameObject obj = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_Item", false));
 
             obj.name = "AwardItem" + i;
             obj.transform.SetParent(parent);

@@ -49,7 +49,7 @@ public class Award_TeamDamage : MonoBehaviour
     {
         for (int i = 0; i < memberData.Count; i++)
         {
-            GameObject obj = (GameObject)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_DamageMember", false));
+            GameObject obj = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_DamageMember", false));
 
             obj.transform.SetParent(RTteam.transform);
             obj.transform.localScale = Vector3.one;

@@ -48,7 +48,7 @@ public class Award_TeamLv : MonoBehaviour
         RectTransform team = transform.Find("Team").GetComponent<RectTransform>();
         for (int i = 0; i < myMemberBehaviour.Count; i++)
         {
-            GameObject obj = (GameObject)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_Member", false));
+            GameObject obj = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[8], "Award_Member", false));
 
             obj.transform.SetParent(team.transform);
             obj.transform.localScale = Vector3.one;

@@ -54,7 +54,7 @@ public class BaseModule:MWGUIPageMobile
 
         GameObject prefab = Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + moduleName, scenario, false);
     
-        _currentUI = (GameObject)Instantiate(prefab);
+        _currentUI = Instantiate(prefab);
 
     
 

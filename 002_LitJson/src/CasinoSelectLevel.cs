@@ -212,7 +212,7 @@ public class CasinoSelectLevel : MonoBehaviour {
     /// </summary>
     void ShowPopup(CasinoMainPage.PopupType type, Transform parent = null)
     {
-        GameObject rewardPopup = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "Casino_RewardPopup", false));
+        GameObject rewardPopup = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "Casino_RewardPopup", false));
         if (parent == null)
         {
             rewardPopup.transform.SetParent(this.transform.parent);
@@ -235,7 +235,7 @@ public class CasinoSelectLevel : MonoBehaviour {
         // The prefab is created once and reused across Show calls until Bye destroys it.
         if (selectGameObj == null)
         {
-            selectGameObj = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], CasinoDataManager.getInstance().GetCurrentGameName(), false));
+            selectGameObj = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], CasinoDataManager.getInstance().GetCurrentGameName(), false));
             selectGameObj.transform.SetParent(transform);
             selectGameObj.transform.localScale = Vector3.one;
             selectGameObj.GetComponent<RectTransform>().anchoredPosition = new Vector2(405, 53);

@@ -116,7 +116,7 @@ public class exchangeLvGUI : MWGUIPageMobile {
 
 		for (int i=0; i<total; i++) {
 
-			btnGroup[i].Group = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject> (BundleManager.PRE_FAB
+			btnGroup[i].Group = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject> (BundleManager.PRE_FAB
 			                                                                                                               + BundleManager.WRAPUP_MODULES [3], GroupPref, false));
 			btnGroup[i].Group.transform.SetParent(transform, false);
 			
