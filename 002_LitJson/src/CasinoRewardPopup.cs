@@ -39,7 +39,7 @@ public class CasinoRewardPopup : MonoBehaviour {
 	private void SetGameOneRule()
 	{
 		// Bundle module 13 holds the casino prefabs used by this popup and its items.
-		GameObject container = Instantiate( Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "ContainnerGame01", false ) ) as GameObject;
+		GameObject container = Instantiate( Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "ContainnerGame01", false ) );
 		container.transform.SetParent( rulePanel );
 		container.transform.localScale = Vector3.one;
 		container.transform.localPosition = Vector3.zero;
@@ -56,7 +56,7 @@ public class CasinoRewardPopup : MonoBehaviour {
 		container.GetComponent<RectTransform>().sizeDelta = new Vector2(grid.cellSize.x, grid.cellSize.y * (CasinoStaticDataManager.getInctance().GetBonusTotal()+1));
 		for( int i = 0 ; i < CasinoStaticDataManager.getInctance().GetBonusTotal() ; ++i )
 		{
-			GameObject ruleItem =  Instantiate( Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "RuleInfoGame01", false ) ) as GameObject;
+			GameObject ruleItem =  Instantiate( Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "RuleInfoGame01", false ) );
 			ruleItem.name = i.ToString();
 			ruleItem.transform.SetParent( container.transform );
 			ruleItem.transform.localScale = Vector3.one;
@@ -157,7 +157,7 @@ public class CasinoRewardPopup : MonoBehaviour {
 		{
 			if( where.ContainsKey( i ) )
 			{
-				GameObject rewardItemObj = (GameObject)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "Casino_RewardItem", false ));
+				GameObject rewardItemObj = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "Casino_RewardItem", false ));
 				CasinoRewardPopupItem rewardItem = rewardItemObj.GetComponent<CasinoRewardPopupItem>();
 				rewardItem.transform.SetParent( gridLayout.transform );
 				rewardItem.transform.localScale = Vector3.one;
@@ -169,7 +169,7 @@ public class CasinoRewardPopup : MonoBehaviour {
 				if( where[i].reward_item1_id != -1 )
 				{
 					CasinoRewardItem item = new CasinoRewardItem();
-					item.ID = (int)(where[i].reward_item1_id);
+					item.ID = where[i].reward_item1_id;
 					item.count = where[i].reward_item1_count;
 					items.Add(item);
 				}
@@ -177,7 +177,7 @@ public class CasinoRewardPopup : MonoBehaviour {
 				if( where[i].reward_item2_id != -1)
 				{
 					CasinoRewardItem item = new CasinoRewardItem();
-					item.ID = (int) where[i].reward_item2_id;
+					item.ID = where[i].reward_item2_id;
 					item.count = where[i].reward_item2_count;
 					items.Add(item);
 				}
@@ -185,7 +185,7 @@ public class CasinoRewardPopup : MonoBehaviour {
 				if( where[i].reward_item3_id != -1 )
 				{
 					CasinoRewardItem item = new CasinoRewardItem();
-					item.ID = (int) where[i].reward_item3_id;
+					item.ID = where[i].reward_item3_id;
 					item.count = where[i].reward_item3_count;
 					items.Add(item);
 				}

@@ -32,7 +32,7 @@ public class DefaultLoadingView : CCLoadingView {
 	Image createBg(){
 		GameObject image_content = new GameObject ();
 		image_content.name = "bg";
-		Image img = (Image)image_content.AddComponent<Image> ();
+		Image img = image_content.AddComponent<Image> ();
 		img.color = new Color (1f,1f,1f,0.5f);
 		image_content.transform.SetParent (transform, false);
 		img.GetComponent<RectTransform> ().anchorMin = new Vector2 (0, 0);
@@ -50,7 +50,7 @@ public class DefaultLoadingView : CCLoadingView {
     Image createLoadingImage(Vector2 size) {
 		GameObject image_content = new GameObject ();
 		image_content.name = "img_loading";
-		Image img = (Image)image_content.AddComponent<Image> ();
+		Image img = image_content.AddComponent<Image> ();
 		img.color = Color.white;
 		img.sprite = Instantiate(Resources.Load("Loading/loading",typeof(Sprite))) as Sprite;
 		image_content.GetComponent<RectTransform> ().sizeDelta = size;
@@ -66,7 +66,7 @@ public class DefaultLoadingView : CCLoadingView {
 	Text createLoadingTexT(){
 		GameObject obj = new GameObject ();
 		obj.name = "txt_Loading";
-		Text text = (Text)obj.AddComponent<Text> ();
+		Text text = obj.AddComponent<Text> ();
 		text.fontSize = 36;
 		text.text = "Loading ...";
 		text.font = Resources.GetBuiltinResource (typeof(Font), "Arial.ttf") as Font;

@@ -64,8 +64,8 @@ public class PVPTeamEditUI : MWGUIPageMobile, CardManagerDelegate ,IGridViewData
 		gridView = GetComp<GridView>("Content/CardViewer/CardViewerBackground/body");
 		this.teamViewGroup = GetComp<PVPTeamGroup>("TeamsGroup");
 
-		((UnityEngine.Events.UnityEvent)btnBack.onClick).AddListener (()=>{ onButtonClick (btnBack);});
-		((UnityEngine.Events.UnityEvent)btnNext.onClick).AddListener (()=>{ onButtonClick (btnNext);});
+		btnBack.onClick.AddListener (()=>{ onButtonClick (btnBack);});
+		btnNext.onClick.AddListener (()=>{ onButtonClick (btnNext);});
 		// Registered here and removed in OnDestroy so the manager does not keep calling a
 		// destroyed page.
 		CardManager.shareManager.addDelegate (this);
@@ -255,7 +255,7 @@ public class PVPTeamEditUI : MWGUIPageMobile, CardManagerDelegate ,IGridViewData
 			gridItem.setText(MultiLanguage.Format("teamEdit/button/remove"));
 			gridItem.setTextColor(Color.white);
 			gridItem.setDamage(0);
-			((UnityEngine.UI.Image)item.transform.FindChild("bound").GetComponent<Image>()).color = new Color(0,0,0,0);
+			item.transform.FindChild("bound").GetComponent<Image>().color = new Color(0,0,0,0);
 		}else if(idx <= curDataSource.Count){
 			
 			

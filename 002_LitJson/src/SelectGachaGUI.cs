@@ -119,7 +119,7 @@ public class SelectGachaGUI : FensalixBaseObject, IGridViewDataSourceDelegate, I
     public GridViewItem gridViewDidCreateItem(GridView gridview, int idx) {
         // Recycled cells keep the idx set at creation; only the image is refreshed for the new
         // index.
-        GridViewItem cell = (GridViewItem)gridview.dequeGridItem();
+        GridViewItem cell = gridview.dequeGridItem();
         if (cell == null) {
             GameObject itemPrefab = (GameObject)Instantiate(Resources.Load("common/BannerGricViewItem", typeof(GameObject)));
             cell = itemPrefab.GetComponent<GachaGridViewItem>();
