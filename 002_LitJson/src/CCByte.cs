@@ -21,9 +21,9 @@ public class CCByte
         MemoryStream ms = new MemoryStream(newList);
         if (_bytes.Length != 0)
         {
-            ms.Write(_bytes, 0, (int)_bytes.Length);
+            ms.Write(_bytes, 0, _bytes.Length);
         }
-        ms.Write(appendBytes, 0, (int)appendBytes.Length);
+        ms.Write(appendBytes, 0, appendBytes.Length);
         ms.Position = 0;
         _bytes = newList;
         _capcity = appendCapcity;

@@ -21,7 +21,7 @@ public class CCByteStreamWriter
 
     public bool WriteShort(short s)
     {
-        byte[] bytes = BitConverter.GetBytes((short)s);
+        byte[] bytes = BitConverter.GetBytes(s);
         Array.Reverse(bytes);
         bytes.CopyTo(_holderBytes.GetBytes(), _position);
         _position += 2;

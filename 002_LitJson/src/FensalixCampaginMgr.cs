@@ -49,7 +49,7 @@ public class FensalixCampaginMgr
     /// <summary>
     /// Created lazily by getInstance; nothing here locks, so first use is expected on one thread.
     /// </summary>
-    static FensalixCampaginMgr mFensalixCampaginMgr = (FensalixCampaginMgr)null;
+    static FensalixCampaginMgr mFensalixCampaginMgr = null;
     Dictionary<FensalixCampaignCatagory, List<FensalixEvent>> mCampaign = new Dictionary<FensalixCampaignCatagory, List<FensalixEvent>>();
     
     /// <summary>

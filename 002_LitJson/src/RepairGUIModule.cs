@@ -120,13 +120,13 @@ public class RepairGUIModule : MWGUIPageMobile, MyCardGridItemClickDelegate, MyC
 					// Compares against the live profile value, not the cached playerRepairPt, so
 					// points gained since Awake count.
 					if (Profile.sharedProfile.PlayerInfoData.Repair - getTotalCost () >= 0) {
-						GameObject d = AlertMgr.getInstance.createAlert("alertRepair", "" , (string)MultiLanguage.Format("pop/text/confirm_repair_card"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
+						GameObject d = AlertMgr.getInstance.createAlert("alertRepair", "" , MultiLanguage.Format("pop/text/confirm_repair_card"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
 						d.GetComponent<AlertView>().show();
 					}
 					else
 					{
 						string st = string.Format("{0}\n{1}", MultiLanguage.Format("pop/text/repair_point_fail"),(string.Format(MultiLanguage.Format("mainmenu/pop/item_not_enough"), MultiLanguage.Format("com/object/repairpoint"), MultiLanguage.Format("com/object/repairpoint"))));
-						GameObject alert = AlertMgr.getInstance.createAlert("RepairAlertBuy", "", (string)st, AlertMgr.AlertType.AlertType_TrueFalse ,Globals.Instance.GUIManagerMobile.MainScene.gameObject);
+						GameObject alert = AlertMgr.getInstance.createAlert("RepairAlertBuy", "", st, AlertMgr.AlertType.AlertType_TrueFalse ,Globals.Instance.GUIManagerMobile.MainScene.gameObject);
 						alert.GetComponent<AlertView>().show();
 					}
 				}

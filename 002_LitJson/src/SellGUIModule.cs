@@ -104,16 +104,16 @@ public class SellGUIModule : MWGUIPageMobile, MyCardGridItemClickDelegate, MyCar
 					// Selling must leave the player at least one card.
 					int cnt = Profile.sharedProfile.PlayerInfoData.CardList.Count - slots.Count;
 					if (cnt >= 1) {
-						GameObject d = AlertMgr.getInstance.createAlert("SellAlert", "" , (string)MultiLanguage.Format("pop/text/confirm_sell_card"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
+						GameObject d = AlertMgr.getInstance.createAlert("SellAlert", "" , MultiLanguage.Format("pop/text/confirm_sell_card"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
 						d.GetComponent<AlertView>().show();
 					} else {
-						GameObject d = AlertMgr.getInstance.createAlert("SellAlertCount", "" , (string)MultiLanguage.Format("pop/at_least_1card_for_sell"), AlertMgr.AlertType.AlertType_Dialog, gameObject);
+						GameObject d = AlertMgr.getInstance.createAlert("SellAlertCount", "" , MultiLanguage.Format("pop/at_least_1card_for_sell"), AlertMgr.AlertType.AlertType_Dialog, gameObject);
 						d.GetComponent<AlertView>().show();
 					}
 				}
 				else
 				{
-					GameObject d = AlertMgr.getInstance.createAlert("SellAlert", "" , (string)MultiLanguage.Format("pop/at_least_1card_for_sell"), AlertMgr.AlertType.AlertType_Dialog, gameObject);
+					GameObject d = AlertMgr.getInstance.createAlert("SellAlert", "" , MultiLanguage.Format("pop/at_least_1card_for_sell"), AlertMgr.AlertType.AlertType_Dialog, gameObject);
 					d.GetComponent<AlertView>().show();
 				}
 			break;
@@ -196,7 +196,7 @@ public class SellGUIModule : MWGUIPageMobile, MyCardGridItemClickDelegate, MyCar
 				}
 				if(isOver3Star)
 				{
-					GameObject d = AlertMgr.getInstance.createAlert("SellAlertStar", "" , (string)MultiLanguage.Format("pop/text/sell_3_star_card"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
+					GameObject d = AlertMgr.getInstance.createAlert("SellAlertStar", "" , MultiLanguage.Format("pop/text/sell_3_star_card"), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
 					d.GetComponent<AlertView>().show();
 				}
 				else
