@@ -95,13 +95,13 @@ public class Award_Data_Holder
         for (int i = 0; i < data.Count; i++)
         {
             AwardMemberTeamLVData memberData = new AwardMemberTeamLVData();
-            memberData.cardId = (int)Profile.sharedProfile.PlayerInfoData.getCardByID(data[i].Id).CardId;
+            memberData.cardId = Profile.sharedProfile.PlayerInfoData.getCardByID(data[i].Id).CardId;
             memberData.addEXP = gainCardExp;
             memberData.loop = 0;
             memberData.currentLV = FightDataReceiver.getInstance().getCardDataBefore().Where(a => a.cardUID == data[i].Id).ElementAt(0).lv;
             int exp = FightDataReceiver.getInstance().getCardDataBefore().Where(a => a.cardUID == data[i].Id).ElementAt(0).exp;
             int maxLevel = StaticDataManager.shareManager.getCardStaticDataByID(data[i].CardId).MaxLevel;
-            int maxExp = (int)StaticDataManager.shareManager.getCardStaticDataByID(data[i].CardId).MaxExp;
+            int maxExp = StaticDataManager.shareManager.getCardStaticDataByID(data[i].CardId).MaxExp;
             int EXP2LvUP = StaticDataManager.getNextLevelExp(memberData.currentLV, maxLevel, maxExp);
             // The stored exp above the level start must not exceed the exp needed for the next
             // level; otherwise an alert is shown and the remaining cards are skipped, leaving a
@@ -120,7 +120,7 @@ public class Award_Data_Holder
                     EXP2LvUP = 1;
                 // Fraction of the current level already filled, e.g. 30 exp into a level needing
                 // 120 gives 0.25.
-                memberData.bar_from = (float)((float)(exp - StaticDataManager.getTotalExpByLevel(memberData.currentLV, maxLevel, maxExp)) / (float)EXP2LvUP);
+                memberData.bar_from = (float)(exp - StaticDataManager.getTotalExpByLevel(memberData.currentLV, maxLevel, maxExp)) / EXP2LvUP;
             }
             memberData.bar_toFinal = CalculateAnimEndPT_TeamMemberLV(memberData.bar_from, memberData.cardId, memberData.currentLV, exp, memberData.addEXP, out memberData.loop);
             memberLvData.Add(memberData);
@@ -136,11 +136,11 @@ public class Award_Data_Holder
     /// </summary>
     public float CalculateAnimEndPT_Player(float from, int playerLevel, int currentExp, int increaseExp, out int loop)
     {
-        int expA = 0;
+        int levelExpNeed = 0;
         int level = playerLevel;
-        float temp = from;
+        float fill = from;
         var exp2LvUp = StaticDataManager.shareManager.getPlayerInfoStaticDataByID(level).ExpToNext;
-        int current2 = currentExp - exp2LvUp;
+        int expIntoLevel = currentExp - exp2LvUp;
         loop = 0;
         while (increaseExp > 0)
         {
@@ -149,31 +149,31 @@ public class Award_Data_Holder
                 exp2LvUp = StaticDataManager.shareManager.getPlayerInfoStaticDataByID(level).ExpToNext;
                 // The exp needed for this level is the difference between the ExpToNext values of
                 // the next and current levels, so ExpToNext acts as a running total.
-                expA = StaticDataManager.shareManager.getPlayerInfoStaticDataByID(level + 1).ExpToNext - exp2LvUp;
-                if ((current2 + increaseExp) >= expA)
+                levelExpNeed = StaticDataManager.shareManager.getPlayerInfoStaticDataByID(level + 1).ExpToNext - exp2LvUp;
+                if ((expIntoLevel + increaseExp) >= levelExpNeed)
                 {
                     loop++;
                     // Only the part that completes the level is spent; the rest carries into the
                     // next level, which starts from 0.
-                    increaseExp -= expA - current2;
-                    temp = 0f;
+                    increaseExp -= levelExpNeed - expIntoLevel;
+                    fill = 0f;
                     level++;
-                    current2 = 0;
+                    expIntoLevel = 0;
                 }
                 else
                 {
-                    temp = (float)(current2 + increaseExp) / (float)expA;
+                    fill = (float)(expIntoLevel + increaseExp) / (float)levelExpNeed;
                     increaseExp = 0;
                 }
             }
             else
             {
-                temp = 0;
+                fill = 0;
                 increaseExp = 0;
             }
         }
 
-        return temp;
+        return fill;
     }
 
     /// <summary>
@@ -182,39 +182,39 @@ public class Award_Data_Holder
     /// </summary>
     public float CalculateAnimEndPT_TeamMemberLV(float from, int cardId, int currentLv, int currentExp, int increaseExp, out int loop)
     {
-        int expA = 0;
-        int MaxExp = (int)StaticDataManager.shareManager.getCardStaticDataByID(cardId).MaxExp;
+        int levelExpNeed = 0;
+        int MaxExp = StaticDataManager.shareManager.getCardStaticDataByID(cardId).MaxExp;
         int MaxLevel = StaticDataManager.shareManager.getCardStaticDataByID(cardId).MaxLevel;
-        int currentExpL = currentExp - StaticDataManager.getTotalExpByLevel(currentLv, MaxLevel, MaxExp);
-        float temp = from;
+        int expIntoLevel = currentExp - StaticDataManager.getTotalExpByLevel(currentLv, MaxLevel, MaxExp);
+        float fill = from;
         loop = 0;
         while (increaseExp > 0)
         {
             if (currentLv < MaxLevel)
             {
-                expA = StaticDataManager.getNextLevelExp(currentLv, MaxLevel, MaxExp);
-                if ((currentExpL + increaseExp) >= expA)
+                levelExpNeed = StaticDataManager.getNextLevelExp(currentLv, MaxLevel, MaxExp);
+                if ((expIntoLevel + increaseExp) >= levelExpNeed)
                 {
                     loop++;
-                    increaseExp -= expA - currentExpL;
-                    temp = 0f;
+                    increaseExp -= levelExpNeed - expIntoLevel;
+                    fill = 0f;
                     currentLv++;
-                    currentExpL = 0;
+                    expIntoLevel = 0;
                 }
                 else
                 {
-                    temp = (float)(currentExpL + increaseExp) / (float)expA;
+                    fill = (float)(expIntoLevel + increaseExp) / (float)levelExpNeed;
                     increaseExp = 0;
                 }
             }
             else
             {
-                temp = 0;
+                fill = 0;
                 increaseExp = 0;
             }
         }
 
-        return temp;
+        return fill;
     }
 
     public List<AwardDropItemData> GetDropItemData() { return dropItemData; }
