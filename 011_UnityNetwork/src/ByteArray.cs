@@ -127,16 +127,16 @@ namespace UnityNetwork
         /// </summary>
         public void WriteByte(byte bt)
         {
-            if (position + 1 > max_body_length)
+            if (position + BYTE_LEN > max_body_length)
                 return;
             _bytes[position] = bt;
-            position += 1;
+            position += BYTE_LEN;
             mLength++;
         }
 
         public void WriteBool(bool flag)
         {
-            if (position + 1 > max_body_length)
+            if (position + BYTE_LEN > max_body_length)
                 return;
             byte bt = 1;
             // A false flag is written as the character code of '0', not 0; ReadBool only treats
@@ -144,58 +144,58 @@ namespace UnityNetwork
             if (!flag)
                 bt = (byte)('0');
             _bytes[position] = bt;
-            position += 1;
+            position += BYTE_LEN;
             mLength++;
         }
 
         public void WriteInt(int number)
         {
-            if (position + 4 > max_body_length)
+            if (position + INT32_LEN > max_body_length)
                 return;
 
             byte[] bt = System.BitConverter.GetBytes(number);
             BigEndian(bt);
 
             bt.CopyTo(_bytes, position);
-            position += 4;
-            mLength += 4;
+            position += INT32_LEN;
+            mLength += INT32_LEN;
         }
 
         public void WriteUInt(UInt32 number)
         {
-            if (position + 4 > max_body_length)
+            if (position + INT32_LEN > max_body_length)
                 return;
 
             byte[] bt = System.BitConverter.GetBytes(number);
             BigEndian(bt);
 
             bt.CopyTo(_bytes, position);
-            position += 4;
-            mLength += 4;
+            position += INT32_LEN;
+            mLength += INT32_LEN;
         }
 
         public void WriteShort(Int16 number)
         {
-            if (position + 2 > max_body_length)
+            if (position + SHORT16_LEN > max_body_length)
                 return;
             byte[] bt = BitConverter.GetBytes(number);
             BigEndian(bt);
 
             bt.CopyTo(_bytes, position);
-            position += 2;
-            mLength += 2;
+            position += SHORT16_LEN;
+            mLength += SHORT16_LEN;
         }
 
         public void WriteUShort(UInt16 number)
         {
-            if (position + 2 > max_body_length)
+            if (position + SHORT16_LEN > max_body_length)
                 return;
             byte[] bt = BitConverter.GetBytes(number);
             BigEndian(bt);
 
             bt.CopyTo(_bytes, position);
-            position += 2;
-            mLength += 2;
+            position += SHORT16_LEN;
+            mLength += SHORT16_LEN;
         }
 
         /// <summary>
@@ -203,14 +203,14 @@ namespace UnityNetwork
         /// </summary>
         public void WirteFloat(float number)
         {
-            if (position + 4 > max_body_length)
+            if (position + FLOAT_LEN > max_body_length)
                 return;
             byte[] bt = System.BitConverter.GetBytes(number);
             BigEndian(bt);
 
             bt.CopyTo(_bytes, position);
-            position += 4;
-            mLength += 4;
+            position += FLOAT_LEN;
+            mLength += FLOAT_LEN;
         }
 
         /// <summary>
@@ -265,10 +265,10 @@ namespace UnityNetwork
         public void ReadByte(out byte bt)
         {
             bt = 0;
-            if (position + 1 > max_body_length)
+            if (position + BYTE_LEN > max_body_length)
                 return;
             bt = _bytes[position];
-            position += 1;
+            position += BYTE_LEN;
 
             PacketReachEnd();
         }
@@ -276,14 +276,14 @@ namespace UnityNetwork
         public void ReadBool(out bool flag)
         {
             flag = false;
-            if (position + 1 > max_body_length)
+            if (position + BYTE_LEN > max_body_length)
                 return;
             byte bt = _bytes[position];
             if (bt == 1)
                 flag = true;
             else
                 flag = false;
-            position += 1;
+            position += BYTE_LEN;
 
             PacketReachEnd();
         }
@@ -295,13 +295,13 @@ namespace UnityNetwork
         public void ReadInt(out int number)
         {
             number = 0;
-            if (position + 4 > max_body_length)
+            if (position + INT32_LEN > max_body_length)
                 return;
             int intValue = System.BitConverter.ToInt32(_bytes, position);
             byte[] bt = BitConverter.GetBytes(intValue);
             Array.Reverse(bt);
             number = BitConverter.ToInt32(bt, 0);
-            position += 4;
+            position += INT32_LEN;
 
             PacketReachEnd();
         }
@@ -309,13 +309,13 @@ namespace UnityNetwork
         public void ReadUInt(out UInt32 number)
         {
             number = 0;
-            if (position + 4 > max_body_length)
+            if (position + INT32_LEN > max_body_length)
                 return;
             UInt32 intValue = System.BitConverter.ToUInt32(_bytes, position);
             byte[] bt = BitConverter.GetBytes(intValue);
             Array.Reverse(bt);
             number = BitConverter.ToUInt32(bt, 0);
-            position += 4;
+            position += INT32_LEN;
 
             PacketReachEnd();
         }
@@ -323,13 +323,13 @@ namespace UnityNetwork
         public void ReadShort(out Int16 number)
         {
             number = 0;
-            if (position + 2 > max_body_length)
+            if (position + SHORT16_LEN > max_body_length)
                 return;
             Int16 shortValue = BitConverter.ToInt16(_bytes, position);
             byte[] bt = BitConverter.GetBytes(shortValue);
             Array.Reverse(bt);
             number = BitConverter.ToInt16(bt, 0);
-            position += 2;
+            position += SHORT16_LEN;
 
             PacketReachEnd();
         }
@@ -353,13 +353,13 @@ namespace UnityNetwork
         public void ReadUnShort(out UInt16 number,bool begin = false)
         {
             number = 0;
-            if (position + 2 > max_body_length)
+            if (position + SHORT16_LEN > max_body_length)
                 return;
             UInt16 shortValue = BitConverter.ToUInt16(_bytes, position);
             byte[] bt = BitConverter.GetBytes(shortValue);
             Array.Reverse(bt);
             number = BitConverter.ToUInt16(bt, 0);
-            position += 2;
+            position += SHORT16_LEN;
 
             if (!begin)
             {
@@ -370,13 +370,13 @@ namespace UnityNetwork
         public void ReadFloat(out float number)
         {
             number = 0;
-            if (position + 4 > max_body_length)
+            if (position + FLOAT_LEN > max_body_length)
                 return;
             float floatValue = BitConverter.ToSingle(_bytes, position);
             byte[] bt = BitConverter.GetBytes(floatValue);
             Array.Reverse(bt);
             number = BitConverter.ToSingle(bt, 0);
-            position += 4;
+            position += FLOAT_LEN;
 
             PacketReachEnd();
         }
