@@ -818,11 +818,11 @@ public class CasinoMiniGame01Display : MWGUIPageMobile, AlertManagerDelegate {
 
         float x = 0, y = 136 + intervalY * destRow;
 
-        float tmp = idx % 5;
+        float column = idx % 5;
 
         // Columns are centered on column 2, with the card width plus a 5 gap. Row 0 is shifted +50
         // and row 1 is not. For example, idx 0 gives x≈-200.5, y=136, and idx 7 gives x=0, y=186.
-        x = intervalX + 120.227036f * (tmp - 2) + intervalCard * (tmp - 2) + intervalRow * (1 - 1 * destRow);
+        x = intervalX + 120.227036f * (column - 2) + intervalCard * (column - 2) + intervalRow * (1 - 1 * destRow);
 
         AnimStart_allCard[idx].anchoredPosition = new Vector2(x, y);
     }
@@ -837,10 +837,10 @@ public class CasinoMiniGame01Display : MWGUIPageMobile, AlertManagerDelegate {
         float x = 0, y = 136;
 
         float cardNum = CasinoDataManager.getInstance().GetCpuCardData().Count;
-        float tmp = idx % 5;
+        float column = idx % 5;
         // Centered on the CPU data count rather than on 5. With 5 CPU cards the center is column
         // 2, giving x from -250.5 to +250.5.
-        x = intervalX + 120.227036f * (tmp - (cardNum - 1) / 2f) + intervalCard * (tmp - (cardNum - 1) / 2f);
+        x = intervalX + 120.227036f * (column - (cardNum - 1) / 2f) + intervalCard * (column - (cardNum - 1) / 2f);
 
         // Anchored to the top edge, so a negative Y places the card 136 below it.
         AnimStart_allCard[idx].anchoredPosition = new Vector2(x, -y);

@@ -213,10 +213,10 @@ public class EvolutionGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, AlertM
         foreach (int it in materials)
             if (costTable.ContainsKey(it))
             {
-                int temp = costTable[it];
-                temp++;
+                int count = costTable[it];
+                count++;
                 costTable.Remove(it);
-                costTable.Add(it, temp);
+                costTable.Add(it, count);
             }
             else
                 costTable.Add(it, 1);

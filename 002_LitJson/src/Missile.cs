@@ -156,24 +156,24 @@ public class Missile : ParticleBase {
 			// The end and additional effects are spawned only when particleEndName is set.
 			if(particleEndName != null && particleEndName != string.Empty)
 			{
-				GameObject go = BattleObjectPool.getInstance().getParticleObjectByParticleId(particleEndName);
-				if(go.GetComponent<ParticleEnd>() == null)
+				GameObject endEffect = BattleObjectPool.getInstance().getParticleObjectByParticleId(particleEndName);
+				if(endEffect.GetComponent<ParticleEnd>() == null)
 				{
-					go.AddComponent<ParticleEnd>();
+					endEffect.AddComponent<ParticleEnd>();
 				}
-				go.transform.position = other.gameObject.transform.position;
-				go.transform.rotation = Quaternion.identity;
-				go.SetActive(true);
-				go.GetComponent<ParticleEnd>().SFXId = endSFXId;
+				endEffect.transform.position = other.gameObject.transform.position;
+				endEffect.transform.rotation = Quaternion.identity;
+				endEffect.SetActive(true);
+				endEffect.GetComponent<ParticleEnd>().SFXId = endSFXId;
 				if(additionalParticle != null && additionalParticle != "-1" && additionalParticle != string.Empty)
 				{
-					GameObject go2 = BattleObjectPool.getInstance().getParticleObjectByParticleId(additionalParticle);
-					if(go2.GetComponent<ParticleEnd>() == null)
+					GameObject additionalEffect = BattleObjectPool.getInstance().getParticleObjectByParticleId(additionalParticle);
+					if(additionalEffect.GetComponent<ParticleEnd>() == null)
 					{
-						go2.AddComponent<ParticleEnd>();
+						additionalEffect.AddComponent<ParticleEnd>();
 					}
-					go2.transform.position = other.transform.position;
-					go2.SetActive(true);
+					additionalEffect.transform.position = other.transform.position;
+					additionalEffect.SetActive(true);
 				}
 			}
 		}

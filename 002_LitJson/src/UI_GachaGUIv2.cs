@@ -348,29 +348,29 @@ private Animator _animator;
 	/// Starts from 1, so an empty or null list gives ONE_TWO.
 	/// </summary>
 	RateType CheckHighestRate() {
-		var temp = RateType.ONE_TWO;
+		var rate = RateType.ONE_TWO;
 
 		var highestRate = 1;
 		if (cardList != null) {
 			for (var i = 0; i < cardList.Count; i++){
-				int tempRate = StaticDataManager.shareManager.getCardStaticDataByID(cardList[i]).StarLevel;
-				if (highestRate < tempRate) {
-					highestRate = tempRate;
+				int starLevel = StaticDataManager.shareManager.getCardStaticDataByID(cardList[i]).StarLevel;
+				if (highestRate < starLevel) {
+					highestRate = starLevel;
 				}	
 			}
 
 			if (highestRate == 3) {
-				temp = RateType.THREE;
+				rate = RateType.THREE;
 			}
 			else if (highestRate > 3){
-				temp = RateType.FOUE_SIX;
+				rate = RateType.FOUE_SIX;
 			}
 			else if (highestRate < 3) {
-				temp = RateType.ONE_TWO;
+				rate = RateType.ONE_TWO;
 			}	
 		}
 
-		return temp;
+		return rate;
 
 	}   
 
