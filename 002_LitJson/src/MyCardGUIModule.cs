@@ -91,8 +91,9 @@ public class MyCardGUIModule : MWGUIPageMobile, CardManagerDelegate, AlertManage
     }
 
     /// <summary>
-    /// Start runs after pageDidLoad has set SubUI and built the content. The lookups below depend
-    /// on the prefab's fixed child paths.
+    /// Start runs before pageDidLoad, which the page manager calls a frame after the page loads;
+    /// pageDidLoad then sets SubUI and builds the content. The lookups below depend on the
+    /// prefab's fixed child paths.
     /// </summary>
     private void Start()
     {
