@@ -454,7 +454,7 @@ public sealed partial class mw_proto_serializer1 : global::ProtoBuf.Meta.TypeMod
   }
 
   /// <summary>
-  /// Its Read opens mw_proto_serializer1.3.cs.
+  /// Its Read opens mw_proto_serializer1.S2C_StoneFoster.cs.
   /// </summary>
   private static void Write(ixtador.S2C_StoneBagExtend value, global::ProtoBuf.ProtoWriter writer) {
     if (value.GetType() != typeof(ixtador.S2C_StoneBagExtend)) {
