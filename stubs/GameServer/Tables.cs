@@ -1,5 +1,5 @@
 // Part of the stand-in game server: the game's static tables, read from the CSV files the client ships
-// (002_LitJson/data/ClientProto, copied beside the program as data/ClientProto).
+// (Assembly-CSharp/data/ClientProto, copied beside the program as data/ClientProto).
 using System;
 using System.Collections.Generic;
 using System.IO;

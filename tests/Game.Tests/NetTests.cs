@@ -27,7 +27,7 @@ public class NetTests
         if (UnityEngine.Object.FindObjectOfType(typeof(BundleManager)) == null)
         {
             var bundles = new GameObject("BundleManager").AddComponent<BundleManager>();
-            string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../002_LitJson/data/ClientProto.assetbundle"));
+            string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../Assembly-CSharp/data/ClientProto.assetbundle"));
             bundles.m_mBundle["ClientProto"] = new WWW(new Uri(data).AbsoluteUri).assetBundle;
         }
         var globals = new GameObject("Globals");

@@ -183,7 +183,7 @@ internal static class Drive
         boot.AddComponent<MWGUIManagerMobile>();
         boot.AddComponent<PreLoad>();
         var bundles = new GameObject("BundleManager").AddComponent<BundleManager>();
-        string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../002_LitJson/data/ClientProto.assetbundle"));
+        string data = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "../../Assembly-CSharp/data/ClientProto.assetbundle"));
         bundles.m_mBundle["ClientProto"] = new WWW(new System.Uri(data).AbsoluteUri).assetBundle;
         new GameObject("Globals").AddComponent<Globals>();
         StaticDataManager.shareManager.reloadDataAndResource();

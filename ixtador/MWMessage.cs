@@ -451,7 +451,7 @@ namespace ixtador
 		{ return null; }
 	}
 
-#if false // this copy stands in 005_ixtador/src/ixtador/MW.cs, which is built
+#if false // this copy stands in ixtador/MW.cs, which is built
 	//////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for LevelUp
@@ -604,7 +604,7 @@ namespace ixtador
 		{ return null; }
 	}
 
-#if false // this copy stands in 005_ixtador/src/ixtador/MW.cs, which is built
+#if false // this copy stands in ixtador/MW.cs, which is built
 	////////////////////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for CharInfo
@@ -874,7 +874,7 @@ namespace ixtador
 		{ return null; }
 	}
 
-#if false // this copy stands in 005_ixtador/src/ixtador/MW.cs, which is built
+#if false // this copy stands in ixtador/MW.cs, which is built
 	//////////////////////////////////////////////////////////////////////////////
 	/// <summary>
 	/// Summary for NPCInfo
