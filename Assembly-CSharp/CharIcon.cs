@@ -131,7 +131,7 @@ public class CharIcon : MWGUIPageMobile, IEventSystemHandler, IPointerDownHandle
         // cardData is set only in setData, so an icon without data never opens the popup.
         if (tounching && ((Time.time - startTime) > 0.2f) && (null != cardData))
         {
-            GameObject go = AlertMgr.getInstance.createPopup(0, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
+            GameObject go = AlertMgr.getInstance.createPopup((int)AlertMgr.PopUpType.POPUP_CHAR_DETAIL, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
             go.transform.localScale = Vector3.one;
             go.SetActive(true);
             CharPopupGUIMobile charpop = go.GetComponent<CharPopupGUIMobile>();

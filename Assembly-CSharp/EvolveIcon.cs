@@ -55,7 +55,7 @@ public class EvolveIcon : CharIcon, IPointerDownHandler, IPointerUpHandler
 		// Fires once per press after 0.2 s held; the flag is cleared so the popup is not created
 		// again each frame.
 		if(tounching && Time.time - startTime > 0.2f && cardData != null){
-			GameObject ui = AlertMgr.getInstance.createPopup(0, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
+			GameObject ui = AlertMgr.getInstance.createPopup((int)AlertMgr.PopUpType.POPUP_CHAR_DETAIL, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
 			ui.transform.localScale = Vector3.one;
 			ui.SetActive(true);
 			var popup = ui.GetComponent<CharPopupGUIMobile>();

@@ -72,7 +72,7 @@ public class PVPHistoryGUIMobile : FensalixPopupGUI ,IGridViewDataSourceDelegate
 		  // Assumes the rival attack team has at least one member; an empty team throws here.
 		  string cardID = (string)rivalTeam.getMembers()[0];
 		  CardEntity card = record.RivalPlayerInfo.getCard(PVPDef.PVPTeam.kPVPAttackTeam, cardID);
-		  GameObject charPopup = AlertMgr.getInstance.createPopup(0, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
+		  GameObject charPopup = AlertMgr.getInstance.createPopup((int)AlertMgr.PopUpType.POPUP_CHAR_DETAIL, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
 		  charPopup.transform.localScale = Vector3.one;
 		  charPopup.SetActive(true);
 		  CharPopupGUIMobile popupGUI = charPopup.GetComponent<CharPopupGUIMobile>();

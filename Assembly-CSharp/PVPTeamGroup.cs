@@ -71,7 +71,7 @@ public class PVPTeamGroup : FensalixBase
 				
 				// The popup is created even when the slot is empty, and the timer is reset only
 				// when a card is shown.
-				GameObject obj = AlertMgr.getInstance.createPopup (0, TeamEditModule.instance.gameObject);
+				GameObject obj = AlertMgr.getInstance.createPopup ((int)AlertMgr.PopUpType.POPUP_CHAR_DETAIL, TeamEditModule.instance.gameObject);
 				obj.transform.localScale = Vector3.one;
 				obj.SetActive (true);
 				if(curTeam.containMemberPosition (pointDownIndx))
@@ -237,7 +237,7 @@ public class PVPTeamGroup : FensalixBase
 	{
 		int idx = item.Index;
 		if(curTeam.containMemberPosition (idx)){
-			GameObject obj = AlertMgr.getInstance.createPopup (0, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
+			GameObject obj = AlertMgr.getInstance.createPopup ((int)AlertMgr.PopUpType.POPUP_CHAR_DETAIL, Globals.Instance.GUIManagerMobile.MainScene.gameObject);
 			obj.transform.localScale = Vector3.one;
 			obj.SetActive (true);
 			CardEntity cardEntity = Profile.sharedProfile.PlayerInfoData.getCardByID(curTeam.getIDByPosition(idx));

@@ -74,7 +74,7 @@ public class RepairModule : MonoBehaviour
 	
 	public void displaySuccessful()
 	{
-		GameObject popup = AlertMgr.getInstance.createPopup(1, this.gameObject);
+		GameObject popup = AlertMgr.getInstance.createPopup((int)AlertMgr.PopUpType.POPUP_Congratulation, this.gameObject);
         popup.GetComponent<Popup_CongrateGUI>().setContent(MultiLanguage.Format("pop/text/card_repair_ok"));
 		ResetData();
 		// Runs after ResetData so the GUI reset sees an empty cardDataList.
