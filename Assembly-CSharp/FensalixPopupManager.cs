@@ -123,11 +123,11 @@ public class FensalixPopupManager
 	private Sprite ChangeUpgradeSuccess(string successRate){
 
 		if (MultiLanguage.getCurrentLanguage == MWlanguage.Ch) {
-			return (Sprite)MonoBehaviour.Instantiate(Resources.Load<Sprite> ("cardFight/success_txt_"+successRate));
+			return MonoBehaviour.Instantiate(Resources.Load<Sprite> ("cardFight/success_txt_"+successRate));
 		} else if (MultiLanguage.getCurrentLanguage == MWlanguage.En) {
-			return (Sprite)MonoBehaviour.Instantiate(Resources.Load<Sprite> ("cardFight/success_txt_"+successRate+"_en"));
+			return MonoBehaviour.Instantiate(Resources.Load<Sprite> ("cardFight/success_txt_"+successRate+"_en"));
 		} else {
-			return (Sprite)MonoBehaviour.Instantiate(Resources.Load<Sprite> ("cardFight/success_txt_"+successRate));
+			return MonoBehaviour.Instantiate(Resources.Load<Sprite> ("cardFight/success_txt_"+successRate));
 		}
 	}
 

@@ -284,7 +284,7 @@ public class FightStarter :MonoBehaviour,AlertManagerDelegate
             f.AttachSkill = enemyData.AttachSkill;
 			f.PassiveId = enemyData.PassiveSkillID;
 			f.SkillId = enemyData.ActiveSkillID;
-            f.Attack = (int)enemyData.Attack;
+            f.Attack = enemyData.Attack;
             f.MaxAnger = enemyData.Anger;
             f.Anger = 0;
             f.AttackAccurancy = enemyData.Ac;

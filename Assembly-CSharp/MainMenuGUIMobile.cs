@@ -276,7 +276,7 @@ public class MainMenuGUIMobile : MWGUIPageMobile,AlertManagerDelegate,ScrollView
 
             star.GetComponent<RectTransform>().sizeDelta = new Vector2(width, width);
 
-            Sprite starImg = (Sprite)Instantiate(
+            Sprite starImg = Instantiate(
                                         Globals.Instance.BundleManager.LoadResource<Sprite>(
                                             BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[2],
                                             "Gold_star",false));
