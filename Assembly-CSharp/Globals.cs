@@ -43,20 +43,20 @@ public class Globals : MonoBehaviour
         // any registration reply.
         GCM.Initialize();
 
-        GCM.SetErrorCallback((System.Action<string>)((errorId) => {
+        GCM.SetErrorCallback((errorId) => {
             Debug.Log("Error!!! " + errorId);
             text = "Error!!! " + errorId;
-        }));
+        });
         
-        GCM.SetMessageCallback((System.Action<Dictionary<string, object>>)((table) => {
+        GCM.SetMessageCallback((table) => {
 
             Debug.Log("Message!!! " + table);
             
-        }));
+        });
         
         // Posts the registration id with device OS "a". The WWW request is started but its result
         // is never read.
-        GCM.SetRegisteredCallback((System.Action<string>)((registrationId) => {
+        GCM.SetRegisteredCallback((registrationId) => {
             Debug.Log("Registered!!! " + registrationId);
             WWWForm form = new WWWForm();
             form.AddField( "regID", registrationId );
@@ -64,15 +64,15 @@ public class Globals : MonoBehaviour
             WWW www = new WWW("http://push.example/push/registerPushID.php", form);
 
             text = "registrationId!!! " + registrationId;
-        }));
+        });
         
-        GCM.SetUnregisteredCallback((System.Action<string>)((registrationId) => {
+        GCM.SetUnregisteredCallback((registrationId) => {
             Debug.Log("Unregistered!!! " + registrationId);
-        }));
+        });
         
-        GCM.SetDeleteMessagesCallback((System.Action<int>)((total) => {
+        GCM.SetDeleteMessagesCallback((total) => {
             Debug.Log("DeleteMessages!!! " + total);
-        }));
+        });
     }
     
     /// <summary>
@@ -166,7 +166,7 @@ public class Globals : MonoBehaviour
 
         //create the background
         Image bgImage = result.AddComponent<Image>();
-        Texture2D bgTexture = (Texture2D)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "D1_Locking_01"));
+        Texture2D bgTexture = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "D1_Locking_01"));
         //create image from the texture2d
         Sprite bgSprite = Utils.TextureToSprite(bgTexture);
         //assign finish sprite
@@ -175,33 +175,33 @@ public class Globals : MonoBehaviour
         // Corner j is rotated j*90 degrees about a bottom-right pivot (1,0). The positions below
         // use each corner's own native size, not the size argument. For a 20x20 corner, corner 0
         // sits at (-20,20) and corner 2 at (20,-20).
-        GameObject[] temp = new GameObject[4];
+        GameObject[] corners = new GameObject[4];
         for (int j = 0; j < 4; j++)
         {
-            temp[j] = new GameObject();
-            RectTransform cornerRecttransform = temp[j].AddComponent<RectTransform>();
+            corners[j] = new GameObject();
+            RectTransform cornerRecttransform = corners[j].AddComponent<RectTransform>();
             cornerRecttransform.pivot = new Vector2(1, 0);
-            temp[j].transform.localScale = Vector3.one;
-            temp[j].transform.localRotation = Quaternion.Euler(0, 0, j * 90);
+            corners[j].transform.localScale = Vector3.one;
+            corners[j].transform.localRotation = Quaternion.Euler(0, 0, j * 90);
             
-            Texture2D tempTexture = (Texture2D)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "D1_Locking_02"));
-            Sprite tempSprite = Utils.TextureToSprite(tempTexture);
+            Texture2D cornerTexture = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], "D1_Locking_02"));
+            Sprite cornerSprite = Utils.TextureToSprite(cornerTexture);
 
-            var image = temp[j].AddComponent<Image>();
-            image.sprite = tempSprite;
-            temp[j].GetComponent<Image>().SetNativeSize();
+            var image = corners[j].AddComponent<Image>();
+            image.sprite = cornerSprite;
+            corners[j].GetComponent<Image>().SetNativeSize();
 
-            temp[j].AddComponent<CharIconCornerAnim>();
-            temp[j].transform.SetParent(result.transform);
+            corners[j].AddComponent<CharIconCornerAnim>();
+            corners[j].transform.SetParent(result.transform);
         }
-        temp[0].transform.localPosition = new Vector3(-temp[0].GetComponent<RectTransform>().sizeDelta.x,
-                                                       temp[0].GetComponent<RectTransform>().sizeDelta.y);
-        temp[1].transform.localPosition = new Vector3(-temp[1].GetComponent<RectTransform>().sizeDelta.x,
-                                                       -temp[1].GetComponent<RectTransform>().sizeDelta.y);
-        temp[2].transform.localPosition = new Vector3(temp[2].GetComponent<RectTransform>().sizeDelta.x,
-                                                       -temp[2].GetComponent<RectTransform>().sizeDelta.y);
-        temp[3].transform.localPosition = new Vector3(temp[3].GetComponent<RectTransform>().sizeDelta.x,
-                                                       temp[3].GetComponent<RectTransform>().sizeDelta.y);
+        corners[0].transform.localPosition = new Vector3(-corners[0].GetComponent<RectTransform>().sizeDelta.x,
+                                                       corners[0].GetComponent<RectTransform>().sizeDelta.y);
+        corners[1].transform.localPosition = new Vector3(-corners[1].GetComponent<RectTransform>().sizeDelta.x,
+                                                       -corners[1].GetComponent<RectTransform>().sizeDelta.y);
+        corners[2].transform.localPosition = new Vector3(corners[2].GetComponent<RectTransform>().sizeDelta.x,
+                                                       -corners[2].GetComponent<RectTransform>().sizeDelta.y);
+        corners[3].transform.localPosition = new Vector3(corners[3].GetComponent<RectTransform>().sizeDelta.x,
+                                                       corners[3].GetComponent<RectTransform>().sizeDelta.y);
         
         return result;
     }
