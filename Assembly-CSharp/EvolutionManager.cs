@@ -98,13 +98,13 @@ public class EvolutionManager
     /// </summary>
     private bool checkMaterials(ArrayList requireList, List<CardEntity> materialsList)
     {
-        ArrayList tmp2 = new ArrayList(requireList);
-        while (tmp2.Contains(-1))
+        ArrayList requiredSlots = new ArrayList(requireList);
+        while (requiredSlots.Contains(-1))
         {
-            tmp2.Remove(-1);
+            requiredSlots.Remove(-1);
         }
 
-        if (tmp2.Count == materialsList.Count)
+        if (requiredSlots.Count == materialsList.Count)
         {
             return true;
         }

@@ -102,12 +102,12 @@ public class FightDataReceiver : AlertManagerDelegate
 		SavePlayerDataBeforeBattle();
 
 
-		foreach(StartBattleSelfStruct obj in self){
+		foreach(StartBattleSelfStruct selfCard in self){
 			CardEntity cardEntity = null;
 
 			// A cardUID of "-1" marks the borrowed friend card. It is not in the player's card
 			// list and gets no before-battle record.
-			if (obj.cardUID.Equals("-1"))
+			if (selfCard.cardUID.Equals("-1"))
 			{
 				cardEntity = BattlePrepareManager.shareManager.GetFriend().Card;
 			}
@@ -115,16 +115,16 @@ public class FightDataReceiver : AlertManagerDelegate
 			{
 				// ElementAt(0) throws if the player no longer owns this card, so every non-friend
 				// uid in self must be in the player's card list.
-				cardEntity =  Profile.sharedProfile.PlayerInfoData.CardList.Where(a => a.Id == obj.cardUID).ElementAt(0);
+				cardEntity =  Profile.sharedProfile.PlayerInfoData.CardList.Where(a => a.Id == selfCard.cardUID).ElementAt(0);
 			}
-			obj.currentHp = (int)FightStarter.CaculatePropertyByLv(cardEntity, obj.lv, FightStarter.PropertyType.MAX_HP);
-			obj.currentAnger = 0;
+			selfCard.currentHp = (int)FightStarter.CaculatePropertyByLv(cardEntity, selfCard.lv, FightStarter.PropertyType.MAX_HP);
+			selfCard.currentAnger = 0;
 
 			float rate = 
 				FensalixCampaginMgr.getInstance().getEventRate(FensalixCampaginMgr.FensalixCampaginType.kFixDamageReduce, new object[]{
 				1, MissionManager.shareManager.SelectedMissionMode, MissionManager.shareManager.getSelectedMissionGroup().ID, DateTime.Now
 			});
-			if (!obj.cardUID.Equals("-1"))
+			if (!selfCard.cardUID.Equals("-1"))
 			{
 				var d = new BeforeBattlePlayerCardInfo();
 				d.cardUID = cardEntity.Id;
@@ -240,9 +240,9 @@ public class FightDataReceiver : AlertManagerDelegate
 	/// </summary>
 	public void SaveStaticBattleItem(LittleBattleItem item)
 	{
-		foreach(LittleBattleItem obj in itemListFromBattle){
-			if(item.itemId == obj.itemId){
-				obj.count = obj.count + item.count;
+		foreach(LittleBattleItem battleItem in itemListFromBattle){
+			if(item.itemId == battleItem.itemId){
+				battleItem.count = battleItem.count + item.count;
 				return;
 			}
 		}
@@ -262,11 +262,11 @@ public class FightDataReceiver : AlertManagerDelegate
 	/// </summary>
 	public void SetSelfStructBySelfFaculty(List<SelfFaculty> facultyList){
 		for (int i=0; i<selfList.Count; i++ ) {
-			foreach(SelfFaculty obj in facultyList){
-				if(obj.CardID == selfList[i].cardUID){
-					selfList[i].originalPosition = obj.CurrentPosition;
-					selfList[i].currentHp = (int)obj.CurrentHp;
-					selfList[i].currentAnger = obj.Anger;
+			foreach(SelfFaculty faculty in facultyList){
+				if(faculty.CardID == selfList[i].cardUID){
+					selfList[i].originalPosition = faculty.CurrentPosition;
+					selfList[i].currentHp = (int)faculty.CurrentHp;
+					selfList[i].currentAnger = faculty.Anger;
 					break;
 				}
 			}
@@ -278,8 +278,8 @@ public class FightDataReceiver : AlertManagerDelegate
 	/// the same card.
 	/// </summary>
 	public void ContinueStaticCardDamage(){
-		foreach(MissionCheckOutDamage obj in cardDamageList){
-			obj.increaseDamage = 0;
+		foreach(MissionCheckOutDamage cardDamage in cardDamageList){
+			cardDamage.increaseDamage = 0;
 		}
 	}
 
@@ -370,23 +370,23 @@ public class FightDataReceiver : AlertManagerDelegate
 		ErrorObject err = new ErrorObject();
 		err.type = ErrorType.none;
 		err.msg = string.Empty;
-		foreach(StartBattleSelfStruct obj in selfList){
+		foreach(StartBattleSelfStruct selfCard in selfList){
 			int errorId = 0;
-			selfResult = CheckPlayerData(obj,ref errorId);
+			selfResult = CheckPlayerData(selfCard,ref errorId);
 			if(!selfResult)
 			{
 				err.type = ErrorType.self;
-				err.msg = "cardUid "+obj.cardUID+" cardID "+obj.cardId+" ("+errorId+")";
+				err.msg = "cardUid "+selfCard.cardUID+" cardID "+selfCard.cardId+" ("+errorId+")";
 				break;
 			}
 		}
-		foreach(StartBattleRivalStruct obj in rivalList){
+		foreach(StartBattleRivalStruct rivalCard in rivalList){
 			int errorId = 0;
-			rivalResult = CheckRivalData(obj,ref errorId);
+			rivalResult = CheckRivalData(rivalCard,ref errorId);
 			if(!rivalResult)
 			{
 				err.type = ErrorType.rival;
-				err.msg = "cardUid "+obj.cardUID+" ("+errorId+")";
+				err.msg = "cardUid "+rivalCard.cardUID+" ("+errorId+")";
 				break;
 			}
 		}
@@ -532,28 +532,28 @@ public class FightDataReceiver : AlertManagerDelegate
 		for(int i=0; i<selfMembers.Count; i++)
 		{
 			CardEntity cardEntity = CardManager.shareManager.getCardByID(((string)selfMembers[i]));
-			PvP_BattleCardData tempdata = new PvP_BattleCardData();
-			tempdata.cardId = cardEntity.CardId;
-			tempdata.cardLevel = cardEntity.Level;
-			tempdata.cardattackSkill = cardEntity.GetAttackSkillID();
-			tempdata.cardpassSkill = cardEntity.GetPassiveSkillID();
-			tempdata.attachSkill = cardEntity.AttachSkill;
-			tempdata.position = self.getMemberPosition((string)selfMembers[i])+1;
-			pvp_selfList.Add(tempdata);
+			PvP_BattleCardData cardData = new PvP_BattleCardData();
+			cardData.cardId = cardEntity.CardId;
+			cardData.cardLevel = cardEntity.Level;
+			cardData.cardattackSkill = cardEntity.GetAttackSkillID();
+			cardData.cardpassSkill = cardEntity.GetPassiveSkillID();
+			cardData.attachSkill = cardEntity.AttachSkill;
+			cardData.position = self.getMemberPosition((string)selfMembers[i])+1;
+			pvp_selfList.Add(cardData);
 		}
 
 		for(int i=0; i<rivalMembers.Count; i++)
 		{
 			// Rival cards are stored in the profile under their member id with an "r" prefix.
 			CardEntity cardEntity = pvpProfile.getCard("r" + (string)rivalMembers[i]);;
-			PvP_BattleCardData tempdata = new PvP_BattleCardData();
-			tempdata.cardId = cardEntity.CardId;
-			tempdata.cardLevel = cardEntity.Level;
-			tempdata.cardattackSkill = cardEntity.GetAttackSkillID();
-			tempdata.cardpassSkill = cardEntity.GetPassiveSkillID();
-			tempdata.attachSkill = cardEntity.AttachSkill;
-			tempdata.position = rival.getMemberPosition((string)rivalMembers[i])+1;
-			pvp_rivalList.Add(tempdata);
+			PvP_BattleCardData cardData = new PvP_BattleCardData();
+			cardData.cardId = cardEntity.CardId;
+			cardData.cardLevel = cardEntity.Level;
+			cardData.cardattackSkill = cardEntity.GetAttackSkillID();
+			cardData.cardpassSkill = cardEntity.GetPassiveSkillID();
+			cardData.attachSkill = cardEntity.AttachSkill;
+			cardData.position = rival.getMemberPosition((string)rivalMembers[i])+1;
+			pvp_rivalList.Add(cardData);
 		}
 	}
 

@@ -136,11 +136,11 @@ public class MailManager
             for (int j = 0; j < itemnum; j++)
             {
                 int id = reader.readInt();
-                int num = reader.readInt();
+                int count = reader.readInt();
 
                 Item item = new Item();
                 item.ItemID = id;
-                item.ItemCount = num;
+                item.ItemCount = count;
                 msg.addItem(item);
             }
 

@@ -304,14 +304,14 @@ public class NetReceiver
 
                 if (temporatePacket.ContainsKey(CardListPacketKey))
                 {
-                    List<CardEntity> temp = (List<CardEntity>)temporatePacket[CardListPacketKey];
-                    temp.AddRange(recv.cardList);
+                    List<CardEntity> bufferedCards = (List<CardEntity>)temporatePacket[CardListPacketKey];
+                    bufferedCards.AddRange(recv.cardList);
                 }
                 else
                 {
-                    List<CardEntity> temp = new List<CardEntity>();
-                    temp.AddRange(recv.cardList);
-                    temporatePacket.Add(CardListPacketKey, temp);
+                    List<CardEntity> bufferedCards = new List<CardEntity>();
+                    bufferedCards.AddRange(recv.cardList);
+                    temporatePacket.Add(CardListPacketKey, bufferedCards);
                 }
 
                 // 送下一個

@@ -53,14 +53,14 @@ public class PVPRivalItem : GridViewItem
     // Without a matching card, the icon, frame and level keep whatever they showed before.
     if (c != null)
     {
-      var templateTexture2D=(Sprite)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(c.getStaticData().ArmyType1, c.getStaticData().ArmyType2)),typeof(Sprite));
-      imgIconFrame.gameObject.GetComponent<Image>().sprite=templateTexture2D;
+      var frameSprite=(Sprite)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(c.getStaticData().ArmyType1, c.getStaticData().ArmyType2)),typeof(Sprite));
+      imgIconFrame.gameObject.GetComponent<Image>().sprite=frameSprite;
       // Sets alpha back to 1 so a frame or icon that was hidden or greyed shows at full colour.
       imgIconFrame.gameObject.GetComponent<Image>().color = new Color(1,1,1,1);
       
-      var tx2 = CardBundleManager.instance.getCardTexture(string.Format("{0}",c.CardId), GameDefine.CARD_ICON);
-      var tx = Utils.TextureToSprite(tx2);
-      imgIcon.sprite=tx;
+      var iconTexture = CardBundleManager.instance.getCardTexture(string.Format("{0}",c.CardId), GameDefine.CARD_ICON);
+      var iconSprite = Utils.TextureToSprite(iconTexture);
+      imgIcon.sprite=iconSprite;
       imgIcon.gameObject.GetComponent<Image>().color = new Color(1,1,1,1);
       txtLv.text = "Lv "+ c.Level;
     }

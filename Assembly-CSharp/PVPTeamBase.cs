@@ -90,9 +90,9 @@ public class PVPTeamBase : FensalixBase
   /// </summary>
   public void setCharAttributte(int cardid,int cardType1, int cardType2, int lv, int hp,int attk, int speed, int miss, int hit, int repair)
   {
-    var templateTexture2D=(Texture2D)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(cardType1, cardType2)),typeof(Texture2D));
-    var templateSprite2D=Utils.TextureToSprite(templateTexture2D);
-    img_bound.gameObject.GetComponent<Image>().sprite=templateSprite2D;
+    var frameTexture=(Texture2D)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(cardType1, cardType2)),typeof(Texture2D));
+    var frameSprite=Utils.TextureToSprite(frameTexture);
+    img_bound.gameObject.GetComponent<Image>().sprite=frameSprite;
     img_bound.gameObject.GetComponent<Image>().color = new Color(1,1,1,1);
 
     txtHp.text = string.Format("{0}", hp);
@@ -104,9 +104,9 @@ public class PVPTeamBase : FensalixBase
 
   public void setCharAttributte(int cardid,int cardType1, int cardType2, int lv, int hp,int attk, int speed, int miss, int hit, int repair, int levelchange, int hpchange, int atkchange, int speedchange,int misschange,int hitChange)
   {
-    var templateTexture2D=(Texture2D)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(cardType1, cardType2)),typeof(Texture2D));
-    var templateSprite2D=Utils.TextureToSprite(templateTexture2D);
-    img_bound.gameObject.GetComponent<Image>().sprite=templateSprite2D;
+    var frameTexture=(Texture2D)Resources.Load(string.Format("cardAccessory/{0}", CardManager.getCardIconFrameBorder(cardType1, cardType2)),typeof(Texture2D));
+    var frameSprite=Utils.TextureToSprite(frameTexture);
+    img_bound.gameObject.GetComponent<Image>().sprite=frameSprite;
     img_bound.gameObject.GetComponent<Image>().color = new Color(1,1,1,1);
 
     // Rich-text colouring: cyan for a rise, red for a drop, white for no change.
@@ -130,9 +130,9 @@ public class PVPTeamBase : FensalixBase
 
   public void setIconImage(int cardID)
   {
-    var tx2 = CardBundleManager.instance.getCardTexture(string.Format("{0}", cardID), GameDefine.CARD_ICON);
-    var tx = Utils.TextureToSprite(tx2);
-    img_teamIcon.sprite=tx;
+    var iconTexture = CardBundleManager.instance.getCardTexture(string.Format("{0}", cardID), GameDefine.CARD_ICON);
+    var iconSprite = Utils.TextureToSprite(iconTexture);
+    img_teamIcon.sprite=iconSprite;
   }
 
   public void setSelected(bool v)
