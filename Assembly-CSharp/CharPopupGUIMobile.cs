@@ -199,8 +199,7 @@ public class CharPopupGUIMobile : MWGUIPageMobile
 
     private CardStaticData CreateStaticDataByEnemyData(EnemyData enemyData)
     {
-        CardStaticData staticdata = StaticDataManager.shareManager.getCardStaticDataByID(int.Parse(enemyData.CardImageID.Substring(1, enemyData.CardImageID.Length - 1)));
-        return staticdata;
+        return StaticDataManager.shareManager.getCardStaticDataByID(int.Parse(enemyData.CardImageID.Substring(1, enemyData.CardImageID.Length - 1)));
     }
 
     /// <summary>

@@ -8,8 +8,7 @@ public class FensalixFactory : ScriptableObject
 	/// </summary>
 	public static GameObject createFENSALIXGameObjectFromPath(string path, bool inResource = false)
 	{
-		GameObject go = (GameObject)GameObject.Instantiate (Resources.Load (path));
-		return go;
+		return (GameObject)GameObject.Instantiate (Resources.Load (path));
 	}
 
 }
