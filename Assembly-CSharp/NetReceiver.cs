@@ -682,31 +682,31 @@ public class NetReceiver
                         {
                             switch (key)
                             {
-                                case 1:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_ID:
                                     // 不做事..
                                     break;
-                                case 2:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_CARD_ID:
                                     target.CardId = (int)updatedData[key];
                                     break;
-                                case 4:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_ANGER:
                                     target.Anger = (int)updatedData[key];
                                     break;
-                                case 5:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_DAMAGE:
                                     target.Damage = (int)updatedData[key];
                                     break;
-                                case 6:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_ATTACK_SKILL:
                                     target.AttackSkillEnable = (int)updatedData[key];
                                     break;
-                                case 8:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_PASSIVE_SKILL:
                                     target.PassiveSkillEnable = (int)updatedData[key];
                                     break;
-                                case 11:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_EXP:
                                     target.Exp = (int)updatedData[key];
                                     break;
-                                case 17:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_CARD_ATTACH_SKILL:
                                     target.AttachSkill = (int)updatedData[key];
                                     break;
-                                case 18:
+                                case GameDefine.KEY_UPDATE_CARD_ATTRIBUTE_CARD_LOCK:
                                     target.IsLock = (bool)updatedData[key];
                                     break;
                             }
@@ -737,62 +737,62 @@ public class NetReceiver
             {
                 switch (key)
                 {
-                    case 5:
+                    case (int)GameDefine.updatePlayerProperty.resource:
                         Profile.sharedProfile.PlayerInfoData.Supply = (int)cmd[key];
                         break;
 
-                    case 4:
+                    case (int)GameDefine.updatePlayerProperty.money:
                         Profile.sharedProfile.PlayerInfoData.Money = (int)cmd[key];
                         break;
 
-                    case 1:
+                    case (int)GameDefine.updatePlayerProperty.gold:
                         Profile.sharedProfile.PlayerInfoData.Gold = (int)cmd[key];
                         break;
 
-                    case 2:
+                    case (int)GameDefine.updatePlayerProperty.honors:
                         Profile.sharedProfile.PlayerInfoData.Honor = (int)cmd[key];
                         break;
 
-                    case 3:
+                    case (int)GameDefine.updatePlayerProperty.repairpoints:
                         Profile.sharedProfile.PlayerInfoData.Repair = (int)cmd[key];
                         break;
 
-                    case 6:
+                    case (int)GameDefine.updatePlayerProperty.exp:
                         Profile.sharedProfile.PlayerInfoData.Exp = (int)cmd[key];
                         break;
 
-                    case 7:
+                    case (int)GameDefine.updatePlayerProperty.lv:
                         Profile.sharedProfile.PlayerInfoData.Level = (int)cmd[key];
                         break;
 
-                    case 8:
+                    case (int)GameDefine.updatePlayerProperty.username:
                         string name = (string)cmd[key];
                         Profile.sharedProfile.PlayerInfoData.Name = name;
                         break;
 
-                    case 9:
+                    case (int)GameDefine.updatePlayerProperty.repairPointTimer:
                         Profile.sharedProfile.PlayerInfoData.RepairPointTimer = (int)cmd[key];
                         break;
 
-                    case 10:
+                    case (int)GameDefine.updatePlayerProperty.story:
                         GameTutorialUI.Instance.updateClearTutorial(recv.completeMissionID);
                         MissionManager.shareManager.setStoryMissionClear(recv.completeMissionID);
                         MissionManager.shareManager.setStoryMissionUnLocked(recv.completeMissionID + 1);
                         break;
 
-                    case 11:
+                    case (int)GameDefine.updatePlayerProperty.weekly:
                         MissionManager.shareManager.SetWeeklyMissionClear(recv.completeWeeklyMissionList);
                         break;
 
-                    case 12:
+                    case (int)GameDefine.updatePlayerProperty.treasure:
                         MissionManager.shareManager.SetTreasureMissionClear(recv.completeTreasureMissionList);
                         break;
 
-                    case 13:
+                    case (int)GameDefine.updatePlayerProperty.cardLimit:
                         Profile.sharedProfile.PlayerInfoData.AdditionalCardSlot = (int)cmd[key];
                         break;
                     
-                    case 14:
+                    case (int)GameDefine.updatePlayerProperty.casinoPlayCount:
                         CasinoDataManager.getInstance().SetGamePlayCount(recv.casinoGameId,recv.casinoGamePlayCount);
                         break;
 
