@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 public class RewardingDataManager
 {
-	private static RewardingDataManager mItemManager;
+	private static RewardingDataManager mRewardingDataManager;
 	
 	Dictionary<int,StoryRewardingStaticData> storyRewardList = new Dictionary<int, StoryRewardingStaticData>();
 	 
@@ -16,9 +16,9 @@ public class RewardingDataManager
 	{
 		get
 		{
-			if (mItemManager == null)
-				mItemManager = new RewardingDataManager();
- 			return mItemManager;
+			if (mRewardingDataManager == null)
+				mRewardingDataManager = new RewardingDataManager();
+ 			return mRewardingDataManager;
 		}
 	}
 	

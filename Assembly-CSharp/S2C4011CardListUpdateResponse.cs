@@ -40,9 +40,9 @@ public class S2C4011CardListUpdateResponse : IReceivePacket
 				}
 				else if (key == 18)
 				{
-					bool flag;
-					bytes.ReadBool(out flag);
-					card[key] = flag;
+					bool isLock;
+					bytes.ReadBool(out isLock);
+					card[key] = isLock;
 				}
 				else
 				{

@@ -90,10 +90,10 @@ public class SettingUI : BaseModule
         fdBadge.gameObject.SetActive(fricount > 0);
 
 		// The menu badge shows the sum, e.g. 2 mails and 3 requests show 5.
-		int c = mailcount + fricount;
-        if (c > 0)
+		int noticeCount = mailcount + fricount;
+        if (noticeCount > 0)
         {
-            txtNoticeCount.GetComponent<Text>().text = string.Empty + c;
+            txtNoticeCount.GetComponent<Text>().text = string.Empty + noticeCount;
             imgBadge.gameObject.SetActive(true);
             txtNoticeCount.gameObject.SetActive(true);
         }

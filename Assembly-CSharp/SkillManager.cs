@@ -361,10 +361,10 @@ public class SkillManager
     /// <summary>
     /// The key is the refit table's ID column, so the passed value must match that column.
     /// </summary>
-    public RefitStaticData getRefitStaticData(int passiveSkillID)
+    public RefitStaticData getRefitStaticData(int refitID)
     {
-        if (mRefitInfoList.ContainsKey(passiveSkillID))
-            return mRefitInfoList[passiveSkillID];
+        if (mRefitInfoList.ContainsKey(refitID))
+            return mRefitInfoList[refitID];
         return null;
     }
 

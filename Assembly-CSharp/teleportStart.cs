@@ -19,31 +19,31 @@ public class teleportStart : ParticleBase {
 		}
 		if(particleEndName != null && particleEndName != string.Empty)
 		{
-			GameObject go = BattleObjectPool.getInstance().getParticleObjectByParticleId(particleEndName);
-			TeleportEnd effect = go.GetComponent<TeleportEnd>();
+			GameObject endEffect = BattleObjectPool.getInstance().getParticleObjectByParticleId(particleEndName);
+			TeleportEnd effect = endEffect.GetComponent<TeleportEnd>();
 			if(effect == null)
 			{
-				effect = go.AddComponent<TeleportEnd>();
+				effect = endEffect.AddComponent<TeleportEnd>();
 			}
 			// Copies target, burst settings, callback and parameters so the end effect can report
 			// the hit in this effect's place.
-			go.transform.position = target;
+			endEffect.transform.position = target;
 			effect.target = target;
 			effect.rate = rate;
 			effect.times = times;
 			effect.Del = Del;
 			effect.paramers = paramers;
 			effect.SFXId = endSFXId;
-			go.SetActive(true);
+			endEffect.SetActive(true);
 			if(additionalParticle != null && additionalParticle != "-1" && additionalParticle != string.Empty)
 			{
-				GameObject go2 = BattleObjectPool.getInstance().getParticleObjectByParticleId(additionalParticle);
-				if(go2.GetComponent<ParticleEnd>() == null)
+				GameObject additionalEffect = BattleObjectPool.getInstance().getParticleObjectByParticleId(additionalParticle);
+				if(additionalEffect.GetComponent<ParticleEnd>() == null)
 				{
-					go2.AddComponent<ParticleEnd>();
+					additionalEffect.AddComponent<ParticleEnd>();
 				}
-				go2.transform.position = target;
-				go2.SetActive(true);
+				additionalEffect.transform.position = target;
+				additionalEffect.SetActive(true);
 			}
 		}
 		else 
