@@ -180,12 +180,12 @@ public class MissionManager{
 		Dictionary<int,ArrayList> dataTable  = Utils.loadDataFromBundleAndFileName("ClientProto","storymode_stage_info");
 		
 		/*history*/
-		Dictionary<int,ArrayList> DataTable  = Utils.loadDataFromBundleAndFileName("ClientProto","historyInfo");
+		Dictionary<int,ArrayList> historyTable  = Utils.loadDataFromBundleAndFileName("ClientProto","historyInfo");
 		// History is rebuilt from scratch here, unlike the load path, which appends to the list.
 		allHistory.Clear();
-		foreach(int key in DataTable.Keys)
+		foreach(int key in historyTable.Keys)
 		{
-			ArrayList row = DataTable[key];
+			ArrayList row = historyTable[key];
 			int ID = System.Convert.ToInt32(row[0]);
 			string description = (string)row[1];
 			StaticData m = new StaticData();
@@ -433,12 +433,12 @@ public class MissionManager{
 		Dictionary<int,ArrayList> dataTable  = Utils.loadDataFromBundleAndFileName("ClientProto","storymode_stage_info");
 		
 		/*load history data*/
-		Dictionary<int,ArrayList> DataTable  = Utils.loadDataFromBundleAndFileName("ClientProto","historyInfo");
+		Dictionary<int,ArrayList> historyTable  = Utils.loadDataFromBundleAndFileName("ClientProto","historyInfo");
 		// History rows are appended without clearing, so a second load duplicates them and shifts
 		// getHistoryInfo indexes.
-		foreach(int key in DataTable.Keys)
+		foreach(int key in historyTable.Keys)
 		{
-			ArrayList row = DataTable[key];
+			ArrayList row = historyTable[key];
 			int ID = System.Convert.ToInt32(row[0]);
 			string description = (string)row[1];
 			StaticData m = new StaticData();
@@ -522,7 +522,7 @@ public class MissionManager{
 		string missionStringFileName = string.Format("weekly_mission_stage_info_language_{0}",MultiLanguage.getPrefix());
 		Dictionary<int,ArrayList> stringTable = Utils.loadDataFromBundleAndFileName("ClientProto",missionStringFileName);
  		Dictionary<int,ArrayList> dataTable  = Utils.loadDataFromBundleAndFileName("ClientProto","weekly_mission_stage_info");
-		/*story mission*/
+		/*weekly mission*/
  		int prevGroup = -1;
 		SpecialMissionGroup cur = null;
 		
