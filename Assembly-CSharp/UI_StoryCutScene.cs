@@ -17,7 +17,7 @@ public class UI_StoryCutScene : MWGUIPageMobile, IPointerDownHandler, AlertManag
     private Text txtLeftRole, txtRightRole;
     private Transform characterRootTransform;
 
-    private StoryScriptCollection c;
+    private StoryScriptCollection scriptCollection;
     private ScriptDialog last;
     private Image imgIndicator;
     private Dictionary<string, GameObject> charNodes = new Dictionary<string, GameObject>();
@@ -42,14 +42,14 @@ public class UI_StoryCutScene : MWGUIPageMobile, IPointerDownHandler, AlertManag
                 sriptEnd();
                 return;
             }
-            c = ScriptContentManager.laodDataFromChapter(id);
-            SoundMgr.shareMgr.playBGM(c.bgmId);
+            scriptCollection = ScriptContentManager.laodDataFromChapter(id);
+            SoundMgr.shareMgr.playBGM(scriptCollection.bgmId);
 
-            string bgName = c.BGfile;
+            string bgName = scriptCollection.BGfile;
             // Only the part before the first dot is kept, so "bg01.png" loads the resource named
             // "bg01".
             bgName = bgName.Split('.')[0];
-            bg.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], bgName, false);
+            bg.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], bgName, false);
             txtRightRole.transform.parent.gameObject.SetActive(false);
             txtLeftRole.transform.parent.gameObject.SetActive(false);
             // Simulates the first tap so the first dialog line appears without player input; last
@@ -113,8 +113,7 @@ public class UI_StoryCutScene : MWGUIPageMobile, IPointerDownHandler, AlertManag
         {
             GameObject img = new GameObject(charid, typeof(Image));
             Image image = img.transform.GetComponent<Image>();
-            Sprite rs = (Sprite) GameObject.Instantiate(Utils.getAssetInBundle(WraupList.STORY, charid));
-            image.sprite = rs;
+            image.sprite = (Sprite) GameObject.Instantiate(Utils.getAssetInBundle(WraupList.STORY, charid));
             image.SetNativeSize();
             img.transform.SetParent(characterRootTransform, false);
             charNodes.Add(charid, img);
@@ -172,10 +171,10 @@ public class UI_StoryCutScene : MWGUIPageMobile, IPointerDownHandler, AlertManag
                 CharacterFadeIn(imgFadeMask);
             }
 
-            ScriptDialog n = c.dequee();
-            if (n != null)
+            ScriptDialog dialog = scriptCollection.dequee();
+            if (dialog != null)
             {
-                if (n.TransitionIn == 1)
+                if (dialog.TransitionIn == 1)
                 {
                     CharacterFadeOut(imgFadeMask);
                 }
@@ -187,67 +186,67 @@ public class UI_StoryCutScene : MWGUIPageMobile, IPointerDownHandler, AlertManag
                 }
                 charNodes.Clear();
 
-                last = n;
-                txtContent.setText(n.Content);
+                last = dialog;
+                txtContent.setText(dialog.Content);
                 txtLeftRole.transform.parent.gameObject.SetActive(true);
                 // SpeakerRole picks the highlighted portrait: -1 grays every shown side, 0
                 // highlights left, 1 shows only the center, 2 highlights right. White is the
                 // speaker, gray the listeners, and SetAsLastSibling draws the speaker on top.
-                switch (n.SpeakerRole)
+                switch (dialog.SpeakerRole)
                 {
                     case -1:
                         //left
-                        if (n.LeftSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.LeftSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgLeft = insertCharacter(n.LeftSideImage, ScriptContentManager.CharacterDirection.Direction_Left);
+                            Image imgLeft = insertCharacter(dialog.LeftSideImage, ScriptContentManager.CharacterDirection.Direction_Left);
                             imgLeft.color = Color.gray;
                         }
                         //right
-                        if (n.RightSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.RightSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgRight = insertCharacter(n.RightSideImage, ScriptContentManager.CharacterDirection.Direction_Right);
+                            Image imgRight = insertCharacter(dialog.RightSideImage, ScriptContentManager.CharacterDirection.Direction_Right);
                             imgRight.color = Color.gray;
                         }
                         //center
-                        if (n.CenterSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.CenterSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgRight = insertCharacter(n.CenterSideImage, ScriptContentManager.CharacterDirection.Direction_Center);
+                            Image imgRight = insertCharacter(dialog.CenterSideImage, ScriptContentManager.CharacterDirection.Direction_Center);
                             imgRight.color = Color.gray;
                         }                        
                         break;
                     case 0:
                         //left
-                        if (n.LeftSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.LeftSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgLeft = insertCharacter(n.LeftSideImage, ScriptContentManager.CharacterDirection.Direction_Left);
+                            Image imgLeft = insertCharacter(dialog.LeftSideImage, ScriptContentManager.CharacterDirection.Direction_Left);
                             imgLeft.color = Color.white;
                             imgLeft.gameObject.transform.SetAsLastSibling(); 
                         }
                         //right
-                        if (n.RightSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.RightSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgRight = insertCharacter(n.RightSideImage, ScriptContentManager.CharacterDirection.Direction_Right);
+                            Image imgRight = insertCharacter(dialog.RightSideImage, ScriptContentManager.CharacterDirection.Direction_Right);
                             imgRight.color = Color.gray;
                         }
                         break;
                     case 1:
                             // Unlike the other cases this one does not check for the invalid id
                             // before loading the center image.
-                            Image imgCenter = insertCharacter(n.CenterSideImage, ScriptContentManager.CharacterDirection.Direction_Center);
+                            Image imgCenter = insertCharacter(dialog.CenterSideImage, ScriptContentManager.CharacterDirection.Direction_Center);
                             imgCenter.color = Color.white;
                             imgCenter.gameObject.transform.SetAsLastSibling(); 
                         break;
                     case 2:
                         //left
-                        if (n.LeftSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.LeftSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgLeft = insertCharacter(n.LeftSideImage, ScriptContentManager.CharacterDirection.Direction_Left);
+                            Image imgLeft = insertCharacter(dialog.LeftSideImage, ScriptContentManager.CharacterDirection.Direction_Left);
                             imgLeft.color = Color.gray;
                         }
                         //right
-                        if (n.RightSideImage != GameDefine.INVAILD_VALUE)
+                        if (dialog.RightSideImage != GameDefine.INVAILD_VALUE)
                         {
-                            Image imgRight = insertCharacter(n.RightSideImage, ScriptContentManager.CharacterDirection.Direction_Right);
+                            Image imgRight = insertCharacter(dialog.RightSideImage, ScriptContentManager.CharacterDirection.Direction_Right);
                             imgRight.color = Color.white;
                             imgRight.gameObject.transform.SetAsLastSibling();
                         }
@@ -255,7 +254,7 @@ public class UI_StoryCutScene : MWGUIPageMobile, IPointerDownHandler, AlertManag
                 }
                 // The user-name tag is swapped for the player's own name; every speaker name is
                 // written into the left name box, which is the only one turned on.
-                txtLeftRole.text = n.SpeakerName == TextParser.TAGUSERNAME ? Profile.sharedProfile.PlayerInfoData.Name : n.SpeakerName;
+                txtLeftRole.text = dialog.SpeakerName == TextParser.TAGUSERNAME ? Profile.sharedProfile.PlayerInfoData.Name : dialog.SpeakerName;
             }
             else
             {
