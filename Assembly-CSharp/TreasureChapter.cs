@@ -177,7 +177,7 @@ public class TreasureChapter : MWGUIPageMobile
 			txtDamageValue.text = string.Format ("{0} {1}", MultiLanguage.Format ("bigbossmode/title/fixed_loss"), mission.DeDuctDamage);
 			txtTreasureTitle.text = mission.Title;
 
-			imgFirstAward.sprite = Globals.Instance.BundleManager.LoadResource<Sprite> (BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES [0],
+			imgFirstAward.sprite = Globals.Instance.BundleManager.LoadResource<Sprite> (BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES [(int)WraupList.COMMON],
 				ItemManager.shareManager.getItemDataByID (mission.firstClearAwardID).Filename);
 
 			txtFirstAward.text = ItemManager.shareManager.getItemDataByID (mission.firstClearAwardID).ItemName;

@@ -49,8 +49,7 @@ public class TreasureGUIMobile : MWGUIPageMobile
 		MissionManager.shareManager.DidSelectMissionDelegate += DidSelectMission;
 		MissionManager.shareManager.DidSelectMissionGroupDelegate += DidSelectMissionGroup;
 
-		Transform tmpTrans = this.GetComp<Transform> ("BottomBar");
-		tmpTrans.gameObject.SetActive (false);
+		this.GetComp<Transform> ("BottomBar").gameObject.SetActive (false);
 	}
 
 	// Use this for initialization
@@ -86,7 +85,7 @@ public class TreasureGUIMobile : MWGUIPageMobile
 		else {
 			// Each return to the list makes a new sprite instance and overwrites the field; only
 			// the latest instance is destroyed in OnDestroy.
-			imgStoryBg = Instantiate (Globals.Instance.BundleManager.LoadResource<Sprite> (BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES [6],
+			imgStoryBg = Instantiate (Globals.Instance.BundleManager.LoadResource<Sprite> (BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES [(int)WraupList.STORY],
 				"story_mode_bg"));
 			imbg.sprite = imgStoryBg;
 			ui_chapter.gameObject.SetActive (false);
@@ -119,7 +118,7 @@ public class TreasureGUIMobile : MWGUIPageMobile
 
 
 		// As with the story background, each selection makes a fresh instance held in this field.
-		imgTreasureBg = Instantiate (Globals.Instance.BundleManager.LoadResource<Sprite> (BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES [0],
+		imgTreasureBg = Instantiate (Globals.Instance.BundleManager.LoadResource<Sprite> (BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES [(int)WraupList.COMMON],
 			"treasure_mode_bg"));
 		
 		imbg.sprite = imgTreasureBg;

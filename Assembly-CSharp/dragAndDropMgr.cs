@@ -87,8 +87,8 @@ public class dragAndDropMgr : MonoBehaviour, dragAndDropItemDelegate {
 		// to the bottom.
 		float thisH = parentRt.rect.height;
 
-		real_FD_newGame = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject> (BundleManager.PRE_FAB
-		                                                 + BundleManager.WRAPUP_MODULES [3], prefPath, false));
+		real_FD_newGame = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject> (BundleManager.PRE_FAB
+		                                                 + BundleManager.WRAPUP_MODULES [(int)WraupList.BATTLEPREPARE], prefPath, false));
 
 		real_FD_newGame.name = name;
 		//Create Obj to this
@@ -201,15 +201,15 @@ public class dragAndDropMgr : MonoBehaviour, dragAndDropItemDelegate {
 			
 			float newDis = 0f; //tmp value
 			
-			int tmpValue = -1; //change value
+			int dropIndex = -1; //change value
 			
 			//dragged above the first char
 			if(d.transform.position.y > originalPos[0].y){
-				tmpValue = 0;
+				dropIndex = 0;
 				
 				//dragged below the last char
 			}else if(d.transform.position.y < originalPos[objCount-1].y){
-				tmpValue = objCount;
+				dropIndex = objCount;
 				
 				//find the nearest char position
 			}else{
@@ -219,19 +219,19 @@ public class dragAndDropMgr : MonoBehaviour, dragAndDropItemDelegate {
 					newDis = originalPos[i].y - d.transform.position.y;
 					
 					if(Mathf.Abs(newDis) < disOf2Char){
-						tmpValue = i+1;
+						dropIndex = i+1;
 						break;
 					}
 				}
 			}
 
-			Debug.Log("D "+dragObjIndex + " N "+tmpValue );
+			Debug.Log("D "+dragObjIndex + " N "+dropIndex );
 
 			// Moving down, each icon between the source and the target shifts up one slot. The
-			// null slot travels down to tmpValue-1.
-			if (dragObjIndex < tmpValue) {
+			// null slot travels down to dropIndex-1.
+			if (dragObjIndex < dropIndex) {
 
-				for (int i=dragObjIndex + 1; i < tmpValue; i++) {
+				for (int i=dragObjIndex + 1; i < dropIndex; i++) {
 
 					currentObjArray[i].GetComponent<DragAndDropItem>().targetPos = originalPos[i-1];
 
@@ -241,10 +241,10 @@ public class dragAndDropMgr : MonoBehaviour, dragAndDropItemDelegate {
 					currentObjArray [i-1] = tempG;
 				}
 
-			} else if (dragObjIndex > tmpValue) {
+			} else if (dragObjIndex > dropIndex) {
 
 				//dragObj after
-				for( int i=dragObjIndex-1; i>=tmpValue; i-- ){
+				for( int i=dragObjIndex-1; i>=dropIndex; i-- ){
 
 					currentObjArray[i].GetComponent<DragAndDropItem>().targetPos = originalPos[i+1];
 
