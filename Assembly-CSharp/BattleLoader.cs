@@ -233,35 +233,35 @@ public class BattleLoader : IBattleLoader
 		// not limited by the five-copy rule in PushParticleToPool. They are always loaded from
 		// Resources.
 		List<GameObject> SKILL_START = new List<GameObject>();
-		SKILL_START.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + SkillStartParticle))));
+		SKILL_START.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + SkillStartParticle))));
 		BattleObjectPool.getInstance().SaveToCacheOfParticle(SkillStartParticle, SKILL_START);
 
 		List<GameObject> LINK_LIST = new List<GameObject>();
-		LINK_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + LINK_VFX))));
-		LINK_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + LINK_VFX))));
+		LINK_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + LINK_VFX))));
+		LINK_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + LINK_VFX))));
 		BattleObjectPool.getInstance().SaveToCacheOfParticle(LINK_VFX, LINK_LIST);
 
 		List<GameObject> HEAL_LIST = new List<GameObject>();
-		HEAL_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + HEAL_VFX))));
-		HEAL_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + HEAL_VFX))));
-		HEAL_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + HEAL_VFX))));
+		HEAL_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + HEAL_VFX))));
+		HEAL_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + HEAL_VFX))));
+		HEAL_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + HEAL_VFX))));
 		BattleObjectPool.getInstance().SaveToCacheOfParticle(HEAL_VFX, HEAL_LIST);
 
 		List<GameObject> TIME_LINE_LIST = new List<GameObject>();
-		TIME_LINE_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + TIME_LINE))));
-		TIME_LINE_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + TIME_LINE))));
+		TIME_LINE_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + TIME_LINE))));
+		TIME_LINE_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + TIME_LINE))));
 		BattleObjectPool.getInstance().SaveToCacheOfParticle(TIME_LINE, TIME_LINE_LIST);
 
 		List<GameObject> BREAK_LINK_LIST = new List<GameObject>();
-		BREAK_LINK_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + BREAK_LINK))));
-		BREAK_LINK_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + BREAK_LINK))));
-		BREAK_LINK_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + BREAK_LINK))));
+		BREAK_LINK_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + BREAK_LINK))));
+		BREAK_LINK_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + BREAK_LINK))));
+		BREAK_LINK_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + BREAK_LINK))));
 		BattleObjectPool.getInstance().SaveToCacheOfParticle(BREAK_LINK, BREAK_LINK_LIST);
 
 		List<GameObject> REVIVE_LIST = new List<GameObject>();
-		REVIVE_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + REVIVE_VFX))));
-		REVIVE_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + REVIVE_VFX))));
-		REVIVE_LIST.Add((GameObject)GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + REVIVE_VFX))));
+		REVIVE_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + REVIVE_VFX))));
+		REVIVE_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + REVIVE_VFX))));
+		REVIVE_LIST.Add(GameObject.Instantiate((GameObject)(Resources.Load("Particle/" + REVIVE_VFX))));
 		BattleObjectPool.getInstance().SaveToCacheOfParticle(REVIVE_VFX, REVIVE_LIST);
 	}
 
@@ -304,14 +304,14 @@ public class BattleLoader : IBattleLoader
 				// The Resources folder is tried first. Only when nothing is found there is the
 				// asset bundle used, so a Resources copy wins over a bundle copy with the same
 				// name.
-				GameObject bundle = Resources.Load<GameObject>("Particle/" + particleName);
-				if (bundle == null)
+				GameObject resourcePrefab = Resources.Load<GameObject>("Particle/" + particleName);
+				if (resourcePrefab == null)
 				{
-					tempObj = (GameObject)GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], particleName));
+					tempObj = GameObject.Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], particleName));
 				}
 				else
 				{
-					tempObj = (GameObject)GameObject.Instantiate(bundle);
+					tempObj = GameObject.Instantiate(resourcePrefab);
 
 				}
 				// A null instance is logged but still added to the list, so the pool can hold null
@@ -331,14 +331,14 @@ public class BattleLoader : IBattleLoader
 	{
 		foreach (var item in pNpcList)
 		{
-			var data = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], item.iconFile);
-			var newData = (Texture2D)Texture2D.Instantiate(data);
+			var data = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], item.iconFile);
+			var newData = Texture2D.Instantiate(data);
 			BattleObjectPool.getInstance().SaveToCacheOfCard(item.getNameWithType(), newData);
 
-			ActiveSkillStaticData aSSD = SkillManager.Instance.GetActiveStaticDataById(item.skillID);
+			ActiveSkillStaticData activeSkillData = SkillManager.Instance.GetActiveStaticDataById(item.skillID);
 			// The result of the skill lookup is used without a null check, so every helper's
 			// skillID must exist in the active skill data.
-			DoSaveParticle(aSSD.activeVfx);
+			DoSaveParticle(activeSkillData.activeVfx);
 		}
 	}
 
@@ -353,13 +353,13 @@ public class BattleLoader : IBattleLoader
 		{
 			var data = CardBundleManager.instance.getCardTexture(string.Format("{0}", item.CardTypeId), GameDefine.CARD_BATTLE_ICON);
 			// The copy keeps the pooled texture apart from the one held by CardBundleManager.
-			var newData = (Texture2D)Texture2D.Instantiate(data);	//複製一個新東西
+			var newData = Texture2D.Instantiate(data);	//複製一個新東西
 
 			var data2 = CardBundleManager.instance.getCardTexture(string.Format("{0}", item.CardTypeId), GameDefine.CARD_HALF);
-			var new2Data = (Texture2D)Texture2D.Instantiate(data2);	//複製一個新東西
+			var new2Data = Texture2D.Instantiate(data2);	//複製一個新東西
 
 			var data3 = CardBundleManager.instance.getCardTexture(string.Format("{0}", item.CardTypeId), GameDefine.CARD_ICON);
-			var new3Data = (Texture2D)Texture2D.Instantiate(data3);	//複製一個新東西
+			var new3Data = Texture2D.Instantiate(data3);	//複製一個新東西
 
 			BattleObjectPool.getInstance().SaveToCacheOfCard(string.Format("{0}{1}", item.CardTypeId, GameDefine.CARD_BATTLE_ICON), newData);
 			BattleObjectPool.getInstance().SaveToCacheOfCard(string.Format("{0}{1}", item.CardTypeId, GameDefine.CARD_HALF), new2Data);
@@ -369,13 +369,13 @@ public class BattleLoader : IBattleLoader
 		foreach (var item in pRvialList)
 		{
 			var data = CardBundleManager.instance.getCardTexture(string.Format("{0}", item.CardTypeId), GameDefine.CARD_BATTLE_ICON);
-			var newData = (Texture2D)Texture2D.Instantiate(data);	//複製一個新東西
+			var newData = Texture2D.Instantiate(data);	//複製一個新東西
 
 			var data2 = CardBundleManager.instance.getCardTexture(string.Format("{0}", item.CardTypeId), GameDefine.CARD_HALF);
-			var new2Data = (Texture2D)Texture2D.Instantiate(data2);	//複製一個新東西
+			var new2Data = Texture2D.Instantiate(data2);	//複製一個新東西
 
 			var data3 = CardBundleManager.instance.getCardTexture(string.Format("{0}", item.CardTypeId), GameDefine.CARD_ICON);
-			var new3Data = (Texture2D)Texture2D.Instantiate(data3);	//複製一個新東西
+			var new3Data = Texture2D.Instantiate(data3);	//複製一個新東西
 
 			BattleObjectPool.getInstance().SaveToCacheOfCard(string.Format("{0}{1}", item.CardTypeId, GameDefine.CARD_BATTLE_ICON), newData);
 			BattleObjectPool.getInstance().SaveToCacheOfCard(string.Format("{0}{1}", item.CardTypeId, GameDefine.CARD_HALF), new2Data);
@@ -399,8 +399,8 @@ public class BattleLoader : IBattleLoader
 			nBgId = MissionManager.shareManager.getSelectedMission().BgID;
 		}
 
-		var BG = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], BG_PATH + nBgId.ToString());
-		var BGTex = (Texture2D)Texture2D.Instantiate(BG);	//複製一個新東西
+		var BG = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], BG_PATH + nBgId.ToString());
+		var BGTex = Texture2D.Instantiate(BG);	//複製一個新東西
 		BattleObjectPool.getInstance().SaveToCacheOfBG(BGTex);
 	}
 
@@ -416,12 +416,12 @@ public class BattleLoader : IBattleLoader
 			Bg3D_Item1 = "ruins";
 			Bg3D_Item2 = "tank";
 			Bg3D_Item3 = "truck";
-			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item1);
-			var Item1_Tex = (Texture2D)Texture2D.Instantiate(Item1);
-			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item2);
-			var Item2_Tex = (Texture2D)Texture2D.Instantiate(Item2);
-			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item3);
-			var Item3_Tex = (Texture2D)Texture2D.Instantiate(Item3);
+			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item1);
+			var Item1_Tex = Texture2D.Instantiate(Item1);
+			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item2);
+			var Item2_Tex = Texture2D.Instantiate(Item2);
+			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item3);
+			var Item3_Tex = Texture2D.Instantiate(Item3);
 
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item1, Item1_Tex);
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item2, Item2_Tex);
@@ -432,12 +432,12 @@ public class BattleLoader : IBattleLoader
 			Bg3D_Item1 = "car";
 			Bg3D_Item2 = "hole";
 			Bg3D_Item3 = "watch_tower";
-			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item1);
-			var Item1_Tex = (Texture2D)Texture2D.Instantiate(Item1);
-			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item2);
-			var Item2_Tex = (Texture2D)Texture2D.Instantiate(Item2);
-			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item3);
-			var Item3_Tex = (Texture2D)Texture2D.Instantiate(Item3);
+			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item1);
+			var Item1_Tex = Texture2D.Instantiate(Item1);
+			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item2);
+			var Item2_Tex = Texture2D.Instantiate(Item2);
+			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item3);
+			var Item3_Tex = Texture2D.Instantiate(Item3);
 
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item1, Item1_Tex);
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item2, Item2_Tex);
@@ -448,12 +448,12 @@ public class BattleLoader : IBattleLoader
 			Bg3D_Item1 = "Sea_shipwreck_1";
 			Bg3D_Item2 = "Sea_shipwreck_2";
 			Bg3D_Item3 = "Sea_shipwreck_3";
-			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item1);
-			var Item1_Tex = (Texture2D)Texture2D.Instantiate(Item1);
-			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item2);
-			var Item2_Tex = (Texture2D)Texture2D.Instantiate(Item2);
-			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item3);
-			var Item3_Tex = (Texture2D)Texture2D.Instantiate(Item3);
+			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item1);
+			var Item1_Tex = Texture2D.Instantiate(Item1);
+			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item2);
+			var Item2_Tex = Texture2D.Instantiate(Item2);
+			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item3);
+			var Item3_Tex = Texture2D.Instantiate(Item3);
 
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item1, Item1_Tex);
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item2, Item2_Tex);
@@ -464,12 +464,12 @@ public class BattleLoader : IBattleLoader
 			Bg3D_Item1 = "forest_aircraft";
 			Bg3D_Item2 = "forest_fence";
 			Bg3D_Item3 = "forest_tank";
-			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item1);
-			var Item1_Tex = (Texture2D)Texture2D.Instantiate(Item1);
-			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item2);
-			var Item2_Tex = (Texture2D)Texture2D.Instantiate(Item2);
-			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item3);
-			var Item3_Tex = (Texture2D)Texture2D.Instantiate(Item3);
+			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item1);
+			var Item1_Tex = Texture2D.Instantiate(Item1);
+			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item2);
+			var Item2_Tex = Texture2D.Instantiate(Item2);
+			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item3);
+			var Item3_Tex = Texture2D.Instantiate(Item3);
 
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item1, Item1_Tex);
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item2, Item2_Tex);
@@ -480,12 +480,12 @@ public class BattleLoader : IBattleLoader
 			Bg3D_Item1 = "tank";
 			Bg3D_Item2 = "hole";
 			Bg3D_Item3 = "forest_tank";
-			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item1);
-			var Item1_Tex = (Texture2D)Texture2D.Instantiate(Item1);
-			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item2);
-			var Item2_Tex = (Texture2D)Texture2D.Instantiate(Item2);
-			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[7], Bg3D_Item3);
-			var Item3_Tex = (Texture2D)Texture2D.Instantiate(Item3);
+			var Item1 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item1);
+			var Item1_Tex = Texture2D.Instantiate(Item1);
+			var Item2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item2);
+			var Item2_Tex = Texture2D.Instantiate(Item2);
+			var Item3 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLE], Bg3D_Item3);
+			var Item3_Tex = Texture2D.Instantiate(Item3);
 
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item1, Item1_Tex);
 			BattleObjectPool.getInstance().SaveToCacheOfItem(Bg3D_Item2, Item2_Tex);
@@ -499,33 +499,33 @@ public class BattleLoader : IBattleLoader
 	/// </summary>
 	private void LoadItemIcon()
 	{
-		var TempCouponItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], CARD_COUPONS_ITEM);
-		var Item1_Tex = (Texture2D)Texture2D.Instantiate(TempCouponItem);
+		var TempCouponItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], CARD_COUPONS_ITEM);
+		var couponTex = Texture2D.Instantiate(TempCouponItem);
 
 		var TempMedicBagItem = Resources.Load<Texture2D>("cardFight/" + MEDIC_BAG);
-		var Item2_Tex = (Texture2D)Texture2D.Instantiate(TempMedicBagItem);
+		var medicBagTex = Texture2D.Instantiate(TempMedicBagItem);
 
-		var TempGoldItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], GOLD_ICON);
-		var Item3_Tex = (Texture2D)Texture2D.Instantiate(TempGoldItem);
+		var TempGoldItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], GOLD_ICON);
+		var goldTex = Texture2D.Instantiate(TempGoldItem);
 
-		var TempCopperItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], CARD_COPPER);
-		var Item4_Tex = (Texture2D)Texture2D.Instantiate(TempCopperItem);
+		var TempCopperItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], CARD_COPPER);
+		var copperTex = Texture2D.Instantiate(TempCopperItem);
 
-		var TempSilverItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], CARD_SILVER);
-		var Item5_Tex = (Texture2D)Texture2D.Instantiate(TempSilverItem);
+		var TempSilverItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], CARD_SILVER);
+		var silverTex = Texture2D.Instantiate(TempSilverItem);
 
-		var TempGoldItem2 = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], CARD_GOLD);
-		var Item6_Tex = (Texture2D)Texture2D.Instantiate(TempGoldItem2);
+		var TempCardGoldItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], CARD_GOLD);
+		var cardGoldTex = Texture2D.Instantiate(TempCardGoldItem);
 
-		var TempPuzzleItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], MAP_PUZZLE);
-		var Item7_Tex = (Texture2D)Texture2D.Instantiate(TempPuzzleItem);
+		var TempPuzzleItem = Globals.Instance.BundleManager.LoadResource<Texture2D>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], MAP_PUZZLE);
+		var puzzleTex = Texture2D.Instantiate(TempPuzzleItem);
 
-		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_COUPONS_ITEM, Item1_Tex);
-		BattleObjectPool.getInstance().SaveToCacheOfItem(MEDIC_BAG, Item2_Tex);
-		BattleObjectPool.getInstance().SaveToCacheOfItem(GOLD_ICON, Item3_Tex);
-		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_COPPER, Item4_Tex);
-		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_SILVER, Item5_Tex);
-		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_GOLD, Item6_Tex);
-		BattleObjectPool.getInstance().SaveToCacheOfItem(MAP_PUZZLE, Item7_Tex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_COUPONS_ITEM, couponTex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(MEDIC_BAG, medicBagTex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(GOLD_ICON, goldTex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_COPPER, copperTex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_SILVER, silverTex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(CARD_GOLD, cardGoldTex);
+		BattleObjectPool.getInstance().SaveToCacheOfItem(MAP_PUZZLE, puzzleTex);
 	}
 }
