@@ -13,12 +13,12 @@ public class BattlePreGUIMobile : MWGUIPageMobile
         FIGHT_TOGGLE
     }
 
-    private static BattlePreGUIMobile mBattleGUIModule;
+    private static BattlePreGUIMobile mInstance;
     public static BattlePreGUIMobile getInstance
     {
         get
         {
-            return mBattleGUIModule;
+            return mInstance;
         }
     }
 
@@ -90,7 +90,7 @@ public class BattlePreGUIMobile : MWGUIPageMobile
         // The default team has to be selected before SetTotalChar reads SelectedTeam's member
         // count, otherwise playerTeamCount would come from no team.
         TeamManager.shareManager.defaultSelectTeam();
-        mBattleGUIModule = this;
+        mInstance = this;
         SetTotalChar();
         currentSkillInfo = 0;
         currentInfo = 0;
@@ -168,11 +168,11 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// The repair button resets the card's shown damage to 0 for that slot index, which also
     /// re-enables its fight toggle through UpdateCharByDamage.
     /// </summary>
-    private void SetRepairListener(mChar obj, int index)
+    private void SetRepairListener(mChar slot, int index)
     {
-        obj.btnRepair.onClick.AddListener(delegate () {
+        slot.btnRepair.onClick.AddListener(delegate () {
             Debug.Log("click repair");
-            UpdateCharByDamage(obj, 0, index);
+            UpdateCharByDamage(slot, 0, index);
         });
     }
 
@@ -180,13 +180,13 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Toggle groups raise onValueChanged for both the toggle turned off and the one turned on;
     /// only the "on" event changes the team, so a switch reloads once.
     /// </summary>
-    private void OnTeamChanged(Toggle t, bool b)
+    private void OnTeamChanged(Toggle t, bool isOn)
     {
         for (int i = 0; i < teamToggle.Length; i++)
         {
             if (t == teamToggle[i])
             {
-                if (b)
+                if (isOn)
                 {
                     DoChangeTeam(i);
                 }
@@ -199,13 +199,13 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Forwards to BattlePreModule with the slot index, so arrayChar entries must line up
     /// one-to-one with slot positions 0..objCount-1.
     /// </summary>
-    private void OnFightChanged(Toggle t, bool b)
+    private void OnFightChanged(Toggle t, bool isOn)
     {
         for (int i = 0; i < objCount; i++)
         {
             if (t == arrayChar[i].fightToggle)
             {
-                BattlePreModule.getInstance.OnFightChanged(b, arrayChar[i].GameObj.GetComponent<DragAndDropItem>(), i);
+                BattlePreModule.getInstance.OnFightChanged(isOn, arrayChar[i].GameObj.GetComponent<DragAndDropItem>(), i);
             }
         }
     }
@@ -238,7 +238,7 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Slots below playerTeamCount show a card from Ser_cardId; slots at or past it are zeroed and
     /// marked empty. A slot within range whose id is null keeps its previous values.
     /// </summary>
-    public void SetTeamChar(mChar obj, int i, string skillName, string skillDes)
+    public void SetTeamChar(mChar slot, int i, string skillName, string skillDes)
     {
        
         if (i < playerTeamCount)
@@ -247,43 +247,43 @@ public class BattlePreGUIMobile : MWGUIPageMobile
             if (Ser_cardId[i] != null)
             {
 
-                obj.GameObj.GetComponent<DragAndDropItem>().empty = false;
+                slot.GameObj.GetComponent<DragAndDropItem>().empty = false;
 
                 // Assumes the profile holds a card for every id in the team; getCardByID returning
                 // null would throw on the next line.
                 CardEntity card = Profile.sharedProfile.PlayerInfoData.getCardByID(Ser_cardId[i]);
-                obj.cardId = card.CardId;
+                slot.cardId = card.CardId;
 
-                obj.LV = card.Level;
-                obj.ATK = card.Attack;
-                obj.HP = card.Hp;
-                obj.SPD = card.Cd;
-                obj.AIM = card.Ac;
-                obj.ESP = card.Anger;
-                obj.Damage = card.Damage;
+                slot.LV = card.Level;
+                slot.ATK = card.Attack;
+                slot.HP = card.Hp;
+                slot.SPD = card.Cd;
+                slot.AIM = card.Ac;
+                slot.ESP = card.Anger;
+                slot.Damage = card.Damage;
 
-                obj.GameObj.GetComponent<DragAndDropItem>().id = Ser_cardId[i];
+                slot.GameObj.GetComponent<DragAndDropItem>().id = Ser_cardId[i];
 
-                obj.icon.sprite = Utils.TextureToSprite(CardBundleManager.instance.getCardTexture(string.Format("{0}", card.CardId), GameDefine.CARD_ICON));
-                obj.icon.gameObject.SetActive(true);
+                slot.icon.sprite = Utils.TextureToSprite(CardBundleManager.instance.getCardTexture(string.Format("{0}", card.CardId), GameDefine.CARD_ICON));
+                slot.icon.gameObject.SetActive(true);
 
             }
         }
         else
         {
-            obj.cardId = 0;
-            obj.LV = 0;
-            obj.ATK = 0;
-            obj.HP = 0;
-            obj.SPD = 0;
-            obj.AIM = 0;
-            obj.ESP = 0;
-            obj.Damage = 0;
+            slot.cardId = 0;
+            slot.LV = 0;
+            slot.ATK = 0;
+            slot.HP = 0;
+            slot.SPD = 0;
+            slot.AIM = 0;
+            slot.ESP = 0;
+            slot.Damage = 0;
 
-            obj.GameObj.GetComponent<DragAndDropItem>().empty = true;
+            slot.GameObj.GetComponent<DragAndDropItem>().empty = true;
             arrayChar[i].GameObj.GetComponent<DragAndDropItem>().id = string.Empty;
 
-            obj.icon.sprite = null;
+            slot.icon.sprite = null;
 
             Debug.Log("clear" + i);
         }
@@ -291,30 +291,30 @@ public class BattlePreGUIMobile : MWGUIPageMobile
         
         // This runs before the 95 check below, so the fight toggle and bCurrentActive_Member are
         // set twice; the second block decides the final state, and it also excludes empty slots.
-        UpdateCharByDamage(obj, obj.Damage, i);
+        UpdateCharByDamage(slot, slot.Damage, i);
         
-        SetTeamCharTxt(obj, skillName, skillDes, 0);
+        SetTeamCharTxt(slot, skillName, skillDes, 0);
 
-        obj.txtDamage.text = obj.Damage.ToString();
-        obj.txtFD.gameObject.SetActive(false);
-        obj.frame.enabled = false;
+        slot.txtDamage.text = slot.Damage.ToString();
+        slot.txtFD.gameObject.SetActive(false);
+        slot.frame.enabled = false;
 
         // Damage of 95 or more benches the card: its toggle is locked off. Example: damage 94
         // stays selectable, 95 does not.
-        if (obj.Damage < 95 && !obj.GameObj.GetComponent<DragAndDropItem>().empty)
+        if (slot.Damage < 95 && !slot.GameObj.GetComponent<DragAndDropItem>().empty)
         {
-            obj.fightToggle.interactable = true;
+            slot.fightToggle.interactable = true;
             BattlePreModule.getInstance.bCurrentActive_Member[i] = true;
-            obj.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
+            slot.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
         }
         else
         {
-            obj.fightToggle.interactable = false;
+            slot.fightToggle.interactable = false;
             BattlePreModule.getInstance.bCurrentActive_Member[i] = false;
-            obj.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
+            slot.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
         }
 
-        arrayChar[i] = obj;
+        arrayChar[i] = slot;
 
         SetSkillBg(i);
     }
@@ -323,71 +323,70 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// adjustLv is added to every stat, not only the level, so a +2 adjustment shows LV 10 / HP 502
     /// for a card with level 8 and HP 500.
     /// </summary>
-    public void SetTeamCharTxt(mChar obj, string skillName, string skillDes, int adjustLv)
+    public void SetTeamCharTxt(mChar slot, string skillName, string skillDes, int adjustLv)
     {
-        obj.txtSkillName.text = skillName;
-        obj.txtSkillDes.text = skillDes;
-        obj.txtLV.text = (obj.LV + adjustLv).ToString();
-        obj.txtHP.text = (obj.HP + adjustLv).ToString();
-        obj.txtATK.text = (obj.ATK + adjustLv).ToString();
-        obj.txtSPD.text = (obj.SPD + adjustLv).ToString();
-        obj.txtAIM.text = (obj.AIM + adjustLv).ToString();
+        slot.txtSkillName.text = skillName;
+        slot.txtSkillDes.text = skillDes;
+        slot.txtLV.text = (slot.LV + adjustLv).ToString();
+        slot.txtHP.text = (slot.HP + adjustLv).ToString();
+        slot.txtATK.text = (slot.ATK + adjustLv).ToString();
+        slot.txtSPD.text = (slot.SPD + adjustLv).ToString();
+        slot.txtAIM.text = (slot.AIM + adjustLv).ToString();
     }
 
     /// <summary>
     /// The friend slot's empty state: "add" icon, no card image, zero stats, and inactive so it is
     /// left out of the fight.
     /// </summary>
-    private void SetFDOriginal(mChar obj, int i)
+    private void SetFDOriginal(mChar slot, int i)
     {
-        SetFDState(obj, i, "Battle_Prepare_add_icon", null, "None", "None", 0, 0, 0, 0, 0, false);
+        SetFDState(slot, i, "Battle_Prepare_add_icon", null, "None", "None", 0, 0, 0, 0, 0, false);
     }
 
     /// <summary>
     /// active decides three things together: the "FD" label is hidden, the slot is not empty, and
     /// the fight toggle is usable and on.
     /// </summary>
-    private void SetFDState(mChar obj, int i, string stateIconPath, string iconPath, string skillName, string skillDes, int lv, int hp, int atk, int spd, int aim, bool active)
+    private void SetFDState(mChar slot, int i, string stateIconPath, string iconPath, string skillName, string skillDes, int lv, int hp, int atk, int spd, int aim, bool active)
     {
-        obj.stateIcon.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3], stateIconPath, false);
+        slot.stateIcon.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE], stateIconPath, false);
        
         if(iconPath == null)
         {
             // A null iconPath means no friend card, so the icon is made transparent and disabled
             // instead of keeping the previous sprite.
-            obj.icon.color = new Color(0, 0, 0, 0);
-            obj.icon.enabled = false;
+            slot.icon.color = new Color(0, 0, 0, 0);
+            slot.icon.enabled = false;
         }
         else
         {
-            obj.icon.color = new Color(1, 1, 1, 1);
+            slot.icon.color = new Color(1, 1, 1, 1);
             Texture2D texture = CardBundleManager.instance.getCardTexture(iconPath, GameDefine.CARD_ICON);
-            Sprite spite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f));
-            obj.icon.sprite = spite;
+            slot.icon.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f));
         }
          
-        obj.txtSkillName.text = skillName;
-        obj.txtSkillDes.text = skillDes;
-        obj.txtLV.text = lv.ToString();
-        obj.txtHP.text = hp.ToString();
-        obj.txtATK.text = atk.ToString();
-        obj.txtSPD.text = spd.ToString();
-        obj.txtAIM.text = aim.ToString();
-        obj.txtDamage.text = "0";
+        slot.txtSkillName.text = skillName;
+        slot.txtSkillDes.text = skillDes;
+        slot.txtLV.text = lv.ToString();
+        slot.txtHP.text = hp.ToString();
+        slot.txtATK.text = atk.ToString();
+        slot.txtSPD.text = spd.ToString();
+        slot.txtAIM.text = aim.ToString();
+        slot.txtDamage.text = "0";
 
-        obj.txtFD.gameObject.SetActive(!active);
-        obj.frame.enabled = false;
+        slot.txtFD.gameObject.SetActive(!active);
+        slot.frame.enabled = false;
 
         // The friend slot always carries this fixed id instead of a profile card id, whether
         // active or not.
-        obj.GameObj.GetComponent<DragAndDropItem>().id = "9999999";
-        obj.GameObj.GetComponent<DragAndDropItem>().empty = !active;
+        slot.GameObj.GetComponent<DragAndDropItem>().id = "9999999";
+        slot.GameObj.GetComponent<DragAndDropItem>().empty = !active;
 
-        obj.fightToggle.interactable = active;
+        slot.fightToggle.interactable = active;
         BattlePreModule.getInstance.bCurrentActive_Member[i] = active;
-        obj.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
+        slot.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
 
-        arrayChar[i] = obj;
+        arrayChar[i] = slot;
 
         SwitchInfo(i);
         SetSkillBg(i);
@@ -397,42 +396,42 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Slots inside the team only show their skill text; slots outside it hide every detail, and
     /// the friend slot also keeps its "FD" label visible.
     /// </summary>
-    private void HideUseless(mChar obj, int i)
+    private void HideUseless(mChar slot, int i)
     {
         if (i < playerTeamCount)
         {
 
-            obj.txtSkillName.gameObject.SetActive(true);
-            obj.txtSkillDes.gameObject.SetActive(true);
-            obj.btnMove.gameObject.SetActive(false);
-            obj.exchangeLv.gameObject.SetActive(false);
+            slot.txtSkillName.gameObject.SetActive(true);
+            slot.txtSkillDes.gameObject.SetActive(true);
+            slot.btnMove.gameObject.SetActive(false);
+            slot.exchangeLv.gameObject.SetActive(false);
             return;
         }
         if (!arrayChar[i].GameObj.GetComponent<DragAndDropItem>().isFD)
         {
-            obj.txtFD.gameObject.SetActive(false);
-            obj.icon.gameObject.SetActive(false);
-            obj.txtSkillDes.gameObject.SetActive(false);
-            obj.txtSkillName.gameObject.SetActive(false);
-            obj.btnMove.gameObject.SetActive(false);
-            obj.basicState.gameObject.SetActive(false);
-            obj.secondState.gameObject.SetActive(false);
-            obj.damageState.gameObject.SetActive(false);
-            obj.exchangeLv.gameObject.SetActive(false);
+            slot.txtFD.gameObject.SetActive(false);
+            slot.icon.gameObject.SetActive(false);
+            slot.txtSkillDes.gameObject.SetActive(false);
+            slot.txtSkillName.gameObject.SetActive(false);
+            slot.btnMove.gameObject.SetActive(false);
+            slot.basicState.gameObject.SetActive(false);
+            slot.secondState.gameObject.SetActive(false);
+            slot.damageState.gameObject.SetActive(false);
+            slot.exchangeLv.gameObject.SetActive(false);
 
 
         }
         else
         {
-            obj.txtFD.gameObject.SetActive(true);
-            obj.icon.gameObject.SetActive(false);
-            obj.txtSkillDes.gameObject.SetActive(false);
-            obj.txtSkillName.gameObject.SetActive(false);
-            obj.btnMove.gameObject.SetActive(false);
-            obj.basicState.gameObject.SetActive(false);
-            obj.secondState.gameObject.SetActive(false);
-            obj.damageState.gameObject.SetActive(false);
-            obj.exchangeLv.gameObject.SetActive(false);
+            slot.txtFD.gameObject.SetActive(true);
+            slot.icon.gameObject.SetActive(false);
+            slot.txtSkillDes.gameObject.SetActive(false);
+            slot.txtSkillName.gameObject.SetActive(false);
+            slot.btnMove.gameObject.SetActive(false);
+            slot.basicState.gameObject.SetActive(false);
+            slot.secondState.gameObject.SetActive(false);
+            slot.damageState.gameObject.SetActive(false);
+            slot.exchangeLv.gameObject.SetActive(false);
         }
     }
 
@@ -440,9 +439,9 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Back steps back one stage; at stage 0 it leaves to the main menu and still runs
     /// OnStepChanged for stage 0.
     /// </summary>
-    private void OnButtonClick(mBtn mB)
+    private void OnButtonClick(mBtn button)
     {
-        switch (mB)
+        switch (button)
         {
             case mBtn.BTN_BACK:
                 BattlePreModule.getInstance.OnClickBack();
@@ -489,14 +488,14 @@ public class BattlePreGUIMobile : MWGUIPageMobile
         {
 
             btnSwitchSkill.image.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(
-            BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3], "Battle_Prepare_View_Skill2", false);
+            BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE], "Battle_Prepare_View_Skill2", false);
             currentSkillInfo = 1;
             
         }
         else
         {
             btnSwitchSkill.image.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(
-            BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3], "Battle_Prepare_View_Skill1", false);
+            BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE], "Battle_Prepare_View_Skill1", false);
             currentSkillInfo = 0;
         }
 
@@ -520,14 +519,14 @@ public class BattlePreGUIMobile : MWGUIPageMobile
             {
 
                 arrayChar[i].skillBG.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(
-                BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3], "Battle_Prepare_Skill_Box1", false);
+                BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE], "Battle_Prepare_Skill_Box1", false);
                 arrayChar[i].txtSkillName.text = "Skill Name passive" + currentTeam.ToString();
                 arrayChar[i].txtSkillDes.text = "Skill Description passive";
             }
             else
             {
                 arrayChar[i].skillBG.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(
-                BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3], "Battle_Prepare_Skill_Box2", false);
+                BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE], "Battle_Prepare_Skill_Box2", false);
                 arrayChar[i].txtSkillName.text = "Skill Name active" + currentTeam.ToString();
                 arrayChar[i].txtSkillDes.text = "Skill Description active";
             }
@@ -535,7 +534,7 @@ public class BattlePreGUIMobile : MWGUIPageMobile
         else
         {
             arrayChar[i].skillBG.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(
-                BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3], "Battle_Prepare_Skill_Box_none", false);
+                BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE], "Battle_Prepare_Skill_Box_none", false);
             arrayChar[i].txtSkillName.gameObject.SetActive(false);
             arrayChar[i].txtSkillDes.gameObject.SetActive(false);
         }
@@ -699,28 +698,27 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Toggles that are off are hidden; the selected one stays visible and is only locked, so the
     /// current team stays shown while later steps run.
     /// </summary>
-    private void teamToggleActive(bool b)
+    private void teamToggleActive(bool active)
     {
         for (int i = 0; i < teamToggle.Length; i++)
         {
 
             if (!teamToggle[i].isOn)
             {
-                teamToggle[i].gameObject.SetActive(b);
+                teamToggle[i].gameObject.SetActive(active);
             }
             else
             {
-                teamToggle[i].interactable = b;
+                teamToggle[i].interactable = active;
 
             }
 
         }
     }
 
-    private void ChangeNextBtn(string s)
+    private void ChangeNextBtn(string label)
     {
-        Text txt = btnNext.transform.FindChild("Text").GetComponent<Text>();
-        txt.text = s;
+        btnNext.transform.FindChild("Text").GetComponent<Text>().text = label;
     }
 
     /// <summary>
@@ -735,7 +733,7 @@ public class BattlePreGUIMobile : MWGUIPageMobile
             {
                 Vector3 pos = new Vector3(0, 0, 0);
                 FDList = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<Object>(
-                    BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3],FDlistPref, false),
+                    BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE],FDlistPref, false),
                     pos, Quaternion.identity);
                 FDList.transform.SetParent(listTran, false);
 
@@ -755,8 +753,8 @@ public class BattlePreGUIMobile : MWGUIPageMobile
             if (exchangeLV == null)
             {
                 Vector3 pos = new Vector3(0, 0, 0);
-                exchangeLV = (GameObject)Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(
-                    BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[3],exchangeLVPref, false),
+                exchangeLV = Instantiate(Globals.Instance.BundleManager.LoadResource<GameObject>(
+                    BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.BATTLEPREPARE],exchangeLVPref, false),
                     pos, Quaternion.identity);
                 exchangeLV.transform.SetParent(listTran, false);
             }
@@ -795,47 +793,47 @@ public class BattlePreGUIMobile : MWGUIPageMobile
     /// Damage bands: 95 and above is red and benched, 70-94 is yellow, below 70 is white; the last
     /// two stay selectable and are switched on.
     /// </summary>
-    public void UpdateCharByDamage(mChar obj, int damage, int i)
+    public void UpdateCharByDamage(mChar slot, int damage, int i)
     {
         if (damage >= 95)
         {
-            obj.icon.color = Color.red;
-            obj.littleIcon.gameObject.SetActive(true);
-            obj.txtDamage.text = damage.ToString();
+            slot.icon.color = Color.red;
+            slot.littleIcon.gameObject.SetActive(true);
+            slot.txtDamage.text = damage.ToString();
 
-            obj.fightToggle.interactable = false;
+            slot.fightToggle.interactable = false;
             BattlePreModule.getInstance.bCurrentActive_Member[i] = false;
-            obj.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
+            slot.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
 
         }
         else
         {
-            obj.littleIcon.gameObject.SetActive(false);
+            slot.littleIcon.gameObject.SetActive(false);
 
             if (damage >= 70)
             {
-                obj.icon.color = Color.yellow;
-                obj.fightToggle.interactable = true;
-                obj.txtDamage.text = damage.ToString();
+                slot.icon.color = Color.yellow;
+                slot.fightToggle.interactable = true;
+                slot.txtDamage.text = damage.ToString();
 
                 BattlePreModule.getInstance.bCurrentActive_Member[i] = true;
-                obj.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
+                slot.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
 
             }
             else
             {
-                obj.icon.color = Color.white;
-                obj.fightToggle.interactable = true;
-                obj.txtDamage.text = damage.ToString();
+                slot.icon.color = Color.white;
+                slot.fightToggle.interactable = true;
+                slot.txtDamage.text = damage.ToString();
 
                 BattlePreModule.getInstance.bCurrentActive_Member[i] = true;
-                obj.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
+                slot.fightToggle.isOn = BattlePreModule.getInstance.bCurrentActive_Member[i];
 
             }
         }
     }
 
-    private void GetFDListComp(GameObject obj)
+    private void GetFDListComp(GameObject fdList)
     {
 
     }

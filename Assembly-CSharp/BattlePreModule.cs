@@ -55,12 +55,12 @@ public class BattlePreModule : MonoBehaviour, dragAndDropMgrDelegate {
 	// Use this for initialization
 	void Start () {
 		//subscribe battle prepare failure event
-		ISubscriber s1 = EventManager.Subscribe (mModuleName + ":onBattlePrepareFailure");
-		s1.Handler = onBattlePrepareDoActionFail;
+		ISubscriber failureSubscriber = EventManager.Subscribe (mModuleName + ":onBattlePrepareFailure");
+		failureSubscriber.Handler = onBattlePrepareDoActionFail;
 
 		//subscribe battle prepare success event
-		ISubscriber s2 = EventManager.Subscribe (mModuleName + ":onBattlePrepareSuccess");
-		s2.Handler = onBattlePrepareDoActionSuccess;
+		ISubscriber successSubscriber = EventManager.Subscribe (mModuleName + ":onBattlePrepareSuccess");
+		successSubscriber.Handler = onBattlePrepareDoActionSuccess;
 
 		// Registers in Start because the drag manager builds its handler list in its own Start.
 		// The registration is undone in OnDestroy.

@@ -87,11 +87,11 @@ public class BattlePrepareAdjustLvPanel : MWGUIPageMobile
 	
 	public void prepareValueDidChanged(PrepareCardEnity c){
 		
-		int pp = BattlePrepareManager.shareManager.TotalAdjustLevelPoint();
+		int totalPoints = BattlePrepareManager.shareManager.TotalAdjustLevelPoint();
 		
 		
 		// Shows the magnitude only, so -3 and 3 both display as "3".
-		setTotalAdjustPoint(Mathf.Abs(pp));
+		setTotalAdjustPoint(Mathf.Abs(totalPoints));
 		
 	}
 	

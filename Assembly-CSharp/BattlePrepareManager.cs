@@ -70,21 +70,21 @@ public class BattlePrepareManager
 	
 	public bool checkDamage(){
 		bool result = false;
-		int num = availableList.Count;
+		int usableCount = availableList.Count;
 		foreach(PrepareCardEnity p in availableList){
 			// A card counts as damaged when Damage is at least damageLock from battle config 1. A
 			// card that is both damaged and the friend is counted twice; for example two cards,
 			// one damaged friend, gives 2−2=0, which reports damage.
 			if(p.Card.Damage >= BattleDataManager.getInstance.getBattleGameConfigDataByID(1).damageLock){
-				num --;
+				usableCount --;
 			}
 
 			if(p.IsFriend){
-				num --;
+				usableCount --;
 			}
 		}
 
-		return num > 0 ? false : true;
+		return usableCount > 0 ? false : true;
 	}
 	
 	public List<PrepareCardEnity> getPrepareTeam(){

@@ -31,19 +31,19 @@ public class C2S6001BattlePrepare : ISendPacket
 	
 		// values[3] is copied into a new list so the split below does not change the caller's
 		// list.
-		List<PrepareCardEnity> card = new List<PrepareCardEnity>((List<PrepareCardEnity>)values[3]);
+		List<PrepareCardEnity> cards = new List<PrepareCardEnity>((List<PrepareCardEnity>)values[3]);
 		
 		List<PrepareCardEnity> myCards = new List<PrepareCardEnity>();
 		List<PrepareCardEnity> friendCards = new List<PrepareCardEnity>();
 		
 		// Splits the cards by IsFriend, keeping their original order within each group.
-		for(int i =0;i < card.Count; i++){
-			PrepareCardEnity temp = card[i];
-			if(!temp.IsFriend){
-				myCards.Add(temp);
+		for(int i =0;i < cards.Count; i++){
+			PrepareCardEnity card = cards[i];
+			if(!card.IsFriend){
+				myCards.Add(card);
 			}
 			else{
-				friendCards.Add(temp);
+				friendCards.Add(card);
 			}
 		}
 		
