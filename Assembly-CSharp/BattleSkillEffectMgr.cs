@@ -38,11 +38,11 @@ public class BattleSkillEffectMgr
     /// </summary>
     public void CreateAnimationObject(int skillId, Transform parent, List<Vector3> targets, int side, AttackEffectType type, Texture2D tex)
     {
-        GameObject obj = new GameObject("SkillEffect" + skillId);
-        obj.transform.SetParent(parent);
-        obj.AddComponent<RectTransform>();
-        obj.AddComponent<Image>();
-        BattleSkillAttackEffectAnimObj anim = obj.AddComponent<BattleSkillAttackEffectAnimObj>();
+        GameObject effectObj = new GameObject("SkillEffect" + skillId);
+        effectObj.transform.SetParent(parent);
+        effectObj.AddComponent<RectTransform>();
+        effectObj.AddComponent<Image>();
+        BattleSkillAttackEffectAnimObj anim = effectObj.AddComponent<BattleSkillAttackEffectAnimObj>();
         anim.SetImage(Utils.TextureToSprite(tex));
         anim.SetBulletTarget(targets);
         anim.SetCallback(callback);

@@ -519,12 +519,12 @@ public class Battle_Particle : MonoBehaviour, IParticleLauncher
             happeningParticle.originalPos = originalPos;
             buffHappeningObj.SetActive(true);
 
-            buffInfo temp = new buffInfo();
-            temp.position = originalPos;
-            temp.buffID = buffID;
-            temp.obj = buffHappeningObj;
+            buffInfo record = new buffInfo();
+            record.position = originalPos;
+            record.buffID = buffID;
+            record.obj = buffHappeningObj;
 
-            buffList.Add(temp);
+            buffList.Add(record);
         }
 
         // start Vfx
@@ -596,18 +596,18 @@ public class Battle_Particle : MonoBehaviour, IParticleLauncher
 
         // Each matching item is removed at its index as captured before any removal. After the
         // first removal, later indices may point at shifted items.
-        List<int> list = new List<int>();
+        List<int> indices = new List<int>();
         foreach (buffInfo item in buffList)
         {
             if (SkillManager.Instance.GetBuffStaticDataById(item.buffID).category ==
                 SkillManager.Instance.GetBuffStaticDataById(buffID).category
                 && item.position == originalPos)
             {
-                list.Add(buffList.IndexOf(item));
+                indices.Add(buffList.IndexOf(item));
             }
         }
 
-        foreach (int number in list)
+        foreach (int number in indices)
         {
             buffList[number].obj.SetActive(false);
             buffList.RemoveAt(number);
@@ -620,19 +620,19 @@ public class Battle_Particle : MonoBehaviour, IParticleLauncher
         {
             return;
         }
-        List<int> list = new List<int>();
+        List<int> indices = new List<int>();
         foreach (buffInfo item in buffList)
         {
             if (item.position == originalPos)
             {
-                list.Add(buffList.IndexOf(item));
+                indices.Add(buffList.IndexOf(item));
                 item.obj.SetActive(false);
             }
         }
         // Removes from the highest index down, so the earlier indices stay valid.
-        list.Sort();
-        list.Reverse();
-        foreach (int number in list)
+        indices.Sort();
+        indices.Reverse();
+        foreach (int number in indices)
         {
             buffList.RemoveAt(number);
         }

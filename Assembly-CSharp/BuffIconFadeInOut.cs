@@ -178,11 +178,11 @@ public class BuffIconFadeInOut : MonoBehaviour {
 	public int RemoveBuff(int id)
 	{	
 		BuffIconStruct buff = null;
-		foreach(BuffIconStruct temp in currentIconList)
+		foreach(BuffIconStruct icon in currentIconList)
 		{
-			if(SkillManager.Instance.GetBuffStaticDataById(temp.buffID).category == SkillManager.Instance.GetBuffStaticDataById(id).category)
+			if(SkillManager.Instance.GetBuffStaticDataById(icon.buffID).category == SkillManager.Instance.GetBuffStaticDataById(id).category)
 			{
-				buff = temp;
+				buff = icon;
 				break;
 			}
 		}

@@ -36,10 +36,10 @@ public class BuffIconSizeScale : MonoBehaviour {
 		args.Add("onupdatetarget",this.gameObject);
 		args.Add("oncomplete","CompleteSize");
 		// Stores the swapped ends so that on completion the tween runs back the other way.
-		List<float> tempList = new List<float>();
-		tempList.Add(to);
-		tempList.Add(from);
-		args.Add("oncompleteparams",tempList);
+		List<float> swappedEnds = new List<float>();
+		swappedEnds.Add(to);
+		swappedEnds.Add(from);
+		args.Add("oncompleteparams",swappedEnds);
 	
 		iTween.ValueTo(this.gameObject,args);
 	}
