@@ -68,8 +68,8 @@ public class CasinoGame01CardObj : MonoBehaviour, IEventSystemHandler, IPointerE
     private void Awake()
     {
         myRectTransform = GetComponent<RectTransform>();
-        sprAttack_Normal = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "31_attack_icon");
-        sprAttack_Press = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "31_attack_icon_over");
+        sprAttack_Normal = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.CASINO], "31_attack_icon");
+        sprAttack_Press = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.CASINO], "31_attack_icon_over");
 
         imgAttackIcon = transform.FindChild("AttackIcon").GetComponent<Image>();
         imgAttackIcon.sprite = sprAttack_Normal;
@@ -95,7 +95,7 @@ public class CasinoGame01CardObj : MonoBehaviour, IEventSystemHandler, IPointerE
         // Each assignment reloads the background. This requires a "CardOnly" child and static data
         // for the card's ID.
         string cardBgName = StaticDataManager.shareManager.getCardStaticDataByID(cardData.cardID).CardBgName;
-		cardBg.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], cardBgName);
+		cardBg.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>(BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], cardBgName);
 	}
 
 	private void SetCardAnchorsByType()

@@ -174,8 +174,7 @@ public class CasinoMainPage : MWGUIPageMobile, AlertManagerDelegate
 				}
 				else
 				{
-					GameObject obj = AlertMgr.getInstance.createAlert("NeedTenMen", string.Empty, MultiLanguage.Format("casino/game1/popup/atleast10cards"), AlertMgr.AlertType.AlertType_Dialog, gameObject);
-					obj.GetComponent<AlertView>().show();
+					AlertMgr.getInstance.createAlert("NeedTenMen", string.Empty, MultiLanguage.Format("casino/game1/popup/atleast10cards"), AlertMgr.AlertType.AlertType_Dialog, gameObject).GetComponent<AlertView>().show();
 				}				
 			}
 		}
@@ -250,8 +249,7 @@ public class CasinoMainPage : MWGUIPageMobile, AlertManagerDelegate
 			{
 				// Same alert name as the lobby check, so AlertDidClickButton dismisses it, but
 				// this one has no message text.
-				GameObject obj = AlertMgr.getInstance.createAlert("NeedTenMen", string.Empty, string.Empty, AlertMgr.AlertType.AlertType_Dialog, gameObject);
-				obj.GetComponent<AlertView>().show();
+				AlertMgr.getInstance.createAlert("NeedTenMen", string.Empty, string.Empty, AlertMgr.AlertType.AlertType_Dialog, gameObject).GetComponent<AlertView>().show();
 			}
 		}
 	}
@@ -325,8 +323,7 @@ public class CasinoMainPage : MWGUIPageMobile, AlertManagerDelegate
 			{
 				// The refill price comes from the shared config and is inserted into the localized
 				// message.
-				GameObject obj = AlertMgr.getInstance.createAlert("RefillPlayCount", string.Empty, string.Format(MultiLanguage.Format("casino/game1/refill_playtimes"), CasinoStaticDataManager.getInctance().GetConfig_Share().refillGold), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
-				obj.GetComponent<AlertView>().show();
+				AlertMgr.getInstance.createAlert("RefillPlayCount", string.Empty, string.Format(MultiLanguage.Format("casino/game1/refill_playtimes"), CasinoStaticDataManager.getInctance().GetConfig_Share().refillGold), AlertMgr.AlertType.AlertType_TrueFalse, gameObject).GetComponent<AlertView>().show();
 			}	
 		}
 		else if( btnType == SelectLevelButtonType.EASY || btnType == SelectLevelButtonType.NORMAL || btnType == SelectLevelButtonType.HARD )
@@ -341,8 +338,7 @@ public class CasinoMainPage : MWGUIPageMobile, AlertManagerDelegate
 			}
 			else
 			{
-				GameObject obj = AlertMgr.getInstance.createAlert("RefillPlayCount", string.Empty, string.Format(MultiLanguage.Format("casino/game1/refill_playtimes"), CasinoStaticDataManager.getInctance().GetConfig_Share().refillGold), AlertMgr.AlertType.AlertType_TrueFalse, gameObject);
-				obj.GetComponent<AlertView>().show();
+				AlertMgr.getInstance.createAlert("RefillPlayCount", string.Empty, string.Format(MultiLanguage.Format("casino/game1/refill_playtimes"), CasinoStaticDataManager.getInctance().GetConfig_Share().refillGold), AlertMgr.AlertType.AlertType_TrueFalse, gameObject).GetComponent<AlertView>().show();
 			}
 		}
 	}

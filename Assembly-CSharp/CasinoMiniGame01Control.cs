@@ -48,14 +48,14 @@ public class CasinoMiniGame01Control
 	/// A first tap picks the card (the one picked before goes back down), a second tap on the
 	/// picked card plays it; only while a round waits for the player.
 	/// </summary>
-	public void OnClickPlayerSelectCard(CasinoGame01CardObj obj)
+	public void OnClickPlayerSelectCard(CasinoGame01CardObj cardObj)
 	{
 		if (module.gameProcedure != CasinoMiniGame01Module.GameProcedure.ROUND_START)
 			return;
-		if (module.playerSelectedCard == obj && obj.IsUsed())
+		if (module.playerSelectedCard == cardObj && cardObj.IsUsed())
 		{
 			module.gameProcedure = CasinoMiniGame01Module.GameProcedure.PLAYER_CONFIRM_CARD;
-			cardOrder.Add(obj.oringinIndex + 1);
+			cardOrder.Add(cardObj.oringinIndex + 1);
 			if (display != null)
 			{
 				display.ChangeAllPlayerCardControl(false);
@@ -63,9 +63,9 @@ public class CasinoMiniGame01Control
 			}
 			return;
 		}
-		if (module.playerSelectedCard != null && module.playerSelectedCard != obj)
+		if (module.playerSelectedCard != null && module.playerSelectedCard != cardObj)
 			module.playerSelectedCard.Reset();
-		module.playerSelectedCard = obj;
+		module.playerSelectedCard = cardObj;
 	}
 
 	private static CompareResultType Compare(CasinoCardData player, CasinoCardData cpu)
@@ -150,19 +150,19 @@ public class CasinoMiniGame01Control
 	/// </summary>
 	public void RecevieExchangeCard(int cardIndex)
 	{
-		CasinoGame01CardObj obj = module.playerSelectedCard;
-		if (obj == null)
+		CasinoGame01CardObj selectedCard = module.playerSelectedCard;
+		if (selectedCard == null)
 			return;
 		CasinoCardData newCard = CasinoDataManager.getInstance().GetCardPoolItemByIdx(cardIndex - 1);
-		module.GetPlayerCardData()[obj.oringinIndex] = newCard;
-		obj.cardData = newCard;
+		module.GetPlayerCardData()[selectedCard.oringinIndex] = newCard;
+		selectedCard.cardData = newCard;
 		if (display != null)
 		{
 			Texture2D tex = CardBundleManager.instance.getCardTexture(string.Format("{0}", newCard.cardID), GameDefine.CARD_HALF);
-			display.AddCardFlipItween_Exchange(obj.card, tex, true, newCard.lv, newCard.star, null, newCard.cardID);
+			display.AddCardFlipItween_Exchange(selectedCard.card, tex, true, newCard.lv, newCard.star, null, newCard.cardID);
 			display.ReflashGold();
 		}
-		obj.Reset();
+		selectedCard.Reset();
 		module.playerSelectedCard = null;
 	}
 

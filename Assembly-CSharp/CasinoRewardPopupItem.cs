@@ -37,7 +37,7 @@ public class CasinoRewardPopupItem : MonoBehaviour {
 	{
 		for( int i = 0 ; i < items.Count; ++i )
 		{
-			GameObject littleItem = Instantiate( Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[13], "CasinoRewardLittleItem", false ) ) as GameObject;
+			GameObject littleItem = Instantiate( Globals.Instance.BundleManager.LoadResource<GameObject>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.CASINO], "CasinoRewardLittleItem", false ) );
 			littleItem.name = "littleItem" + i.ToString();
 			littleItem.transform.SetParent( littleItemList.transform );
 			littleItem.transform.localScale = Vector3.one;
@@ -47,13 +47,13 @@ public class CasinoRewardPopupItem : MonoBehaviour {
 				itemImg = littleItem.AddComponent< Image >();
 			
 			// Icons come from bundle module 0, using the file name from the item data for that id.
-			itemImg.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], ItemManager.shareManager.getItemDataByID( items[i].ID ).Filename, false );
+			itemImg.sprite = Globals.Instance.BundleManager.LoadResource<Sprite>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], ItemManager.shareManager.getItemDataByID( items[i].ID ).Filename, false );
 
 			Transform numTrans = littleItem.transform.FindChild("count");
 			RectTransform tfClassNum = numTrans.GetComponent<RectTransform>();
-			Text num = numTrans.GetComponent<Text>();
+			Text countText = numTrans.GetComponent<Text>();
 			// Shows the count as, for example, "X 3".
-			num.text = string.Format("X {0}", items[i].count.ToString() );
+			countText.text = string.Format("X {0}", items[i].count.ToString() );
 		}
 	}
 
