@@ -85,8 +85,7 @@ public class AlertView : MWGUIPageMobile
     {
         // Needs a Canvas on this object; overrideSorting lets it draw above its parent canvas.
         gameObject.GetComponent<Canvas>().overrideSorting = true;
-        Vector2 apos = Vector2.zero;
-        setPosition(apos);
+        setPosition(Vector2.zero);
     }
 
     // Update is called once per frame
@@ -96,14 +95,13 @@ public class AlertView : MWGUIPageMobile
     
     void setPosition(Vector2 pos)
     {
-        RectTransform rt = gameObject.GetComponent<RectTransform>();
-        rt.anchoredPosition = pos;
+        gameObject.GetComponent<RectTransform>().anchoredPosition = pos;
     }
     
-    void setContentSize(Vector2 s)
+    void setContentSize(Vector2 size)
     {
         RectTransform rt = gameObject.GetComponent<RectTransform>();
-        bgPlane.GetComponent<RectTransform>().sizeDelta = s;
+        bgPlane.GetComponent<RectTransform>().sizeDelta = size;
     }
     
     public void setContent(string title, string desc)

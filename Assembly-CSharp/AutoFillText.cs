@@ -92,12 +92,12 @@ public class AutoFillText : MonoBehaviour {
 	/// </summary>
 	public bool isDisplayEnd()
 	{
-		bool time = false;
+		bool ended = false;
 		char[] ch = orginalText.ToCharArray();
 		if(wordCounter>=ch.Length){
-			time = true;
+			ended = true;
 		}
 		
-		return time;
+		return ended;
 	}
 }

@@ -104,14 +104,14 @@ public class CCFilterGUI : MWGUIPageMobile
     /// </summary>
     public void refresh()
     {
-        int row0 = 7;
-        int row1 = 8;
-        int row2 = 5;
-        int row3 = 3;
+        int costRows = 7;
+        int typeRows = 8;
+        int categoryRows = 5;
+        int evolRows = 3;
         
-        // Index 0 adds nothing, so row0 = 7 gives six star toggles labelled "1" to "6" at label
+        // Index 0 adds nothing, so costRows = 7 gives six star toggles labelled "1" to "6" at label
         // index i - 1.
-        for (int i = 0; i < row0; i++)
+        for (int i = 0; i < costRows; i++)
         {
             if (i != 0)
             {
@@ -123,7 +123,7 @@ public class CCFilterGUI : MWGUIPageMobile
             }
         }
 
-        for (int i = 0; i < row1; i++)
+        for (int i = 0; i < typeRows; i++)
         {
             if (i != 0)
             {
@@ -133,7 +133,7 @@ public class CCFilterGUI : MWGUIPageMobile
             }
         }
 
-        for (int i = 0; i < row2; i++)
+        for (int i = 0; i < categoryRows; i++)
         {
             if (i != 0)
             {
@@ -144,10 +144,10 @@ public class CCFilterGUI : MWGUIPageMobile
         }
 
         // Height uses the full row count, index 0 included: 7 rows * 36 = 252.
-        filterCostToggles.setContentSize(new Vector2(filterCostToggles.getContentSize().x, row0 * 36));
-        filterTypeToggles.setContentSize(new Vector2(filterTypeToggles.getContentSize().x, row1 * 36));
-        filterCatagoryToggles.setContentSize(new Vector2(filterCatagoryToggles.getContentSize().x, row2 * 36));
-        filterEvolToggles.setContentSize(new Vector2(filterEvolToggles.getContentSize().x, row3 * 36));
+        filterCostToggles.setContentSize(new Vector2(filterCostToggles.getContentSize().x, costRows * 36));
+        filterTypeToggles.setContentSize(new Vector2(filterTypeToggles.getContentSize().x, typeRows * 36));
+        filterCatagoryToggles.setContentSize(new Vector2(filterCatagoryToggles.getContentSize().x, categoryRows * 36));
+        filterEvolToggles.setContentSize(new Vector2(filterEvolToggles.getContentSize().x, evolRows * 36));
 
         ArrayList images = new ArrayList();
 

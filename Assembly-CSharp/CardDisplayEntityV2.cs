@@ -201,7 +201,7 @@ public class CardDisplayEntityv2 : MonoBehaviour, IEventSystemHandler, IPointerD
 	
 	public void setCardStaticBackground( string str )
 	{
-		Texture2D tex = Globals.Instance.BundleManager.LoadResource<Texture2D>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[0], str, false);
+		Texture2D tex = Globals.Instance.BundleManager.LoadResource<Texture2D>( BundleManager.PRE_FAB + BundleManager.WRAPUP_MODULES[(int)WraupList.COMMON], str, false);
 		this.imgCharBg.sprite = Utils.TextureToSprite( tex );
 	}
 	

@@ -689,9 +689,9 @@ public class CardManager
 		// the last checkRepair.
 		for(int i = 0 ; i < _repairList.Count; ++i)
 		{
-			RepairCardData tmp = new RepairCardData();
-			tmp.ID = ((CardEntity)_repairList[i]).Id;
-			repaircard.Add(tmp);
+			RepairCardData entry = new RepairCardData();
+			entry.ID = ((CardEntity)_repairList[i]).Id;
+			repaircard.Add(entry);
 		}
 
 		NetSender.Instance.sendRepairRequest(1,1,repaircard);

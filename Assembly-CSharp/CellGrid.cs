@@ -46,16 +46,14 @@ public class CellGrid : MonoBehaviour
 	{
 		// A gap follows every column, including the last. A width of 100, 4 columns and a gap of
 		// 10 give 440.
-		float tempWidth = eachWidth * totalColumn + gap * totalColumn;
-		return tempWidth;
+		return eachWidth * totalColumn + gap * totalColumn;
 	}
 
 	private float CaculateContainerHeight(float eachHeight, int totalRow, float gap)
 	{
 		// The same rule applies per row. The caller passes one extra row when there is a partial
 		// last row.
-		float tempHeight = eachHeight * totalRow + gap * totalRow;
-		return tempHeight;
+		return eachHeight * totalRow + gap * totalRow;
 	}
 
 	public GameObject generateCellMatrix(int totalCell,int columns, Type clazz, GameObject parentObject, int gap, float visualwidth, float visualheight)
@@ -124,7 +122,7 @@ public class CellGrid : MonoBehaviour
 				float downPosition = objectList[iUpAdjust][j].Content.transform.localPosition.y;
 				objectList[i][j].Content.gameObject.transform.localPosition = new Vector3(leftPosition + widthOfEachObject + distanceGap, downPosition - heightOfEachObject - distanceGap, 0);
 
-				// set the gobjec anchor
+				// set the cell anchor
 				objectList[i][j].Content.gameObject.GetComponent<RectTransform>().anchorMax = new Vector2(0 , 1);
 				// A top-left anchor and pivot make the positions offsets from the container's
 				// top-left corner.
@@ -169,7 +167,7 @@ public class CellGrid : MonoBehaviour
 				float downPosition = objectList[iAdjust][0].Content.transform.localPosition.y;
 				objectList[rows][i].Content.gameObject.transform.localPosition = new Vector3(leftPosition + widthOfEachObject + distanceGap, downPosition - heightOfEachObject - distanceGap, 0);
 				
-				// set the gobjec anchor
+				// set the cell anchor
 				objectList[rows][i].Content.gameObject.GetComponent<RectTransform>().anchorMax = new Vector2(0 , 1);
 				objectList[rows][i].Content.gameObject.GetComponent<RectTransform>().anchorMin = new Vector2(0 , 1);
 				objectList[rows][i].Content.gameObject.GetComponent<RectTransform>().pivot = new Vector2(0 , 1);
@@ -245,39 +243,38 @@ public class CellGrid : MonoBehaviour
 
 	private BaseCell createCell(int rowindex, int colindex, Type clazz)
 	{
-		BaseCell tempBaseCell = new BaseCell{ Content = Activator.CreateInstance(clazz) as GameObject, ColumnIndex = colindex, RowIndex = rowindex};
-		return tempBaseCell;
+		return new BaseCell{ Content = Activator.CreateInstance(clazz) as GameObject, ColumnIndex = colindex, RowIndex = rowindex};
 	}
 
 	private GameObject AddScrollRect()
 	{
 		// The container gets its RectTransform here. It becomes the ScrollRect content, sized to
 		// the whole grid.
-		RectTransform tempRectTransFor = container.AddComponent<RectTransform>();
+		RectTransform containerRect = container.AddComponent<RectTransform>();
 		Debug.Log("the matrix widht is " + MatrixWidth);
-		tempRectTransFor.sizeDelta = new Vector2(MatrixWidth, MatrixHeight);
-		tempRectTransFor.position = new Vector3(0, 0, 0);
+		containerRect.sizeDelta = new Vector2(MatrixWidth, MatrixHeight);
+		containerRect.position = new Vector3(0, 0, 0);
 		container.transform.SetParent(matrixOne.transform);
-		tempRectTransFor.anchorMax = new Vector2(0 , 1);
-		tempRectTransFor.anchorMin = new Vector2(0 , 1);
-		tempRectTransFor.pivot = new Vector2(0 , 1);
+		containerRect.anchorMax = new Vector2(0 , 1);
+		containerRect.anchorMin = new Vector2(0 , 1);
+		containerRect.pivot = new Vector2(0 , 1);
 		// ScrollRect requires a RectTransform, so matrixOne has one by the time it is read below.
-		ScrollRect tempScrollRect = matrixOne.AddComponent<ScrollRect>();
+		ScrollRect scrollRect = matrixOne.AddComponent<ScrollRect>();
 		// Only vertical scrolling is enabled. Content wider than visualWidth is clipped.
-		tempScrollRect.horizontal = false;
-		tempScrollRect.vertical = true;
-		tempScrollRect.movementType = ScrollRect.MovementType.Elastic;
-		tempScrollRect.scrollSensitivity = 0.135f;
-		tempScrollRect.content = container.GetComponent<RectTransform>();
+		scrollRect.horizontal = false;
+		scrollRect.vertical = true;
+		scrollRect.movementType = ScrollRect.MovementType.Elastic;
+		scrollRect.scrollSensitivity = 0.135f;
+		scrollRect.content = container.GetComponent<RectTransform>();
 		// The Mask clips to matrixOne's Image, which forms a visualWidth by visualHeight viewport.
 		// showMaskGraphic false keeps the black fill from drawing.
-		Mask tempMask = matrixOne.AddComponent<Mask>();
-		tempMask.showMaskGraphic = false; 
-		Image tempImage = matrixOne.AddComponent<Image>();
-		tempImage.color = new Color(0, 0, 0);
-		RectTransform tempRectTrans = matrixOne.GetComponent<RectTransform>();
-		tempRectTrans.sizeDelta = new Vector2(visualWidth, visualHeight);
-		tempRectTrans.localPosition = new Vector3(0, 0, 0);
+		Mask mask = matrixOne.AddComponent<Mask>();
+		mask.showMaskGraphic = false; 
+		Image viewportImage = matrixOne.AddComponent<Image>();
+		viewportImage.color = new Color(0, 0, 0);
+		RectTransform viewportRect = matrixOne.GetComponent<RectTransform>();
+		viewportRect.sizeDelta = new Vector2(visualWidth, visualHeight);
+		viewportRect.localPosition = new Vector3(0, 0, 0);
 		matrixOne.transform.SetParent(mParentObject.transform);
 		matrixOne.transform.localPosition = new Vector3(0, 0, 0);
 		return matrixOne;
