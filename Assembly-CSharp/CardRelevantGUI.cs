@@ -70,7 +70,13 @@ public class CardRelevantGUI : MWGUIPageMobile,MyCardGridItemClickDelegate
         if (card != null)
         {
             CardStaticData data = StaticDataManager.shareManager.getCardStaticDataByID(card.CardId);
-            displayCard = CardDisplayEntityv2.createCardDisplay(data, card.Level);
+            createDisplayCard(data, card.Level);
+        }
+    }
+
+    private void createDisplayCard(CardStaticData data, int level)
+    {
+            displayCard = CardDisplayEntityv2.createCardDisplay(data, level);
             displayCard.transform.SetParent(gameObject.transform, false);
 			displayCard.GetComponent<RectTransform>().anchorMin = new Vector2(0.5f,0.5f);
 			displayCard.GetComponent<RectTransform>().anchorMax = new Vector2(0.5f,0.5f);		
@@ -78,7 +84,6 @@ public class CardRelevantGUI : MWGUIPageMobile,MyCardGridItemClickDelegate
 			// Centre anchors and pivot make this offset relative to the page centre.
 			displayCard.GetComponent<RectTransform>().anchoredPosition = new Vector2(-375,-39);
             displayCard.transform.localScale = new Vector3(0.7f,0.7f,1);
-        }
     }
 
     public void onClickGridItem(string ID, GameObject selectBG,GridViewItem cell)
@@ -92,14 +97,7 @@ public class CardRelevantGUI : MWGUIPageMobile,MyCardGridItemClickDelegate
 
             if (displayCard == null)
             {
-                displayCard = CardDisplayEntityv2.createCardDisplay(cardstaticData, cardEntity.Level);
-                displayCard.transform.SetParent(gameObject.transform, false);
-                RectTransform rt = displayCard.GetComponent<RectTransform>();
-                rt.anchorMin = new Vector2(0.5f,0.5f);
-                rt.anchorMax = new Vector2(0.5f,0.5f);
-                rt.pivot = new Vector2(0.5f,0.5f);
-                rt.anchoredPosition = new Vector2(-375,-39);
-                displayCard.transform.localScale = new Vector3(0.7f,0.7f,1);
+                createDisplayCard(cardstaticData, cardEntity.Level);
             }
             else
             {
