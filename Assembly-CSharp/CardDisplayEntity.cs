@@ -629,16 +629,9 @@ public class CardDisplayEntity :  MonoBehaviour , ICardEntity {
 			armyIcon1.sprite = armyIconList [0];
 			armyIcon2.sprite = armyIconList [1];
 
-			TweenBetween tween;
-			// The group holder and its TweenBetween are created only when missing. Otherwise the
-			// existing tween is restarted with the new icons.
-			if (armyIconTotalList == null) {
-				armyIconTotalList = new GameObject ();
-				tween = armyIconTotalList.AddComponent<TweenBetween> ();
-				armyIconTotalList.transform.position = new Vector3 (ARMY_ICON_X, ARMY_ICON_Y, 0);
-			} else {
-				tween = armyIconTotalList.GetComponent<TweenBetween> ();
-			}
+			// The group holder and its TweenBetween were made above when missing; the tween is
+			// restarted with the new icons.
+			TweenBetween tween = armyIconTotalList.GetComponent<TweenBetween> ();
 			tween.StartTween (armyIcon1, armyIcon2);
 
 		}
