@@ -238,13 +238,12 @@ public class CardBundleManager : MonoBehaviour, AlertManagerDelegate, ICardBundl
 	}
 
     public Texture2D getCardTexture(string cardId, string cardType) {
-        AssetBundle cardBundle;
 		string cardName = this.getCardNameById(cardId);
-		// A null cardName, an unknown name or a missing bundle returns null.
-		if (cardName == null || !CardBundleList.TryGetValue(cardName, out cardBundle) || cardBundle == null)
+		// A null cardName returns null, as an unknown name or a missing bundle does.
+		if (cardName == null)
 			return null;
         // The asset name is the card name plus the type, e.g. "CardList_5" + cardType.
-        return cardBundle.Load(cardName + cardType, typeof(Texture2D)) as Texture2D;
+        return getCardTextureByCardName(cardName, cardType);
     }
 	
 	public Texture2D getCardTextureByCardName(string cardName, string cardType) {
