@@ -58,7 +58,6 @@ public class UpgradeGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, AlertMan
     public int MainLv;
     private int MainMaxLv;
     private int needMoney;
-    private int playerMoney;
     public int reachLV;
     public int currentLv;
 
@@ -78,8 +77,6 @@ public class UpgradeGUI : MWGUIPageMobile, MyCardGridItemClickDelegate, AlertMan
         popUp.active = false;
         popUp.speed = 500;
         popUp.cell = new GridViewItem[6];
-        // Read once here; the money check on confirm and SetText both read the live profile value.
-        playerMoney = Profile.sharedProfile.PlayerInfoData.Money;
 
         addExp = 0f;
         MainCurrentExp = 0;
