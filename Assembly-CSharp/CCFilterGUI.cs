@@ -203,6 +203,10 @@ public class CCFilterGUI : MWGUIPageMobile
         type = type == -1 ? 0 : type;
         totalStats = totalStats == -1 ? 0 : totalStats;
         cate = cate == -1 ? 0 : cate;
+        // The evolution set has no toggles to turn on.
+        filterCostToggles.setToggleOnOFF(cost, true);
+        filterCatagoryToggles.setToggleOnOFF(type, true);
+        filterTypeToggles.setToggleOnOFF(totalStats, true);
         
         // Exactly one of the two order toggles ends on.
         tg_Asec.isOn = sortOrder;

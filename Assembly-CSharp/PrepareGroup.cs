@@ -150,8 +150,8 @@ public class PrepareGroup : MonoBehaviour, IDragHandler, IPointerDownHandler, IP
                         {
                             if (isFriend)
                             {
-                                string uuid = string.Empty;
                                 FriendProfile f = FriendManager.shareFriendManager.getTarget();
+                                string uuid = f.uuid;
                                 if (uuid.Length > 0)
                                 {
                                     // if the member is friend, add the member with friend flag

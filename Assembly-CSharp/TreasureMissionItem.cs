@@ -35,6 +35,7 @@ public class TreasureMissionItem : GridViewItem
 		imgStatus = transform.Find ("Status").GetComponent<Image> ();
 		txtChapterValue = transform.Find ("TxtchapterValue").GetComponent<Text> ();
 		txtEventUpTitle = transform.Find("EventFlag/Text").GetComponent<Text>();
+		txtEventLeft = transform.Find("EventLeft/Text").GetComponent<Text>();
 		unlockedEffect = transform.Find("TreasureParticle").GetComponent<ParticleSystem>();
 		// The initial state is applied before base.Awake, so the status and background fields must
 		// already be found.

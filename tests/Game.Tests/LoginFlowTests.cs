@@ -60,6 +60,8 @@ public class LoginFlowTests : IDisposable
         Click(panel + "btnConfirm");
         Until(() => cells() == 2);
         Click(btnFilter);
+        // the saved pick is shown again
+        Assert.True(GameObject.Find(panel + "filter/filterCatagory/toggleGroup/1").GetComponent<Toggle>().isOn);
         Click(panel + "filter/filterCatagory/toggleGroup/2");
         Click(panel + "btnCancel");
         Assert.Equal(2, cells());
